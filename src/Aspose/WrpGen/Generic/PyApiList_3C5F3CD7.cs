@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Typed item access for a host list of SplineKnot, through slot 50.
+    /// </summary>
+    internal static class PyApiList_3C5F3CD7
+    {
+        const int mTypePyApiOffset = 50;
+        const int GetItemOffset = 0x00;
+        /// <summary>
+        /// Resolved lazily and only once. The literal 50 has to match mTypePyApiOffset.
+        /// </summary>
+        static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => { return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(50, GetItemOffset); }, isThreadSafe: true);
+
+        unsafe internal static int GetItem(IntPtr listId, int index, out Aspose.Diagram.SplineKnot value)
+        {
+            IntPtr item = default(IntPtr);
+            int callResult = GetItemField.Value(listId, index, &item);
+            // 0 is success. Any other status gives a null value and is passed back unchanged.
+            if (callResult == 0)
+            {
+                value = (Aspose.Diagram.SplineKnot)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(item);
+                return callResult;
+            }
+            value = null;
+            return callResult;
+        }
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* oarg_0);
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Conversion helpers between Python lists or sequences and Annotation arrays, plus a type
+	/// check callable from native code.
+	/// </summary>
+	public static class SiApiArray_7067359A
+	{
+		/// <summary>
+		/// Copies a Python sequence element by element; a negative length or failed fetch means a
+		/// Python error is already set and is rethrown with the given origin.
+		/// </summary>
+		internal static global::Aspose.Diagram.Annotation[] CreateArrayFromPySequence(System.IntPtr obj, PyExceptionOrigin origin)
+		{
+			int count = PyApiUcol.SequenceLength.Value(obj);
+			if (count < 0) {
+				throw PyExceptionFactory.FromOrigin(origin);
+			}
+			var arr = new global::Aspose.Diagram.Annotation[count];
+			for (int i = 0; i < count; ++i) {
+				if (PyApiSeq_7067359A.GetItem(obj, i, out var value) < 0) {
+					throw PyExceptionFactory.FromOrigin(origin);
+				}
+				arr[i] = value;
+			}
+			return arr;
+		}
+
+
+		/// <summary>
+		/// List-specific counterpart of the sequence conversion; an empty list gives a zero-length
+		/// array.
+		/// </summary>
+		internal static global::Aspose.Diagram.Annotation[] CreateArrayFromPyList(System.IntPtr obj, PyExceptionOrigin origin)
+		{
+			int count = PyApiUcol.ListLength.Value(obj);
+			if (count < 0) {
+				throw PyExceptionFactory.FromOrigin(origin);
+			}
+			var arr = new global::Aspose.Diagram.Annotation[count];
+			for (int i = 0; i < count; ++i) {
+				if (PyApiList_7067359A.GetItem(obj, i, out var value) < 0) {
+					throw PyExceptionFactory.FromOrigin(origin);
+				}
+				arr[i] = value;
+			}
+			return arr;
+		}
+
+
+		/// <summary>
+		/// A Proto argument already wraps a .NET array and is returned uncopied; lists and
+		/// sequences produce a new array; other kinds throw.
+		/// </summary>
+		internal unsafe static global::Aspose.Diagram.Annotation[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+		{
+			if (arg->Kind == VariantArg.TypeBit.Proto) {
+				return (global::Aspose.Diagram.Annotation[])GenericMarshaler.ToObjInstance(arg->Value);
+			} else if (arg->Kind == VariantArg.TypeBit.List) {
+				return CreateArrayFromPyList(arg->Value, origin);
+			} else if (arg->Kind == VariantArg.TypeBit.Sequence) {
+				return CreateArrayFromPySequence(arg->Value, origin);
+			} else {
+				throw new NotImplementedException();
+			}
+		}
+
+		
+		[UnmanagedCallersOnly]
+		public static int btp_IsAssignable(System.IntPtr iarg_0)
+		{
+			if (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Diagram.Annotation[]) {
+				return 1;
+			} else {
+				return 0;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
+using Aspose.Diagram;
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Converts scripting arguments into Shape arrays.
+    /// </summary>
+    public static class SiApiArray_D037FCA7
+    {
+        /// <summary>
+        /// Copies each item from a generic sequence. A negative length or item failure is raised as
+        /// an exception with origin.
+        /// </summary>
+        internal unsafe static Aspose.Diagram.Shape[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+        {
+            int length = (int)PyApiUcol.SequenceLength.Value(obj) ;
+            if (length < 0)
+            {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+            Aspose.Diagram.Shape[] array = new Aspose.Diagram.Shape[length];
+            for (int i=0; i<length; i++)
+            {
+                Aspose.Diagram.Shape item;
+                if (PyApiSeq_D037FCA7.GetItem(obj, i, out item)<0)
+                {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+                array[i] = item;
+            }
+            return array;
+        }
+
+        /// <summary>
+        /// Same as CreateArrayFromPySequence, but uses the list-specific length and item accessors.
+        /// </summary>
+        internal unsafe static Aspose.Diagram.Shape[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+        {
+            int length = (int)PyApiUcol.ListLength.Value(obj);
+            if (length < 0)
+            {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+            Aspose.Diagram.Shape[] array = new Aspose.Diagram.Shape[length];
+            for (int i=0; i<length; i++)
+            {
+                Aspose.Diagram.Shape item;
+                if (PyApiList_D037FCA7.GetItem(obj, i, out item)<0)
+                {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+                array[i] = item;
+            }
+            return array;
+        }
+
+        /// <summary>
+        /// An Object argument is cast directly, so null passes through. List and Sequence arguments
+        /// are copied, and any other kind throws NotImplementedException.
+        /// </summary>
+        internal unsafe static Aspose.Diagram.Shape[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            if (arg->Kind == (int)MarshaledArgKind.Object)
+            {
+                return (Aspose.Diagram.Shape[])GenericMarshaler.ToObjInstance(arg->Value);
+            }
+            else
+            if (arg->Kind == (int)MarshaledArgKind.List)
+            {
+                return CreateArrayFromPyList(arg->Value, origin);
+            }
+            else
+            if (arg->Kind == (int)MarshaledArgKind.Sequence)
+            {
+                return CreateArrayFromPySequence(arg->Value, origin);
+            }
+            throw new NotImplementedException();
+        }
+
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Diagram.Shape[])? 1:0;
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using Aspose.Diagram;
+using Aspose.WrpGen.Interop;
+using System;
+using System.Collections.Generic;
+
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Converts Python lists and sequences into RelCubBezTo arrays and reports whether a handle
+    /// holds one.
+    /// </summary>
+    public static class SiApiArray_FAF1144E
+    {
+        #region Support Functions
+
+        /// <summary>
+        /// Reads the length first so the array is sized once; items are then fetched by index.
+        /// </summary>
+        internal static RelCubBezTo[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+        {
+            int len = PyApiUcol.SequenceLength.Value(obj);
+
+            // A negative length means Python already raised an error, which is rethrown with the
+            // caller's origin.
+            if (len < 0)
+            {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+
+            RelCubBezTo[] arr = new RelCubBezTo[len];
+
+            for (int i = 0; i < len; ++i)
+            {
+                // Any failed item aborts the whole conversion, so a partly filled array is never
+                // returned.
+                if (PyApiSeq_FAF1144E.GetItem(obj, i, out RelCubBezTo val) < 0)
+                {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+
+                arr[i] = val;
+            }
+
+            return arr;
+        }
+
+        internal static RelCubBezTo[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+        {
+            int len = PyApiUcol.ListLength.Value(obj);
+
+            if (len < 0)
+            {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+
+            RelCubBezTo[] arr = new RelCubBezTo[len];
+
+            for (int i = 0; i < len; ++i)
+            {
+                if (PyApiList_FAF1144E.GetItem(obj, i, out RelCubBezTo val) < 0)
+                {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+
+                arr[i] = val;
+            }
+
+            return arr;
+        }
+
+        /// <summary>
+        /// Host values are already .NET arrays and are cast directly; lists are read before generic
+        /// sequences.
+        /// </summary>
+        internal unsafe static RelCubBezTo[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            if (arg->Kind == VariantArgKind.Host)
+            {
+                return (RelCubBezTo[])GenericMarshaler.ToObjInstance(arg->Value);
+            }
+
+            if (arg->Kind == VariantArgKind.List)
+            {
+                return CreateArrayFromPyList(arg->Value, origin);
+            }
+
+            if (arg->Kind == VariantArgKind.Sequence)
+            {
+                return CreateArrayFromPySequence(arg->Value, origin);
+            }
+
+            // Any other argument kind cannot become a RelCubBezTo array.
+            throw new NotSupportedException();
+        }
+
+        #endregion
+
+        #region BtpType
+
+        /// <summary>
+        /// Returns 1 only when the handle holds a RelCubBezTo array, otherwise 0.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is RelCubBezTo[]) ? 1 : 0;
+        }
+
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+using Aspose.Diagram;
+using Aspose.PyGC;
+
+using Aspose.WrpGen.Interop;
+
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// IEnumerator&lt;Aspose.Diagram.Annotation&gt;
+    /// </summary>
+    public static class SiApiEnumerator_44FAF46A
+    {
+        /// <summary>
+        /// IEnumerator&lt;Aspose.Diagram.Annotation&gt;.MoveNext
+        /// </summary>
+        public unsafe static int MoveNext( nint arg , void** argOut_0 ) // nint arg
+        {
+            // Every entry point for this enumerator except btp_IsAssignable catches exceptions and
+            // answers with a status code. Here 0 means an item was written, 1 means the sequence
+            // is exhausted, and 2 means an error.
+            try
+            {
+
+                // A zero handle, or a target that is not an IEnumerator<Annotation>, throws here
+                // and ends in 2.
+                var pyObj = (IEnumerator<Annotation>)GCHandle.FromIntPtr(arg).Target;
+                if (pyObj.MoveNext())
+                {
+                    *argOut_0 = GenericMarshaler.FromObjInstance(pyObj.Current ).ToPointer();
+                    return 0; // continue
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt gives 2 without being passed to ReportException.
+                return 2;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 2;
+            }
+
+            // Reached only when MoveNext returned false. argOut_0 stays unwritten.
+            return 1;
+        }
+
+        /// <returns>
+        /// 0 - var is not instance of this interface.
+        /// 1 - ok, varOut is set.
+        /// -1 - exception.
+        /// </returns>
+        public static unsafe int btp_CastTo( VariantArg* arg_0 , void** argOut_1 )
+        {
+            try
+            {
+                // A null variant is accepted: null is written to argOut_1 and 1 returned, the same
+                // code as a genuine match.
+                var thisPyObjInst = GenericMarshaler.ToVarInstance(arg_0);
+                if (thisPyObjInst == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(thisPyObjInst).ToPointer();
+                    return 1;
+                }
+
+                var realPyObj = thisPyObjInst as IEnumerator<Annotation>;
+                if (realPyObj != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(realPyObj).ToPointer(); // will be  returned valid ref on pyobj too
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs( VariantArg* arg_0 , void** argOut_1 )
+        {
+            try
+            {
+                // Unlike btp_CastTo, this has no branch that lets null succeed.
+                var thisPyObjInst = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                var cs = thisPyObjInst as IEnumerator<Annotation>;
+                if (cs != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance( cs ).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <returns>
+        /// 0 - not assignable
+        /// 1 - assignable
+        /// </returns>
+        public static unsafe int btp_IsAssignable( VariantArg* arg_0 )
+        {
+            // There is no try/catch, so an exception from converting arg_0 goes straight to the
+            // caller, unreported.
+            var thisPyObjInst = GenericMarshaler.ToVarNotNullInstance(arg_0);
+            if (thisPyObjInst is IEnumerator<Annotation>)
+                return 1;
+            return 0;
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0 )
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Annotation>)).ToPointer();
+                // Here 1 is success and 0 failure, the reverse of MoveNext, where 0 means an item
+                // was produced.
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+    }
+}

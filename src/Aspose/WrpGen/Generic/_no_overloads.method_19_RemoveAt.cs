@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+using Aspose.PyGC;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+using Aspose.WrpGen.Interop;
+namespace Aspose.WrpGen.Generic
+{
+    public static partial class SiApiCntList_1BA766B5
+    {
+        /// <summary>
+        /// Removes by index without wrapping negatives. Returns 0 removed, 2 out of range, 3
+        /// interrupted or exception reported.
+        /// </summary>
+        public static int RemoveAt(IntPtr listPtr, int index)
+        {
+            try
+            {
+                IList<double> list = ((IList<double>)GCHandle.FromIntPtr(listPtr).Target);
+                if (index < 0 || index >= list.Count)
+                {
+                    return 2;
+                }
+                list.RemoveAt(index);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 3;
+            }
+        }
+    }
+}

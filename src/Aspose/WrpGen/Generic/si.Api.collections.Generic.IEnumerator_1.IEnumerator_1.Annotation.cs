@@ -1,0 +1,164 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Aspose.WrpGen.Interop;
+
+
+#nullable enable
+
+namespace Aspose.WrpGen.Generic
+{
+    // genapi:entity-interface NT_$2821901F$
+
+    /// <summary>
+    /// Provides static code related to <see cref="T:Aspose.Diagram.Annotation" /> instances
+    /// represented via shareable host interface.
+    /// </summary>
+    public static class SiApiEnumerator_7067359A
+    {
+        /// <summary>
+        /// Interface to <see cref="T:System.Collections.IEnumerator.MoveNext" /> method.
+        /// </summary>
+        /// <param name="arg">Instance handle.</param>
+        /// <param name="oarg_0">Method's invocation result or exception object.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int MoveNext(IntPtr arg, IntPtr* oarg_0)
+        {
+            try
+            {
+                // Unless the handle's target is an enumerator of Annotation, this cast throws and
+                // the general catch returns 2.
+                var ctx = (System.Collections.Generic.IEnumerator<Aspose.Diagram.Annotation>)GCHandle.FromIntPtr(arg).Target;
+                
+                // 0 means the item was written to oarg_0, 1 means the sequence is exhausted, 2
+                // means failure.
+                if (ctx.MoveNext())
+                {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(ctx.Current);
+                    return 0;
+                }
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                // The interrupt becomes 2 with no report; C# requires this catch to precede the
+                // general one.
+                return 2;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            }
+        }
+
+        /// <summary>
+        /// Interface to type's 'Is' operator.
+        /// </summary>
+        /// <param name="iarg_0">Type operation's operand.</param>
+        /// <param name="oarg_1">Type check operation's result.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var op_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
+                // A null operand is a successful 'Is' result: the marshaled null is stored and 1
+                // returned.
+                if (op_0 == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(op_0);
+                    return 1;
+                }
+                var op_0_res = op_0 as System.Collections.Generic.IEnumerator<Aspose.Diagram.Annotation>;
+                if (op_0_res != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(op_0_res);
+                    return 1;
+                }
+                // On mismatch oarg_1 is not written, so callers should read it only after 1.
+                return 0;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                // -1 marks failure, separate from 0, which only means the type did not match.
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Interface to type's 'As' operator.
+        /// </summary>
+        /// <param name="iarg_0">Type operation's operand.</param>
+        /// <param name="oarg_1">Type check operation's result.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                // No null branch here, unlike btp_CastTo; the operand goes through the not-null
+                // conversion.
+                var op_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                var op_0_res = op_0 as System.Collections.Generic.IEnumerator<Aspose.Diagram.Annotation>;
+                if (op_0_res != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(op_0_res);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Interface to operator function returning true if operand's type is
+        /// 'Assignable From' the current one.
+        /// </summary>
+        /// <param name="iarg_0">Type check operation's operand.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+            // Without a try block, conversion exceptions propagate to the caller instead of
+            // becoming a result code.
+            return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<Aspose.Diagram.Annotation>) != null ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Interface to property returning current entity's <see cref="System.Type" /> handle.
+        /// </summary>
+        /// <param name="oarg_0">Method's invocation result or exception object.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Diagram.Annotation>));
+                // Success is 1 and failure 0 here, the opposite of MoveNext, where 0 means an item
+                // was produced.
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,163 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Aspose.WrpGen.Interop;
+
+
+#nullable enable
+
+namespace Aspose.WrpGen.Generic
+{
+    // genapi:entity-interface NT_$71A983A3$
+
+    /// <summary>
+    /// Provides static code related to <see cref="T:Aspose.Diagram.FontSourceBase" /> instances
+    /// represented via shareable host interface.
+    /// </summary>
+    public static class SiApiEnumerator_6C12DF2E
+    {
+        /// <summary>
+        /// Interface to <see cref="T:System.Collections.IEnumerator.MoveNext" /> method.
+        /// </summary>
+        /// <param name="arg">Instance handle.</param>
+        /// <param name="oarg_0">Method's invocation result or exception object.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int MoveNext(IntPtr arg, IntPtr* oarg_0)
+        {
+            try
+            {
+                // The cast throws if the handle's target is not an enumerator of FontSourceBase,
+                // and the general catch then returns 2.
+                var ctx = (System.Collections.Generic.IEnumerator<Aspose.Diagram.FontSourceBase>)GCHandle.FromIntPtr(arg).Target;
+                
+                // Result codes: 0 with the item written to oarg_0, 1 at the end, 2 on failure;
+                // oarg_0 is written only on 0.
+                if (ctx.MoveNext())
+                {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(ctx.Current);
+                    return 0;
+                }
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                // Interrupts return 2 and are not reported; this catch must stay above the general
+                // one, as C# requires.
+                return 2;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            }
+        }
+
+        /// <summary>
+        /// Interface to type's 'Is' operator.
+        /// </summary>
+        /// <param name="iarg_0">Type operation's operand.</param>
+        /// <param name="oarg_1">Type check operation's result.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var op_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
+                // A null operand counts as a match: the marshaled null is written and 1 returned.
+                if (op_0 == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(op_0);
+                    return 1;
+                }
+                var op_0_res = op_0 as System.Collections.Generic.IEnumerator<Aspose.Diagram.FontSourceBase>;
+                if (op_0_res != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(op_0_res);
+                    return 1;
+                }
+                // oarg_1 is left unwritten on a mismatch and is only valid after 1.
+                return 0;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                // -1 signals failure, kept distinct from 0, a type mismatch.
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Interface to type's 'As' operator.
+        /// </summary>
+        /// <param name="iarg_0">Type operation's operand.</param>
+        /// <param name="oarg_1">Type check operation's result.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                // Unlike btp_CastTo, no null branch; the operand goes through the not-null
+                // conversion.
+                var op_0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                var op_0_res = op_0 as System.Collections.Generic.IEnumerator<Aspose.Diagram.FontSourceBase>;
+                if (op_0_res != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(op_0_res);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Interface to operator function returning true if operand's type is
+        /// 'Assignable From' the current one.
+        /// </summary>
+        /// <param name="iarg_0">Type check operation's operand.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+            // Nothing is caught here, so an exception from the conversion reaches the caller
+            // instead of a result code.
+            return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<Aspose.Diagram.FontSourceBase>) != null ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Interface to property returning current entity's <see cref="System.Type" /> handle.
+        /// </summary>
+        /// <param name="oarg_0">Method's invocation result or exception object.</param>
+        /// <returns>Method's invocation result code.</returns>
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Diagram.FontSourceBase>));
+                // 1 means success and 0 failure here, the reverse of MoveNext, where 0 means an
+                // item was produced.
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,98 @@
+#pragma warning disable CS0419, CS1573, CS1574, CS1584, CS1591, CS1712, CS8181
+
+using System;
+using Aspose.WrpGen.Interop;
+using d_ = Aspose.Diagram;
+
+namespace GarvaLin.WrpNs_Diagram {
+
+    /// <summary>
+    /// Entry points for the BulletValue enum, following the same 1, 0, -1 convention as the other
+    /// enum wrappers.
+    /// </summary>
+    public static class WrpCs_BulletVa_AEF91DA6 {
+
+        public unsafe static Int32 btp_CastTo(VariantArg* arg_0, Int32* argOut_1) {
+            try {
+                var v_ = GenericMarshaler.ToVarInstance(arg_0);
+                // Only a boxed BulletValue matches; other enums or integers with the same number
+                // return 0.
+                if(v_ is d_::BulletValue t_00) {
+                    var r_ = (Int32) t_00;
+                    argOut_1[0] = r_;
+                    return 1;
+                } else { return 0; }
+            } catch(PyInterruptContextException) { return -1;
+            } catch(Exception ex_) { ExchangeHost.ReportException(ex_); return -1;
+            }
+        }
+
+        public unsafe static Int32 btp_CastAs(IntPtr arg_0, Int32* argOut_1) {
+            try {
+                var v_ = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(v_ is d_::BulletValue t_00) {
+                    var r_ = (Int32) t_00;
+                    argOut_1[0] = r_;
+                    return 1;
+                } else { return 0; }
+            } catch(PyInterruptContextException) { return -1;
+            } catch(Exception ex_) { ExchangeHost.ReportException(ex_); return -1;
+            }
+        }
+
+        /// <summary>
+        /// Has no try block, so exceptions escape unreported.
+        /// </summary>
+        public static Int32 btp_IsAssignable(IntPtr arg_0) {
+            var v_ = GenericMarshaler.ToNotNullInstance(arg_0);
+            return v_ is d_::BulletValue ? 1 : 0;
+        }
+
+        public unsafe static Int32 btp_ReInterpretObj(IntPtr arg_0, Int32* argOut_1) {
+            try {
+                var r_ = (Int32) (d_::BulletValue) GenericMarshaler.ToObjInstance(arg_0);
+                argOut_1[0] = r_;
+                return 1;
+            } catch(PyInterruptContextException) { return 0;
+            } catch(Exception ex_) { ExchangeHost.ReportException(ex_); return 0;
+            }
+        }
+
+        /// <summary>
+        /// No range check is applied, so any Int32 becomes a BulletValue, including undefined
+        /// values.
+        /// </summary>
+        public unsafe static Int32 btp_AsUniEnum(Int32 arg_self, void** argOut_0) {
+            try {
+                var r_ = GenericMarshaler.FromObjInstance((d_::BulletValue) arg_self);
+                argOut_0[0] = r_.ToPointer();
+                return 1;
+            } catch(PyInterruptContextException) { return 0;
+            } catch(Exception ex_) { ExchangeHost.ReportException(ex_); return 0;
+            }
+        }
+
+        public unsafe static Int32 btp_TypeOf(void** argOut_0) {
+            try {
+                var r_ = GenericMarshaler.FromObjInstance(typeof(d_::BulletValue));
+                argOut_0[0] = r_.ToPointer();
+                return 1;
+            } catch(PyInterruptContextException) { return 0;
+            } catch(Exception ex_) { ExchangeHost.ReportException(ex_); return 0;
+            }
+        }
+
+        /// <summary>
+        /// Returns typeof(BulletValue) for every input.
+        /// </summary>
+        public unsafe static Int32 btp_GetType(Int32 arg_self, void** argOut_0) {
+            try {
+                var r_ = GenericMarshaler.FromObjInstance(((d_::BulletValue) arg_self).GetType());
+                argOut_0[0] = r_.ToPointer();
+                return 1;
+            } catch(PyInterruptContextException) { return 0;
+            } catch(Exception ex_) { ExchangeHost.ReportException(ex_); return 0;
+            }
+        }
+    }
+}

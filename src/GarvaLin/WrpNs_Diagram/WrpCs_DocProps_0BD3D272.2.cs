@@ -1,0 +1,34 @@
+using System;
+using Aspose.WrpGen.Interop;
+using IGP = Aspose.WrpGen.Interop.IGenericProxy;
+
+#nullable enable
+namespace GarvaLin.WrpNs_Diagram
+{
+    public static unsafe partial class WrpCs_DocProps_0BD3D272
+    {
+
+        /// <summary>
+        /// Each DocProps getter returns a host handle to the property object, or 0 after reporting
+        /// an error.
+        /// </summary>
+        public static nint get_OutputFormat(nint self)
+        {
+            try
+            {
+                var obj = (Aspose.Diagram.DocProps)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(obj.OutputFormat);
+            }
+            catch (PyInterruptContextException) // PyInterruptContextException
+            {
+                return 0;
+            }
+            catch (Exception exc) // Exception
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+    }
+}
+#nullable restore
