@@ -1,0 +1,10 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram.ActiveXControls
+{
+    public class RadioButtonActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControlBase
+    {
+        public string GroupName { get; set; }
+        public Aspose.Diagram.ActiveXControls.ControlCaptionAlignmentType Alignment { get; set; }
+        public bool IsWordWrapped { get; set; }
+    }
+}

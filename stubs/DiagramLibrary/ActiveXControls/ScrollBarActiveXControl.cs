@@ -1,0 +1,8 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram.ActiveXControls
+{
+    public class ScrollBarActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControlBase
+    {
+        public int LargeChange { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public enum BevelPresetType
+    {
+    }
+}

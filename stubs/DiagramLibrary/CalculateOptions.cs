@@ -1,0 +1,9 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class CalculateOptions
+    {
+        public CalculateOptions() { }
+        public Aspose.Diagram.CalculateItemType Type { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class ConType
+    {
+        public ConType(Aspose.Diagram.ConValue p0) { }
+        public object Clone() { throw new System.NotImplementedException(); }
+        public Aspose.Diagram.ConValue Value { get; set; }
+        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class ConnectCollection : Aspose.Diagram.Collection<Aspose.Diagram.Connect>
+    {
+        public new int Add(Aspose.Diagram.Connect p0) { throw new System.NotImplementedException(); }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class ConnectionABCD
+    {
+        public ConnectionABCD() { }
+        public object Clone() { throw new System.NotImplementedException(); }
+        public string Name { get; set; }
+        public string NameU { get; set; }
+        public int ID { get; set; }
+        public int IX { get; set; }
+        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue A { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue B { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue C { get; set; } = new Aspose.Diagram.DoubleValue();
+        public object D { get; set; }
+    }
+}

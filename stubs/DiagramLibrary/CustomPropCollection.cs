@@ -1,0 +1,9 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class CustomPropCollection : Aspose.Diagram.Collection<Aspose.Diagram.CustomProp>
+    {
+        public CustomPropCollection() { }
+        public new int Add(Aspose.Diagram.CustomProp p0) { throw new System.NotImplementedException(); }
+    }
+}

@@ -1,0 +1,28 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class DataRecordSet
+    {
+        public DataRecordSet() { }
+        public void Refresh() { throw new System.NotImplementedException(); }
+        public void Refresh(Aspose.Diagram.Manipulation.DataConnectionType p0) { throw new System.NotImplementedException(); }
+        public uint ID { get; set; }
+        public uint ConnectionID { get; set; }
+        public string Command { get; set; }
+        public Aspose.Diagram.OptionsValue Options { get; set; }
+        public System.DateTime TimeRefreshed { get; set; }
+        public uint NextRowID { get; set; }
+        public string Name { get; set; }
+        public Aspose.Diagram.BOOL RowOrder { get; set; }
+        public Aspose.Diagram.BOOL RefreshOverwriteAll { get; set; }
+        public Aspose.Diagram.BOOL RefreshNoReconciliationUI { get; set; }
+        public uint RefreshInterval { get; set; }
+        public int ReplaceLinks { get; set; }
+        public uint Checksum { get; set; }
+        public string ADOData { get; set; }
+        public object RefreshConflicts { get; set; }
+        public object RowMaps { get; set; }
+        public Aspose.Diagram.AutoLinkComparison AutoLinkComparison { get; set; } = new Aspose.Diagram.AutoLinkComparison();
+        public Aspose.Diagram.DataColumnCollection DataColumns { get; set; } = new Aspose.Diagram.DataColumnCollection();
+    }
+}

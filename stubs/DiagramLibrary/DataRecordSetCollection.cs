@@ -1,0 +1,10 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class DataRecordSetCollection : Aspose.Diagram.Collection<Aspose.Diagram.DataRecordSet>
+    {
+        public new int Add(Aspose.Diagram.DataRecordSet p0) { throw new System.NotImplementedException(); }
+        public string NextId { get; set; }
+        public string ActiveRecordsetId { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class EventItemCollection : Aspose.Diagram.Collection<Aspose.Diagram.EventItem>
+    {
+        public EventItemCollection() { }
+        public new int Add(Aspose.Diagram.EventItem p0) { throw new System.NotImplementedException(); }
+        public new int Capacity { get; set; }
+    }
+}

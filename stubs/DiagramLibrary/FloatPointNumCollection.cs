@@ -1,0 +1,9 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class FloatPointNumCollection : Aspose.Diagram.Collection<double>
+    {
+        public FloatPointNumCollection() { }
+        public new int Add(double p0) { throw new System.NotImplementedException(); }
+    }
+}

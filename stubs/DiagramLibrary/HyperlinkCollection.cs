@@ -1,0 +1,9 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class HyperlinkCollection : Aspose.Diagram.Collection<Aspose.Diagram.Hyperlink>
+    {
+        public new int Add(Aspose.Diagram.Hyperlink p0) { throw new System.NotImplementedException(); }
+        public new int Capacity { get; set; }
+    }
+}

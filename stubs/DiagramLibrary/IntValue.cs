@@ -1,0 +1,12 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class IntValue
+    {
+        public IntValue(int p0, Aspose.Diagram.MeasureConst p1) { }
+        public object Clone() { throw new System.NotImplementedException(); }
+        public int Value { get; set; }
+        public bool IsThemed { get; set; }
+        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class InterruptMonitor
+    {
+        public InterruptMonitor() { }
+        public void Interrupt() { throw new System.NotImplementedException(); }
+        public bool IsInterruptionRequested { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class Issue
+    {
+        public Issue() { }
+        public long ID { get; set; }
+        public Aspose.Diagram.BOOL Ignored { get; set; }
+        public Aspose.Diagram.IssueTarget IssueTarget { get; set; }
+        public Aspose.Diagram.RuleInfo RuleInfo { get; set; }
+    }
+}

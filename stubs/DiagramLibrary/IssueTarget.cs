@@ -1,0 +1,10 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class IssueTarget
+    {
+        public IssueTarget(long p0, long p1) { }
+        public long PageId { get; set; }
+        public long ShapeId { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class MoveToCollection : Aspose.Diagram.Collection<Aspose.Diagram.MoveTo>
+    {
+        public new int Capacity { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class NURBSTo : Aspose.Diagram.Coordinate
+    {
+        public NURBSTo() { }
+        public int IX { get; set; }
+        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue A { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue B { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue C { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue D { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.StrValue E { get; set; }
+    }
+}

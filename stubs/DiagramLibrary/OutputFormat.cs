@@ -1,0 +1,11 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class OutputFormat
+    {
+        public OutputFormat(Aspose.Diagram.OutputFormatValue p0) { }
+        public object Clone() { throw new System.NotImplementedException(); }
+        public Aspose.Diagram.OutputFormatValue Value { get; set; }
+        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+    }
+}

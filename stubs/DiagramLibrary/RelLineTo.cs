@@ -1,0 +1,10 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class RelLineTo : Aspose.Diagram.Coordinate
+    {
+        public RelLineTo() { }
+        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class RelationShapeCollection : Aspose.Diagram.Collection<Aspose.Diagram.RelationShape>
+    {
+        public RelationShapeCollection() { }
+        public new int Capacity { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class RuleInfo
+    {
+        public RuleInfo(long p0, long p1) { }
+        public long RuleSetId { get; set; }
+        public long RuleId { get; set; }
+    }
+}

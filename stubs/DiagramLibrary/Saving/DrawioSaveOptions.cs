@@ -1,0 +1,9 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram.Saving
+{
+    public class DrawioSaveOptions
+    {
+        public DrawioSaveOptions() { }
+        public bool Compressed { get; set; }
+    }
+}

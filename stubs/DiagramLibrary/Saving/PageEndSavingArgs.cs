@@ -1,0 +1,8 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram.Saving
+{
+    public class PageEndSavingArgs
+    {
+        public bool HasMorePages { get; set; }
+    }
+}

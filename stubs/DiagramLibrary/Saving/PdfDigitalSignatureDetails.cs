@@ -1,0 +1,13 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram.Saving
+{
+    public class PdfDigitalSignatureDetails
+    {
+        public PdfDigitalSignatureDetails(System.Security.Cryptography.X509Certificates.X509Certificate2 p0, string p1, string p2, System.DateTime p3, Aspose.Diagram.Saving.PdfDigitalSignatureHashAlgorithm p4) { }
+        public System.Security.Cryptography.X509Certificates.X509Certificate2 Certificate { get; set; }
+        public string Reason { get; set; }
+        public string Location { get; set; }
+        public System.DateTime SignatureDate { get; set; }
+        public Aspose.Diagram.Saving.PdfDigitalSignatureHashAlgorithm HashAlgorithm { get; set; }
+    }
+}

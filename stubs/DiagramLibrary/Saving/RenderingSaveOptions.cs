@@ -1,0 +1,15 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram.Saving
+{
+    public class RenderingSaveOptions
+    {
+        public Aspose.Diagram.Saving.PageSize PageSize { get; set; }
+        public Aspose.Diagram.ShapeCollection Shapes { get; set; } = new Aspose.Diagram.ShapeCollection();
+        public System.Drawing.RectangleF Area { get; set; }
+        public bool ExportGuideShapes { get; set; }
+        public bool IsExportComments { get; set; }
+        public Aspose.Diagram.Saving.PdfBookmarkEntry Bookmark { get; set; } = new Aspose.Diagram.Saving.PdfBookmarkEntry();
+        public bool EnlargePage { get; set; }
+        public Aspose.Diagram.EmfRenderSetting EmfRenderSetting { get; set; }
+    }
+}

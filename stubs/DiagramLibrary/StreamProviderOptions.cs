@@ -1,0 +1,10 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class StreamProviderOptions
+    {
+        public StreamProviderOptions() { }
+        public string DefaultPath { get; set; }
+        public System.IO.Stream Stream { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class TabCollection : Aspose.Diagram.Collection<Aspose.Diagram.Tab>
+    {
+        public new int Add(Aspose.Diagram.Tab p0) { throw new System.NotImplementedException(); }
+        public int IX { get; set; }
+        public new int Capacity { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class Tp : Aspose.Diagram.FormatTxt
+    {
+        public Tp(int p0) { }
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+namespace Aspose.Diagram
+{
+    public class WindowCollection : Aspose.Diagram.Collection<Aspose.Diagram.Window>
+    {
+        public new int Add(Aspose.Diagram.Window p0) { throw new System.NotImplementedException(); }
+        public int ClientWidth { get; set; }
+        public int ClientHeight { get; set; }
+        public new int Capacity { get; set; }
+    }
+}
