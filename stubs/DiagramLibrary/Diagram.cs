@@ -1,7 +1,7 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class Diagram
+    public partial class Diagram
     {
         public Diagram() { }
         public Diagram(string p0) { }
@@ -12,8 +12,6 @@ namespace Aspose.Diagram
         public Diagram(System.IO.Stream p0, Aspose.Diagram.LoadOptions p1) { }
         public void Save(string p0, Aspose.Diagram.SaveFileFormat p1) { throw new System.NotImplementedException(); }
         public void Save(System.IO.Stream p0, Aspose.Diagram.SaveFileFormat p1) { throw new System.NotImplementedException(); }
-        public void Save(string p0, Aspose.Diagram.Saving.SaveOptions p1) { throw new System.NotImplementedException(); }
-        public void Save(System.IO.Stream p0, Aspose.Diagram.Saving.SaveOptions p1) { throw new System.NotImplementedException(); }
         public static void Export(string p0, string p1) { throw new System.NotImplementedException(); }
         public static void Export(string p0, System.IO.Stream p1) { throw new System.NotImplementedException(); }
         public static void Export(System.IO.Stream p0, string p1) { throw new System.NotImplementedException(); }
@@ -26,26 +24,14 @@ namespace Aspose.Diagram
         public long AddShape(Aspose.Diagram.Shape p0, string p1, int p2) { throw new System.NotImplementedException(); }
         public long AddShape(double p0, double p1, string p2, int p3) { throw new System.NotImplementedException(); }
         public long AddShape(double p0, double p1, double p2, double p3, string p4, int p5) { throw new System.NotImplementedException(); }
-        public void Print(Aspose.Diagram.Saving.PrintSaveOptions p0) { throw new System.NotImplementedException(); }
-        public void Print() { throw new System.NotImplementedException(); }
-        public void Print(string p0) { throw new System.NotImplementedException(); }
-        public void Print(string p0, Aspose.Diagram.Saving.PrintSaveOptions p1) { throw new System.NotImplementedException(); }
-        public void Print(string p0, string p1, Aspose.Diagram.Saving.PrintSaveOptions p2) { throw new System.NotImplementedException(); }
-        public void Print(string p0, string p1) { throw new System.NotImplementedException(); }
-        public void Print(System.Drawing.Printing.PrinterSettings p0, Aspose.Diagram.Saving.PrintSaveOptions p1) { throw new System.NotImplementedException(); }
-        public void Print(System.Drawing.Printing.PrinterSettings p0) { throw new System.NotImplementedException(); }
-        public void Print(System.Drawing.Printing.PrinterSettings p0, string p1, Aspose.Diagram.Saving.PrintSaveOptions p2) { throw new System.NotImplementedException(); }
-        public void Print(System.Drawing.Printing.PrinterSettings p0, string p1) { throw new System.NotImplementedException(); }
         public void Close() { throw new System.NotImplementedException(); }
         public void CopyTheme(Aspose.Diagram.Diagram p0) { throw new System.NotImplementedException(); }
         public void Combine(Aspose.Diagram.Diagram p0) { throw new System.NotImplementedException(); }
         public void Refresh() { throw new System.NotImplementedException(); }
-        public void Layout(Aspose.Diagram.AutoLayout.LayoutOptions p0) { throw new System.NotImplementedException(); }
         public bool HasHiddenInfo() { throw new System.NotImplementedException(); }
         public void RemoveHiddenInformation(int p0) { throw new System.NotImplementedException(); }
         public object GetUnusedStyles() { throw new System.NotImplementedException(); }
         public object GetDefaultFontDir() { throw new System.NotImplementedException(); }
-        public void RemoveMacro() { throw new System.NotImplementedException(); }
         public long Start { get; set; }
         public string Key { get; set; }
         public Aspose.Diagram.BOOL Metric { get; set; }

@@ -1,7 +1,7 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class Page
+    public partial class Page
     {
         public Page() { }
         public Page(int p0) { }
@@ -39,7 +39,6 @@ namespace Aspose.Diagram
         public void ApplyStyle(int p0, int p1, int p2) { throw new System.NotImplementedException(); }
         public void MoveTo(int p0) { throw new System.NotImplementedException(); }
         public long AddActiveXControl(Aspose.Diagram.ActiveXControls.ControlType p0, double p1, double p2, double p3, double p4) { throw new System.NotImplementedException(); }
-        public void Layout(Aspose.Diagram.AutoLayout.LayoutOptions p0) { throw new System.NotImplementedException(); }
         public void ConnectShapesWithoutRebuild(long p0, int p1, long p2, int p3, long p4) { throw new System.NotImplementedException(); }
         public void GlueShapeToConnectorBeginX(long p0, string p1, long p2) { throw new System.NotImplementedException(); }
         public void GlueShapeToConnectorEndX(long p0, string p1, long p2) { throw new System.NotImplementedException(); }
