@@ -1,3 +1,5 @@
+using WrpGen = Aspose.WrpGen;
+
 namespace GarvaLin.WrpNs_Diagram {
 
     [WrpGen.Aba_SkipImplementation("Non-Getters not expected (ret-type=Void)")]

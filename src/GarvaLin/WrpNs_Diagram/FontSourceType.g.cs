@@ -1,3 +1,5 @@
+using WrpGen = Aspose.WrpGen;
+
 namespace GarvaLin.WrpNs_Diagram {
 
     // ClrEnum + ClrType only

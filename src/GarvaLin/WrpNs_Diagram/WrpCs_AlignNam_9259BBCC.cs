@@ -4,8 +4,6 @@ namespace GarvaLin.WrpNs_Diagram
 
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
-    using WrpNs_SysObjects.WrpNs_Drawing;
-    using GarvaLin.WrpNs_Diagram.WrpNs_Pptx.WrpNs_Slide;
     using Aspose.WrpGen.Interop;
     using ApsEnum = Aspose.Diagram;
     using ExSharpLibTypes = Aspose.Diagram;

@@ -2,12 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.Diagram;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.sc_System;
-using Aspose.WrpGen.Interop.sc_System.sc_IO;
-using Aspose.WrpGen.Interop.sc_System.sc_Collections;
-using Aspose.WrpGen.Interop.sc_System.sc_Text;
-using Aspose.WrpGen.Interop.sc_Generic;
-using Aspose.WrpGen.Interop.PyGC;
 using System.Reflection.Emit;
 using System.Security.Cryptography.X509Certificates;
 namespace GarvaLin.WrpNs_Diagram

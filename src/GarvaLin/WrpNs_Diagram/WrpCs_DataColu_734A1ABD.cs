@@ -1,5 +1,4 @@
 using System;
-using Aspose.WrpGen.Api;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using System.Runtime.CompilerServices;

@@ -2,7 +2,6 @@ using System;
 using Aspose.Diagram;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using ST = Aspose.WrpGen.Interop.SpecialTypeMarshaler;
 namespace GarvaLin.WrpNs_Diagram
 {
     /// <summary>

@@ -1,11 +1,9 @@
 using System;
 using Aspose.Diagram;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Nim;
 #pragma warning disable CS0105
 using GarvaLin.WrpNs_Diagram;
 using GarvaLin;
-using static Aspose.WrpGen.Interop.ExchangeInterface;
 namespace GarvaLin.WrpNs_Diagram
 {
 	/// <summary>

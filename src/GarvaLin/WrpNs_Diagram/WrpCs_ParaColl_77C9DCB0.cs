@@ -1,7 +1,5 @@
 using System;
 using CLRCoreType = System.Type;
-using PyTypeWrpDesc = Aspose.WrpGen.Interop.WrpTypeInfo;
-using PyLibWrpDesc = Aspose.WrpGen.Interop.WrpLibInfo;
 
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;

@@ -3,7 +3,6 @@ using System;
 
 using Aspose.WrpGen.Interop;
 using Aspose.Diagram;
-using Aspose.WrpGen.Interop.GenericMarshal;
 
 namespace GarvaLin.WrpNs_Diagram
 {

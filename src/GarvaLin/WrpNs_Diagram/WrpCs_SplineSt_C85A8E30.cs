@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Aspose.WrpGen.Annotations;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Exceptions;
 using Aspose.Diagram;
 using Aspose.WrpGen.Generic;
 namespace GarvaLin.WrpNs_Diagram {

@@ -1,7 +1,5 @@
 using System;
-using Aspose.WrpGen.Annotations;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Exceptions;
 using Aspose.Diagram;
 namespace GarvaLin.WrpNs_Diagram {
   /// <summary>

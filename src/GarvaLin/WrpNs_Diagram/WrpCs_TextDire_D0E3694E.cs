@@ -3,16 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Diagram;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.IndexPacks;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.MetaData;
-using Aspose.WrpGen.MetaData.Structure;
-using Aspose.WrpGen.MetaData.Analysis;
-using Aspose.WrpGenCsLib.MetaData;
-using Aspose.WrpGenCsLib.ModelExt;
-using Aspose.WrpGenCsLib.Generation;
-using Aspose.WrpGen.ModelExt;
-using Aspose.WrpGen.Ffi;
 namespace GarvaLin.WrpNs_Diagram
 {
     /// <summary>

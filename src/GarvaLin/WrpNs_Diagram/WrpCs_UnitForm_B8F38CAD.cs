@@ -1,5 +1,4 @@
 using Aspose.Diagram;
-using Aspose.WrpGen.Diagram;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;

@@ -4,8 +4,6 @@ using System.Reflection;
 using System.Collections;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.Native;
-using Aspose.PyGC.WrpValues;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.Diagram;
 

@@ -1,7 +1,6 @@
 using Aspose.Diagram;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using ProtoType;
 using System;
 using static Aspose.Diagram.AsposeDiagramWrp;
 

@@ -2,7 +2,6 @@ using Aspose.Diagram;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using ProtoType;
 using System.Runtime.InteropServices;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.WrpInterop;
 using Aspose.PyGC.WrpValueTypes;
 
 using Aspose.WrpGen.Generic;

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Aspose.Diagram;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Python;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.PyGC.WrpPython;
 using Aspose.WrpGen.Interop;
 using SiType = System.Collections.Generic.IEnumerator<Aspose.Diagram.Scratch>;
 using PSiType = System.Collections.Generic.IEnumerator<Aspose.Diagram.Scratch>;

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using Aspose.PyGC.WrpPython;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices.ComTypes;
-using Aspose.PyGC.WrpPython;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Interop

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.ExceptionServices;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Reflection;
 using System.Reflection.Emit;
 using Aspose.PyGC;
 
