@@ -18,6 +18,14 @@ namespace Aspose.WrpGen.Interop
 		{
 			return GenericMarshaler.FromObjInstance(value);
 		}
+
+		/// <summary>
+		/// A host value taken as an object, as GenericMarshaler.ToVarInstance reads it.
+		/// </summary>
+		public static unsafe object ToVariant(VariantArg* arg, PyExceptionOrigin origin)
+		{
+			return GenericMarshaler.ToVarInstance(arg);
+		}
 	}
 
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Generic;
 
 namespace Aspose.WrpGen.Interop
 {
