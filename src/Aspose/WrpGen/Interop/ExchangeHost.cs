@@ -145,8 +145,8 @@ namespace Aspose.WrpGen.Interop
 
 		static byte[] Utf8Z(string value)
 		{
-			var bytes = new byte[Encoding.UTF8.GetByteCount(value ?? "") + 1];
-			Encoding.UTF8.GetBytes(value ?? "", 0, (value ?? "").Length, bytes, 0);
+			var bytes = new byte[Encoding.UTF8.GetByteCount(value) + 1];
+			Encoding.UTF8.GetBytes(value, 0, value.Length, bytes, 0);
 			return bytes;
 		}
 	}
