@@ -1,0 +1,270 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Text;
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.Host
+{
+    /// <summary>
+    /// The host's side: its own values (strings, bytes, lists, sequences) kept in a table under
+    /// reference ids, the services the runtime calls on the host, and the start.
+    /// </summary>
+    public static unsafe class HostTable
+    {
+        static readonly Dictionary<nint, object> values = new Dictionary<nint, object>();
+        static nint nextId = 1;
+
+        /// <summary>The pending host error ("type: message"), or null; taking it clears it.</summary>
+        public static string PendingError { get; private set; }
+
+        public static int ErrorCount { get; private set; }
+
+        /// <summary>A host list: the runtime reads it through the list slots (kind 2).</summary>
+        public sealed class List : ArrayList { public List(ICollection items) : base(items) { } }
+
+        /// <summary>A host sequence: the runtime reads it through the sequence slots (kind 3).</summary>
+        public sealed class Sequence : ArrayList { public Sequence(ICollection items) : base(items) { } }
+
+        /// <summary>Builds the service table and hands it to the runtime through its start entry point.</summary>
+        public static void Start()
+        {
+            var services = new HostServices
+            {
+                SetError = &SetError,
+                NewString = &NewString,
+                NewBytes = &NewBytes,
+                InternString = &InternString,
+                XDecRef = &XDecRef,
+                ListLength = &Length,
+                SequenceLength = &Length,
+                ItemAccessors = (nint*)NativeMemory.AllocZeroed(122, (nuint)sizeof(nint)),
+            };
+            // Slots 0..60 read host lists and 61..121 host sequences, one slot per element type in
+            // alphabetical order; the last three of each run are double, PointF and string.
+            for (int slot = 0; slot < 122; slot++)
+            {
+                int element = slot % 61;
+                bool list = slot < 61;
+                services.ItemAccessors[slot] = element switch
+                {
+                    58 => list ? (nint)(delegate* unmanaged<nint, int, double*, int>)&ListDouble : (nint)(delegate* unmanaged<nint, int, void**, double*, int>)&SeqDouble,
+                    59 => list ? (nint)(delegate* unmanaged<nint, int, ShlPointFObject*, int>)&ListPoint : (nint)(delegate* unmanaged<nint, int, void**, ShlPointFObject*, int>)&SeqPoint,
+                    60 => list ? (nint)(delegate* unmanaged<nint, int, PyStringArg*, int>)&ListString : (nint)(delegate* unmanaged<nint, int, void**, PyStringArg*, int>)&SeqString,
+                    _ => list ? (nint)(delegate* unmanaged<nint, int, void**, int>)&ListObject : (nint)(delegate* unmanaged<nint, int, void**, void**, int>)&SeqObject,
+                };
+            }
+            delegate* unmanaged<HostServices*, void> start = &ExchangeHost.Start;
+            start(&services);
+        }
+
+        /// <summary>Keeps a value in the table and returns its new reference id.</summary>
+        public static nint Add(object value)
+        {
+            lock (values)
+            {
+                values[nextId] = value;
+                return nextId++;
+            }
+        }
+
+        public static object Get(nint id)
+        {
+            lock (values)
+                return values.TryGetValue(id, out object value) ? value : null;
+        }
+
+        /// <summary>Reads a host value that an entry point returned, and releases that reference.</summary>
+        public static object Take(nint id)
+        {
+            lock (values)
+            {
+                values.Remove(id, out object value);
+                return value;
+            }
+        }
+
+        public static bool Holds(nint id)
+        {
+            lock (values)
+                return values.ContainsKey(id);
+        }
+
+        public static string TakeError()
+        {
+            string error = PendingError;
+            PendingError = null;
+            return error;
+        }
+
+        /// <summary>A string argument as the host passes it; the UTF-8 copy lives as long as the process.</summary>
+        public static PyStringArg Str(string value)
+        {
+            if (value == null)
+                return default;
+            byte[] bytes = Encoding.UTF8.GetBytes(value);
+            byte* data = (byte*)NativeMemory.Alloc((nuint)Math.Max(1, bytes.Length));
+            bytes.CopyTo(new Span<byte>(data, bytes.Length));
+            return new PyStringArg { Data = data, Length = bytes.Length };
+        }
+
+        public static PyBytesArg Bytes(byte[] value)
+        {
+            if (value == null)
+                return default;
+            byte* data = (byte*)NativeMemory.Alloc((nuint)Math.Max(1, value.Length));
+            value.CopyTo(new Span<byte>(data, value.Length));
+            return new PyBytesArg { Data = data, Length = value.Length };
+        }
+
+        /// <summary>A managed object's handle as a variant (kind 0).</summary>
+        public static VariantArg Obj(nint handle) => new VariantArg { Kind = 0, Value = handle };
+
+        /// <summary>A host list (kind 2) or sequence (kind 3) kept in the table.</summary>
+        public static VariantArg ListOf(params object[] items) => new VariantArg { Kind = 2, Value = Add(new List(items)) };
+
+        public static VariantArg SequenceOf(params object[] items) => new VariantArg { Kind = 3, Value = Add(new Sequence(items)) };
+
+        /// <summary>The managed object behind a handle, and the handle released.</summary>
+        public static object Free(nint handle)
+        {
+            if (handle == 0)
+                return null;
+            GCHandle gc = GCHandle.FromIntPtr(handle);
+            object target = gc.Target;
+            gc.Free();
+            return target;
+        }
+
+        static string Utf8Z(byte* text) => Marshal.PtrToStringUTF8((nint)text);
+
+        [UnmanagedCallersOnly]
+        static void SetError(byte* type, byte* message)
+        {
+            PendingError = Utf8Z(type) + ": " + Utf8Z(message);
+            ErrorCount++;
+        }
+
+        [UnmanagedCallersOnly]
+        static nint NewString(byte* data, nint length) => Add(Encoding.UTF8.GetString(data, (int)length));
+
+        [UnmanagedCallersOnly]
+        static nint NewBytes(byte* data, nint length) => Add(new ReadOnlySpan<byte>(data, (int)length).ToArray());
+
+        [UnmanagedCallersOnly]
+        static nint InternString(byte* text) => Add(string.Intern(Utf8Z(text)));
+
+        [UnmanagedCallersOnly]
+        static void XDecRef(nint id) => Take(id);
+
+        [UnmanagedCallersOnly]
+        static int Length(nint id)
+        {
+            if (Get(id) is ICollection items)
+                return items.Count;
+            PendingError = "TypeError: object has no len()";
+            ErrorCount++;
+            return -1;
+        }
+
+        /// <summary>The item at index, or a pending IndexError and -1.</summary>
+        static bool Item(nint id, int index, out object item)
+        {
+            item = null;
+            if (Get(id) is IList items && index >= 0 && index < items.Count)
+            {
+                item = items[index];
+                return true;
+            }
+            PendingError = "IndexError: list index out of range";
+            ErrorCount++;
+            return false;
+        }
+
+        // Object items are managed object handles (nint), handed over as they are.
+        [UnmanagedCallersOnly]
+        static int ListObject(nint id, int index, void** result)
+        {
+            if (!Item(id, index, out object item))
+                return -1;
+            *result = (void*)(nint)item;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        static int ListDouble(nint id, int index, double* result)
+        {
+            if (!Item(id, index, out object item))
+                return -1;
+            *result = Convert.ToDouble(item);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        static int ListString(nint id, int index, PyStringArg* result)
+        {
+            if (!Item(id, index, out object item))
+                return -1;
+            *result = Str((string)item);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        static int ListPoint(nint id, int index, ShlPointFObject* result)
+        {
+            if (!Item(id, index, out object item))
+                return -1;
+            var point = (PointF)item;
+            *result = new ShlPointFObject { X = point.X, Y = point.Y };
+            return 0;
+        }
+
+        // A sequence item also comes with a new host reference to it, which the runtime releases.
+        static bool SeqItem(nint id, int index, void** reference, out object item)
+        {
+            if (!Item(id, index, out item))
+                return false;
+            *reference = (void*)Add(item);
+            return true;
+        }
+
+        [UnmanagedCallersOnly]
+        static int SeqObject(nint id, int index, void** reference, void** result)
+        {
+            if (!SeqItem(id, index, reference, out object item))
+                return -1;
+            *result = (void*)(nint)item;
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        static int SeqDouble(nint id, int index, void** reference, double* result)
+        {
+            if (!SeqItem(id, index, reference, out object item))
+                return -1;
+            *result = Convert.ToDouble(item);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        static int SeqString(nint id, int index, void** reference, PyStringArg* result)
+        {
+            if (!SeqItem(id, index, reference, out object item))
+                return -1;
+            *result = Str((string)item);
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        static int SeqPoint(nint id, int index, void** reference, ShlPointFObject* result)
+        {
+            if (!SeqItem(id, index, reference, out object item))
+                return -1;
+            var point = (PointF)item;
+            *result = new ShlPointFObject { X = point.X, Y = point.Y };
+            return 0;
+        }
+    }
+}
