@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace Aspose.WrpGen.Generic {
-    internal static class GeomCollection {
+    internal static class PyApiSeq_4BA161C9 {
         private const int mTypePyApiOffset = 82;
         private const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]

@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace Aspose.WrpGen.Generic {
-    internal static class ShapeCollection {
+    internal static class PyApiSeq_242040B0 {
         private const int mTypePyApiOffset = 108;
         private const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]

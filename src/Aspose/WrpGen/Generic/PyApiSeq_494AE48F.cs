@@ -3,8 +3,8 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace Aspose.WrpGen.Generic {
-    internal static class EllipticalArcToCollection {
-        private const int mTypePyApiOffset = 76;
+    internal static class PyApiSeq_494AE48F {
+        private const int mTypePyApiOffset = 78;
         private const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, void** argOut_0);
@@ -12,15 +12,15 @@ namespace Aspose.WrpGen.Generic {
         /// Looked up once on first use; the literals repeat mTypePyApiOffset and GetItemOffset, so
         /// change them together.
         /// </summary>
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(76,0));
-        internal static unsafe int GetItem(global::System.IntPtr listId, int index, out Aspose.Diagram.EllipticalArcTo value) {
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(78,0));
+        internal static unsafe int GetItem(global::System.IntPtr listId, int index, out Aspose.Diagram.Field value) {
             void* tmp_item_out = default;
             try {
                 
                 void* tmp_argOut_0 = default;
                 int ret_code__ = GetItemField.Value(listId, index, &tmp_item_out, &tmp_argOut_0);
                 if (ret_code__ == 0) {
-                value = (Aspose.Diagram.EllipticalArcTo)GenericMarshaler.ToObjInstanceRef(tmp_argOut_0);
+                value = (Aspose.Diagram.Field)GenericMarshaler.ToObjInstanceRef(tmp_argOut_0);
                 } else {
                 value = default;
                 }

@@ -1,23 +1,22 @@
 using Aspose.WrpGen.Interop;
 using System;
-using System.Drawing;
 using System.Runtime.InteropServices;
 
 namespace Aspose.WrpGen.Generic {
-    internal static class PointFCollection {
-        private const int mTypePyApiOffset = 120;
+    internal static class PyApiSeq_1BA766B5 {
+        private const int mTypePyApiOffset = 119;
         private const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, ShlPointFObject* argOut_0);
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(120,0));
-        internal static unsafe int GetItem(global::System.IntPtr listId, int index, out System.Drawing.PointF value) {
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, double* argOut_0);
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(119,0));
+        internal static unsafe int GetItem(global::System.IntPtr listId, int index, out double value) {
             void* tmp_item_out = default;
             try {
                 
-                ShlPointFObject tmp_argOut_0 = default;
+                double tmp_argOut_0 = default;
                 int ret_code__ = GetItemField.Value(listId, index, &tmp_item_out, &tmp_argOut_0);
                 if (ret_code__ == 0) {
-                value = (System.Drawing.PointF)DrawingMarshaler.ToPointF(&tmp_argOut_0);
+                value = (double)tmp_argOut_0;
                 } else {
                 value = default;
                 }

@@ -3,8 +3,8 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace Aspose.WrpGen.Generic {
-    internal static class FontSourceBaseCollection {
-        private const int mTypePyApiOffset = 80;
+    internal static class PyApiSeq_3249F70C {
+        private const int mTypePyApiOffset = 117;
         private const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, void** argOut_0);
@@ -12,15 +12,15 @@ namespace Aspose.WrpGen.Generic {
         /// Looked up once on first use; the literals repeat mTypePyApiOffset and GetItemOffset, so
         /// change them together.
         /// </summary>
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(80,0));
-        internal static unsafe int GetItem(global::System.IntPtr listId, int index, out Aspose.Diagram.FontSourceBase value) {
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(117,0));
+        internal static unsafe int GetItem(global::System.IntPtr listId, int index, out Aspose.Diagram.User value) {
             void* tmp_item_out = default;
             try {
                 
                 void* tmp_argOut_0 = default;
                 int ret_code__ = GetItemField.Value(listId, index, &tmp_item_out, &tmp_argOut_0);
                 if (ret_code__ == 0) {
-                value = (Aspose.Diagram.FontSourceBase)GenericMarshaler.ToObjInstanceRef(tmp_argOut_0);
+                value = (Aspose.Diagram.User)GenericMarshaler.ToObjInstanceRef(tmp_argOut_0);
                 } else {
                 value = default;
                 }
