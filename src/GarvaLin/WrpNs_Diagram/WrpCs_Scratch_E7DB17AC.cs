@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Diagram
         {
             try
             {
-                return new Aspose.Diagram.Scratch().let(x => GenericMarshaler.FromNotNullInstance(x));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Diagram.Scratch());
             }
             catch (PyInterruptContextException)
             {
@@ -34,7 +34,7 @@ namespace GarvaLin.WrpNs_Diagram
                 // Clone's result goes through the variant marshaler rather than the object
                 // marshaler, so the host receives it as a variant; interrupts raised during that
                 // conversion surface as PyInterruptContextException.
-                return ((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).Clone().let(x => VariantMarshaler.FromVariant(x, PyExceptionOrigin.PyInterrupt));
+                return VariantMarshaler.FromVariant(((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).Clone(), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -90,7 +90,7 @@ namespace GarvaLin.WrpNs_Diagram
             {
                 // The property value is marshalled as it stands, with no copy made here, so a null
                 // A reaches the host as a null handle.
-                return ((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).A.let(x => GenericMarshaler.FromObjInstance(x));
+                return GenericMarshaler.FromObjInstance(((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).A);
             }
             catch (PyInterruptContextException)
             {
@@ -125,7 +125,7 @@ namespace GarvaLin.WrpNs_Diagram
         {
             try
             {
-                return ((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).B.let(x => GenericMarshaler.FromObjInstance(x));
+                return GenericMarshaler.FromObjInstance(((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).B);
             }
             catch (PyInterruptContextException)
             {
@@ -160,7 +160,7 @@ namespace GarvaLin.WrpNs_Diagram
         {
             try
             {
-                return ((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).C.let(x => GenericMarshaler.FromObjInstance(x));
+                return GenericMarshaler.FromObjInstance(((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).C);
             }
             catch (PyInterruptContextException)
             {
@@ -195,7 +195,7 @@ namespace GarvaLin.WrpNs_Diagram
         {
             try
             {
-                return ((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).D.let(x => GenericMarshaler.FromObjInstance(x));
+                return GenericMarshaler.FromObjInstance(((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).D);
             }
             catch (PyInterruptContextException)
             {
@@ -230,7 +230,7 @@ namespace GarvaLin.WrpNs_Diagram
         {
             try
             {
-                return ((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).X.let(x => GenericMarshaler.FromObjInstance(x));
+                return GenericMarshaler.FromObjInstance(((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).X);
             }
             catch (PyInterruptContextException)
             {
@@ -265,7 +265,7 @@ namespace GarvaLin.WrpNs_Diagram
         {
             try
             {
-                return ((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).Y.let(x => GenericMarshaler.FromObjInstance(x));
+                return GenericMarshaler.FromObjInstance(((Aspose.Diagram.Scratch)GenericMarshaler.ToObjInstance(arg_self)).Y);
             }
             catch (PyInterruptContextException)
             {

@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Diagram
             {
                 // The int is cast to the enum without validation, so an out-of-range number is
                 // passed straight to the constructor.
-                return new Aspose.Diagram.SelectMode((Aspose.Diagram.SelectModeValue)arg_0).let(x => GenericMarshaler.FromNotNullInstance(x));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Diagram.SelectMode((Aspose.Diagram.SelectModeValue)arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -70,7 +70,7 @@ namespace GarvaLin.WrpNs_Diagram
             {
                 // Ufe is exposed as read-only; there is no matching setter among these entry
                 // points.
-                return ((Aspose.Diagram.SelectMode)GenericMarshaler.ToObjInstance(arg_self)).Ufe.let(x => GenericMarshaler.FromObjInstance(x));
+                return GenericMarshaler.FromObjInstance(((Aspose.Diagram.SelectMode)GenericMarshaler.ToObjInstance(arg_self)).Ufe);
             }
             catch (PyInterruptContextException)
             {
