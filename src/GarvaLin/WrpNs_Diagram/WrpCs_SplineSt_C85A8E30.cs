@@ -19,11 +19,11 @@ namespace GarvaLin.WrpNs_Diagram {
         // The handle must be a SplineStartCollection. The second cast upcasts it to the base so
         // that the base overloads are the ones bound.
         Aspose.Diagram.Collection<Aspose.Diagram.SplineStart> thisObj = (Aspose.Diagram.Collection<Aspose.Diagram.SplineStart>)(Aspose.Diagram.SplineStartCollection)GenericMarshaler.ToObjInstance(arg_self);
-        // The host array is converted to a proxy array. PyInterrupt means a conversion failure
+        // The host argument is converted to a SplineStart array. PyInterrupt means a conversion failure
         // raises the interrupt exception, which returns silently below without a second report.
-        SiApiArray_86F3DA80 var_proto_0 = SiApiArray_86F3DA80.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
-        // Elements are copied into the proxy array, and writes go wherever that array writes them.
-        // Range and size checks are left to CopyTo.
+        SplineStart[] var_proto_0 = SiApiArray_86F3DA80.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+        // Elements are copied into that array; a list or sequence argument gets a new array, so the
+        // copies do not reach the host object. Range and size checks are left to CopyTo.
         thisObj.CopyTo(var_proto_0);
       }
 
@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Diagram {
       try {
         
         Aspose.Diagram.Collection<Aspose.Diagram.SplineStart> thisObj = (Aspose.Diagram.Collection<Aspose.Diagram.SplineStart>)(Aspose.Diagram.SplineStartCollection)GenericMarshaler.ToObjInstance(arg_self);
-        SiApiArray_86F3DA80 var_proto_1 = SiApiArray_86F3DA80.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt);
+        SplineStart[] var_proto_1 = SiApiArray_86F3DA80.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt);
         // The argument order is source index, destination array, destination index and count,
         // passed through unchanged. Out-of-range values throw and are reported.
         thisObj.CopyTo(arg_0, var_proto_1, arg_2, arg_3);
