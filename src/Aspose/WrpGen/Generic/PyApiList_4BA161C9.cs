@@ -7,7 +7,7 @@ namespace Aspose.WrpGen.Generic
     /// <summary>
     /// Typed item access for a host list of Geom, through slot 21.
     /// </summary>
-    internal static class PyApiList_1F85B329
+    internal static class PyApiList_4BA161C9
     {
         const int mTypePyApiOffset = 21;
         const int GetItemOffset = 0x00;

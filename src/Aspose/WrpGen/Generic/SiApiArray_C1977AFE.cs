@@ -8,7 +8,7 @@ namespace Aspose.WrpGen.Generic
     /// <summary>
     /// Converts scripting arguments into Row arrays.
     /// </summary>
-    public static class SiApiArray_C5097BFD
+    public static class SiApiArray_C1977AFE
     {
         /// <summary>
         /// Copies each item from a generic sequence. A negative length or item failure is raised as
@@ -25,7 +25,7 @@ namespace Aspose.WrpGen.Generic
             for (int i=0; i<length; i++)
             {
                 Aspose.Diagram.Row item;
-                if (PyApiSeq_C5097BFD.GetItem(obj, i, out item)<0)
+                if (PyApiSeq_C1977AFE.GetItem(obj, i, out item)<0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -48,7 +48,7 @@ namespace Aspose.WrpGen.Generic
             for (int i=0; i<length; i++)
             {
                 Aspose.Diagram.Row item;
-                if (PyApiList_C5097BFD.GetItem(obj, i, out item)<0)
+                if (PyApiList_C1977AFE.GetItem(obj, i, out item)<0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }

@@ -6,24 +6,24 @@ using Aspose.PyGC;
 namespace Aspose.WrpGen.Generic
 {
 	/// <summary>
-	/// Conversion helpers between Python lists or sequences and PolylineTo arrays, plus a type
+	/// Conversion helpers between Python lists or sequences and SplineStart arrays, plus a type
 	/// check callable from native code.
 	/// </summary>
-	public static class SiApiArray_889746AF
+	public static class SiApiArray_86F3DA80
 	{
 		/// <summary>
 		/// Copies a Python sequence element by element; a negative length or failed fetch means a
 		/// Python error is already set and is rethrown with the given origin.
 		/// </summary>
-		internal static global::Aspose.Diagram.PolylineTo[] CreateArrayFromPySequence(System.IntPtr obj, PyExceptionOrigin origin)
+		internal static global::Aspose.Diagram.SplineStart[] CreateArrayFromPySequence(System.IntPtr obj, PyExceptionOrigin origin)
 		{
 			int count = PyApiUcol.SequenceLength.Value(obj);
 			if (count < 0) {
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			var arr = new global::Aspose.Diagram.PolylineTo[count];
+			var arr = new global::Aspose.Diagram.SplineStart[count];
 			for (int i = 0; i < count; ++i) {
-				if (PyApiSeq_889746AF.GetItem(obj, i, out var value) < 0) {
+				if (PyApiSeq_86F3DA80.GetItem(obj, i, out var value) < 0) {
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
 				arr[i] = value;
@@ -36,15 +36,15 @@ namespace Aspose.WrpGen.Generic
 		/// List-specific counterpart of the sequence conversion; an empty list gives a zero-length
 		/// array.
 		/// </summary>
-		internal static global::Aspose.Diagram.PolylineTo[] CreateArrayFromPyList(System.IntPtr obj, PyExceptionOrigin origin)
+		internal static global::Aspose.Diagram.SplineStart[] CreateArrayFromPyList(System.IntPtr obj, PyExceptionOrigin origin)
 		{
 			int count = PyApiUcol.ListLength.Value(obj);
 			if (count < 0) {
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			var arr = new global::Aspose.Diagram.PolylineTo[count];
+			var arr = new global::Aspose.Diagram.SplineStart[count];
 			for (int i = 0; i < count; ++i) {
-				if (PyApiList_889746AF.GetItem(obj, i, out var value) < 0) {
+				if (PyApiList_86F3DA80.GetItem(obj, i, out var value) < 0) {
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
 				arr[i] = value;
@@ -57,10 +57,10 @@ namespace Aspose.WrpGen.Generic
 		/// A Proto argument already wraps a .NET array and is returned uncopied; lists and
 		/// sequences produce a new array; other kinds throw.
 		/// </summary>
-		internal unsafe static global::Aspose.Diagram.PolylineTo[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+		internal unsafe static global::Aspose.Diagram.SplineStart[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
 			if (arg->Kind == VariantArg.TypeBit.Proto) {
-				return (global::Aspose.Diagram.PolylineTo[])GenericMarshaler.ToObjInstance(arg->Value);
+				return (global::Aspose.Diagram.SplineStart[])GenericMarshaler.ToObjInstance(arg->Value);
 			} else if (arg->Kind == VariantArg.TypeBit.List) {
 				return CreateArrayFromPyList(arg->Value, origin);
 			} else if (arg->Kind == VariantArg.TypeBit.Sequence) {
@@ -74,7 +74,7 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedCallersOnly]
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Diagram.PolylineTo[]) {
+			if (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Diagram.SplineStart[]) {
 				return 1;
 			} else {
 				return 0;

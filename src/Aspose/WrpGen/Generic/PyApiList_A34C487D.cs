@@ -7,7 +7,7 @@ namespace Aspose.WrpGen.Generic
     /// <summary>
     /// Typed item access for a host list of Aspose.Diagram.Char objects, through slot 3.
     /// </summary>
-    internal static class PyApiList_073CD3AD
+    internal static class PyApiList_A34C487D
     {
         const int mTypePyApiOffset = 3;
         const int GetItemOffset = 0x00;

@@ -9,7 +9,7 @@ namespace Aspose.WrpGen.Generic
 	/// Conversion helpers between Python lists or sequences and SolutionXML arrays, plus a type
 	/// check callable from native code.
 	/// </summary>
-	public static class SiApiArray_67314E36
+	public static class SiApiArray_8365E111
 	{
 		/// <summary>
 		/// Copies a Python sequence element by element; a negative length or a failed item fetch
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
 			}
 			var arr = new global::Aspose.Diagram.SolutionXML[count];
 			for (int i = 0; i < count; ++i) {
-				if (PyApiSeq_67314E36.GetItem(obj, i, out var value) < 0) {
+				if (PyApiSeq_8365E111.GetItem(obj, i, out var value) < 0) {
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
 				arr[i] = value;
@@ -44,7 +44,7 @@ namespace Aspose.WrpGen.Generic
 			}
 			var arr = new global::Aspose.Diagram.SolutionXML[count];
 			for (int i = 0; i < count; ++i) {
-				if (PyApiList_67314E36.GetItem(obj, i, out var value) < 0) {
+				if (PyApiList_8365E111.GetItem(obj, i, out var value) < 0) {
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
 				arr[i] = value;

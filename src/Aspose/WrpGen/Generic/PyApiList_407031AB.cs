@@ -7,7 +7,7 @@ namespace Aspose.WrpGen.Generic
     /// <summary>
     /// Typed item access for a host list of Font, through slot 18.
     /// </summary>
-    internal static class PyApiList_34ECC1AD
+    internal static class PyApiList_407031AB
     {
         const int mTypePyApiOffset = 18;
         const int GetItemOffset = 0x00;
