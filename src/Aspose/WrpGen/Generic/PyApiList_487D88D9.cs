@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.Diagram;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// TypeId: 19
+    /// </summary>
+    internal static class PyApiList_487D88D9
+    {
+        /// <summary>
+        /// TypeId 19 slot for FontSourceBase lists; the cast also accepts any subclass instance.
+        /// </summary>
+        private const int mTypePyApiOffset = 19;
+
+        private const int GetItemOffset = 0;
+        
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* oarg_0);
+        
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
+        {
+            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        }, true);
+
+		
+		internal unsafe static int GetItem(IntPtr listId, int index, out FontSourceBase value)
+		{
+			IntPtr __oarg_0;
+			int __result = GetItemField.Value(listId, index, &__oarg_0);
+			if (__result == 0)
+			{
+				value = (FontSourceBase)GenericMarshaler.ToObjInstance(__oarg_0);
+				return __result;
+			}	
+			else
+			{
+				value = null;
+				return __result;
+			}
+		}
+    }
+}
