@@ -12,7 +12,7 @@ namespace Aspose.WrpGen.Generic
     {
         /// <summary>
         /// TypeId 4: the slot must agree with the summary. The rest of this class follows the same
-        /// pattern as the TypeId 1 list, with ColorEntry as the element type.
+        /// pattern as the TypeId 1 list (PyApiList_44FAF46A), with ColorEntry as the element type.
         /// </summary>
         private const int mTypePyApiOffset = 4;
 
