@@ -54,16 +54,16 @@ namespace Aspose.WrpGen.Generic
 
 
 		/// <summary>
-		/// A Proto argument already wraps a .NET array and is returned as-is, not copied; lists and
+		/// A VariantPtr argument already wraps a .NET array and is returned as-is, not copied; lists and
 		/// sequences produce a new array. Any other kind throws.
 		/// </summary>
 		internal unsafe static global::Aspose.Diagram.SolutionXML[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == VariantArg.TypeBit.Proto) {
+			if (arg->Kind == VariantArgKind.VariantPtr) {
 				return (global::Aspose.Diagram.SolutionXML[])GenericMarshaler.ToObjInstance(arg->Value);
-			} else if (arg->Kind == VariantArg.TypeBit.List) {
+			} else if (arg->Kind == VariantArgKind.List) {
 				return CreateArrayFromPyList(arg->Value, origin);
-			} else if (arg->Kind == VariantArg.TypeBit.Sequence) {
+			} else if (arg->Kind == VariantArgKind.Sequence) {
 				return CreateArrayFromPySequence(arg->Value, origin);
 			} else {
 				throw new NotImplementedException();

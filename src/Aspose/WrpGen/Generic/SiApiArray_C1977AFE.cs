@@ -58,22 +58,22 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// An Object argument is cast directly, so null passes through. List and Sequence arguments
+        /// A VariantPtr argument is cast directly, so null passes through. List and Sequence arguments
         /// are copied, and any other kind throws NotImplementedException.
         /// </summary>
         internal unsafe static Aspose.Diagram.Row[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == (int)MarshaledArgKind.Object)
+            if (arg->Kind == (int)VariantArgKind.VariantPtr)
             {
                 return (Aspose.Diagram.Row[])GenericMarshaler.ToObjInstance(arg->Value);
             }
             else
-            if (arg->Kind == (int)MarshaledArgKind.List)
+            if (arg->Kind == (int)VariantArgKind.List)
             {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
             else
-            if (arg->Kind == (int)MarshaledArgKind.Sequence)
+            if (arg->Kind == (int)VariantArgKind.Sequence)
             {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }
