@@ -11,7 +11,6 @@ using global::System.IO;
 using global::Aspose.Diagram;
 using global::Aspose.Diagram.ActiveXControls;
 using global::Aspose.Diagram.Saving;
-using global::Aspose.Diagram.Const;
 
 
 #region ApiList declarations
