@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum AlignmentValue
     {
+        Left,
+        Center,
+        Right,
+        Decimal,
     }
 }

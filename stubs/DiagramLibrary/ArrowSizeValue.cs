@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum ArrowSizeValue
     {
+        VerySmall,
+        Small,
+        Medium,
+        Large,
+        VeryLarge,
+        Colossal,
     }
 }

@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum BevelLightingTypeValue
     {
+        ThreePoint,
+        Balanced,
+        Soft,
+        Harsh,
+        Flood,
+        Contrasting,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum BevelMaterialTypeValue
     {
+        Matte,
+        Plastic,
+        Metal,
+        Flat,
     }
 }

@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum BevelPresetType
     {
+        None,
+        Circle,
+        RelaxedInset,
+        Cross,
+        CoolSlant,
+        Angle,
     }
 }

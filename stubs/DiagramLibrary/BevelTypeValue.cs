@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum BevelTypeValue
     {
+        None,
+        Circle,
+        RelaxedInset,
+        Cross,
+        CoolSlant,
+        Angle,
     }
 }

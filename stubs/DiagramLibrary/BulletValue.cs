@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum BulletValue
     {
+        None,
+        Dot,
+        Circle,
+        Square,
+        Diamond,
+        Check,
     }
 }

@@ -3,5 +3,12 @@ namespace Aspose.Diagram
 {
     public enum CalendarValue
     {
+        Western,
+        Arabic,
+        Hebrew,
+        Japanese,
+        Korean,
+        Thai,
+        Chinese,
     }
 }

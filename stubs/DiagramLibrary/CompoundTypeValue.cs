@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum CompoundTypeValue
     {
+        Single,
+        Double,
+        ThickThin,
+        ThinThick,
+        Triple,
     }
 }

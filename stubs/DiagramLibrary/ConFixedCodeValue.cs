@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum ConFixedCodeValue
     {
+        RerouteFreely,
+        RerouteAsNeeded,
+        NeverReroute,
+        RerouteOnCrossover,
     }
 }

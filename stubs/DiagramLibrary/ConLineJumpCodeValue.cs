@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum ConLineJumpCodeValue
     {
+        PageDefault,
+        Never,
+        Always,
+        Other,
+        Neither,
     }
 }

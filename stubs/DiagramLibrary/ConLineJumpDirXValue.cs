@@ -3,5 +3,8 @@ namespace Aspose.Diagram
 {
     public enum ConLineJumpDirXValue
     {
+        PageDefault,
+        Up,
+        Down,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum ConLineJumpStyleValue
     {
+        PageDefault,
+        Arc,
+        Gap,
+        Square,
+        TwoSides,
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Diagram
 {
     public enum ConLineRouteExtValue
     {
+        Default,
+        Straight,
+        Curved,
     }
 }

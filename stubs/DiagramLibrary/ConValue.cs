@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum ConValue
     {
+        Left,
+        Center,
+        Right,
+        Proportional,
+        Locked,
     }
 }

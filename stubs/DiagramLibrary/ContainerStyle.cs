@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum ContainerStyle
     {
+        Default,
+        Style1,
+        Style2,
+        Style3,
     }
 }

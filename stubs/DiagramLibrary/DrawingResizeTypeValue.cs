@@ -3,5 +3,8 @@ namespace Aspose.Diagram
 {
     public enum DrawingResizeTypeValue
     {
+        Default,
+        Automatic,
+        None,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum DrawingScaleTypeValue
     {
+        NoScale,
+        Architectural,
+        Engineering,
+        Metric,
+        Custom,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum DrawingSizeTypeValue
     {
+        SameAsPrinter,
+        FitPage,
+        Standard,
+        Custom,
+        Metric,
     }
 }

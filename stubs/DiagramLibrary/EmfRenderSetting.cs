@@ -3,5 +3,7 @@ namespace Aspose.Diagram
 {
     public enum EmfRenderSetting
     {
+        EmfOnly,
+        EmfPlusPreferred,
     }
 }

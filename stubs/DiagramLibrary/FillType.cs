@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum FillType
     {
+        None,
+        Solid,
+        Gradient,
+        Pattern,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum ForeignType
     {
+        Bitmap,
+        Metafile,
+        EnhMetafile,
+        Object,
+        Ink,
     }
 }

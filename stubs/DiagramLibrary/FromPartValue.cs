@@ -3,5 +3,14 @@ namespace Aspose.Diagram
 {
     public enum FromPartValue
     {
+        None,
+        LeftEdge,
+        CenterEdge,
+        RightEdge,
+        BottomEdge,
+        MiddleEdge,
+        TopEdge,
+        BeginPoint,
+        EndPoint,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum GlueSettings
     {
+        None,
+        Guides,
+        Handles,
+        Vertices,
+        ConnectionPoints,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum GlueSettingsValue
     {
+        None,
+        Guides,
+        Handles,
+        Vertices,
+        ConnectionPoints,
     }
 }

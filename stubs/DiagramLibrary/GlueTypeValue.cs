@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum GlueTypeValue
     {
+        Default,
+        Dynamic,
+        Static,
+        None,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum GluedShapesFlags
     {
+        All,
+        Incoming1D,
+        Outgoing1D,
+        Incoming2D,
+        Outgoing2D,
     }
 }

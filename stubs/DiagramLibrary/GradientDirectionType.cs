@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum GradientDirectionType
     {
+        Linear,
+        Radial,
+        Rectangle,
+        Path,
     }
 }

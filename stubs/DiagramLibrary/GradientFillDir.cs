@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum GradientFillDir
     {
+        Linear,
+        Radial,
+        Rectangle,
+        Path,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum GradientFillType
     {
+        Linear,
+        Radial,
+        Rectangle,
+        Path,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum GradientStyleType
     {
+        Linear,
+        Radial,
+        Rectangle,
+        Path,
     }
 }

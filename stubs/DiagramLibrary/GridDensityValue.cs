@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum GridDensityValue
     {
+        Fixed,
+        Coarse,
+        Normal,
+        Fine,
     }
 }

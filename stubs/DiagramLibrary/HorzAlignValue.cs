@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum HorzAlignValue
     {
+        Left,
+        Center,
+        Right,
+        Justify,
+        Distributed,
     }
 }

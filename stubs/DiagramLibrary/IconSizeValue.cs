@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum IconSizeValue
     {
+        Normal,
+        Tall,
+        DoubleWidth,
+        Large,
     }
 }

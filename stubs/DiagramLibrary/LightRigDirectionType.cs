@@ -3,5 +3,13 @@ namespace Aspose.Diagram
 {
     public enum LightRigDirectionType
     {
+        TopLeft,
+        Top,
+        TopRight,
+        Left,
+        Right,
+        BottomLeft,
+        Bottom,
+        BottomRight,
     }
 }

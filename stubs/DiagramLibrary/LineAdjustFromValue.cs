@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum LineAdjustFromValue
     {
+        UnrelatedLines,
+        AllLines,
+        NoLines,
+        Default,
     }
 }

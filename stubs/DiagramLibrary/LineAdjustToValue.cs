@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum LineAdjustToValue
     {
+        Default,
+        AllLines,
+        NoLines,
+        RelatedLines,
     }
 }

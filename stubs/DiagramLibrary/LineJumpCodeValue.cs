@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum LineJumpCodeValue
     {
+        None,
+        Horizontal,
+        Vertical,
+        LastRouted,
+        LastDisplayed,
+        FirstDisplayed,
     }
 }

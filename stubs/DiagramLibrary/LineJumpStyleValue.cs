@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum LineJumpStyleValue
     {
+        Arc,
+        Gap,
+        Square,
+        TwoSides,
+        ThreeSides,
     }
 }

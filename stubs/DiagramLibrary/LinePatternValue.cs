@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum LinePatternValue
     {
+        None,
+        Solid,
+        Dash,
+        Dot,
+        DashDot,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum LoadDataFilterOptions
     {
+        All,
+        DocumentProperties,
+        Pages,
+        Masters,
     }
 }

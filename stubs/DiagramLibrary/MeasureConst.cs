@@ -3,5 +3,19 @@ namespace Aspose.Diagram
 {
     public enum MeasureConst
     {
+        Undefined,
+        Number,
+        Inch,
+        Centimeter,
+        Millimeter,
+        Point,
+        Pica,
+        Degree,
+        Radian,
+        Percent,
+        Date,
+        String,
+        Bool,
+        Color,
     }
 }

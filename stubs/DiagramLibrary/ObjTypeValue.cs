@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum ObjTypeValue
     {
+        Default,
+        Placeable,
+        Connector,
+        Other,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum ObjectType
     {
+        Unknown,
+        Embedded,
+        Linked,
+        Control,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum OptionsValue
     {
+        None,
+        NoExternalDataUI,
+        NoRefreshUI,
+        NoLinkOnDrop,
     }
 }

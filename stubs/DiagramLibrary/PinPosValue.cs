@@ -3,5 +3,14 @@ namespace Aspose.Diagram
 {
     public enum PinPosValue
     {
+        TopLeft,
+        TopCenter,
+        TopRight,
+        MiddleLeft,
+        Center,
+        MiddleRight,
+        BottomLeft,
+        BottomCenter,
+        BottomRight,
     }
 }

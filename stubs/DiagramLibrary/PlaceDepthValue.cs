@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum PlaceDepthValue
     {
+        Default,
+        Medium,
+        Deep,
+        Shallow,
     }
 }

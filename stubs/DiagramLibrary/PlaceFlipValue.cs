@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum PlaceFlipValue
     {
+        None,
+        Horizontal,
+        Vertical,
+        Both,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum PresetCameraType
     {
+        None,
+        Orthographic,
+        Isometric,
+        Perspective,
     }
 }

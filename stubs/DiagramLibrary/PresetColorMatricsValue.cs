@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum PresetColorMatricsValue
     {
+        None,
+        Color1,
+        Color2,
+        Color3,
+        Color4,
     }
 }

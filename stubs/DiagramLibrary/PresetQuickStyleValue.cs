@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum PresetQuickStyleValue
     {
+        None,
+        Style1,
+        Style2,
+        Style3,
     }
 }

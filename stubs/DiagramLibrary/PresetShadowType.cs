@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum PresetShadowType
     {
+        None,
+        Outer,
+        Inner,
+        Perspective,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum PresetStyleMatricsValue
     {
+        None,
+        Subtle,
+        Moderate,
+        Intense,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum PresetThemeValue
     {
+        None,
+        Office,
+        Simple,
+        Linear,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum PresetThemeVariantValue
     {
+        None,
+        Variant1,
+        Variant2,
+        Variant3,
+        Variant4,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum PropType
     {
+        String,
+        Number,
+        Boolean,
+        DateTime,
     }
 }

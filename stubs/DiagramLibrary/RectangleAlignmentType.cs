@@ -3,5 +3,14 @@ namespace Aspose.Diagram
 {
     public enum RectangleAlignmentType
     {
+        TopLeft,
+        Top,
+        TopRight,
+        Left,
+        Center,
+        Right,
+        BottomLeft,
+        Bottom,
+        BottomRight,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum ReflectionEffectType
     {
+        None,
+        Tight,
+        Half,
+        Full,
     }
 }

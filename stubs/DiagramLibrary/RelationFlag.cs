@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum RelationFlag
     {
+        None,
+        Contain,
+        Intersect,
+        Connect,
+        Glue,
     }
 }

@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum RemoveHiddenInfoItem
     {
+        Shapes,
+        Masters,
+        Styles,
+        DataRecordSets,
+        Comments,
+        PersonalInfo,
     }
 }

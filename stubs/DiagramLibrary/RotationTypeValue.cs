@@ -3,5 +3,8 @@ namespace Aspose.Diagram
 {
     public enum RotationTypeValue
     {
+        None,
+        Parallel,
+        Perspective,
     }
 }

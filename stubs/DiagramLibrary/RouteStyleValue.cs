@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum RouteStyleValue
     {
+        Default,
+        RightAngle,
+        Straight,
+        Flowchart,
+        Tree,
+        Network,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum RulerDensityValue
     {
+        Fixed,
+        Coarse,
+        Normal,
+        Fine,
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Diagram
 {
     public enum SelectModeValue
     {
+        GroupOnly,
+        GroupFirst,
+        MembersFirst,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum ShapeFixedCodeValue
     {
+        None,
+        NoMove,
+        NoLayout,
+        NoPlow,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum ShapePlaceFlipValue
     {
+        None,
+        Horizontal,
+        Vertical,
+        Both,
     }
 }

@@ -3,5 +3,12 @@ namespace Aspose.Diagram
 {
     public enum ShapePlaceStyleValue
     {
+        Default,
+        TopToBottom,
+        LeftToRight,
+        Radial,
+        BottomToTop,
+        RightToLeft,
+        Circular,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum ShapeShdwTypeValue
     {
+        PageDefault,
+        Simple,
+        Oblique,
+        Inner,
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Diagram
 {
     public enum ShdwTypeValue
     {
+        Simple,
+        Oblique,
+        Inner,
     }
 }

@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum SnapExtensions
     {
+        None,
+        AlignmentBox,
+        CenterAxes,
+        CurveTangent,
+        EndPoint,
+        MidPoint,
     }
 }

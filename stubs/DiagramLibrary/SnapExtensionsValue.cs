@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum SnapExtensionsValue
     {
+        None,
+        AlignmentBox,
+        CenterAxes,
+        CurveTangent,
+        EndPoint,
+        MidPoint,
     }
 }

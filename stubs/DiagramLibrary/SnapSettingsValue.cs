@@ -3,5 +3,12 @@ namespace Aspose.Diagram
 {
     public enum SnapSettingsValue
     {
+        None,
+        Ruler,
+        Grid,
+        Guides,
+        Handles,
+        Vertices,
+        ConnectionPoints,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum StyleValue
     {
+        Normal,
+        Bold,
+        Italic,
+        Underline,
+        SmallCaps,
     }
 }

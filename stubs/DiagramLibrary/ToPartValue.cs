@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum ToPartValue
     {
+        None,
+        GuideX,
+        GuideY,
+        WholeShape,
+        ConnectionPoint,
     }
 }

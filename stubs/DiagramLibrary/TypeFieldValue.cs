@@ -3,5 +3,11 @@ namespace Aspose.Diagram
 {
     public enum TypeFieldValue
     {
+        String,
+        Number,
+        Date,
+        Time,
+        Duration,
+        Currency,
     }
 }

@@ -3,5 +3,13 @@ namespace Aspose.Diagram
 {
     public enum TypePropValue
     {
+        String,
+        FixedList,
+        Number,
+        Boolean,
+        VariableList,
+        Date,
+        Duration,
+        Currency,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum TypeValue
     {
+        Shape,
+        Group,
+        Foreign,
+        Guide,
     }
 }

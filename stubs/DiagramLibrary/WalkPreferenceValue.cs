@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum WalkPreferenceValue
     {
+        Default,
+        Horizontal,
+        Vertical,
+        Both,
     }
 }

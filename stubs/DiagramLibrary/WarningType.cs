@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum WarningType
     {
+        FontSubstitution,
+        FormattingLoss,
+        DataLoss,
+        Other,
     }
 }

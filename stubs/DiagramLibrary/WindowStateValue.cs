@@ -3,5 +3,10 @@ namespace Aspose.Diagram
 {
     public enum WindowStateValue
     {
+        Normal,
+        Maximized,
+        Minimized,
+        Docked,
+        Floating,
     }
 }

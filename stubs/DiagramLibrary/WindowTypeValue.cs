@@ -3,5 +3,9 @@ namespace Aspose.Diagram
 {
     public enum WindowTypeValue
     {
+        Drawing,
+        Sheet,
+        Stencil,
+        Icon,
     }
 }
