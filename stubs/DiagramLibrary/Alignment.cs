@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class Alignment
     {
-        public Alignment(Aspose.Diagram.AlignmentValue p0) { }
-        public Aspose.Diagram.AlignmentValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public Alignment(AlignmentValue value) { Value = value; }
+        internal Alignment() { }
+        public AlignmentValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal Alignment Copy() { var c = (Alignment)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class ArrowSize
     {
-        public ArrowSize(Aspose.Diagram.ArrowSizeValue p0) { }
+        public ArrowSize(ArrowSizeValue value) { Value = value; }
+        internal ArrowSize() { }
         public bool IsThemed { get; set; }
-        public Aspose.Diagram.ArrowSizeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ArrowSizeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ArrowSize Copy() { var c = (ArrowSize)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class BevelLightingType
     {
-        public BevelLightingType(Aspose.Diagram.BevelLightingTypeValue p0) { }
-        public Aspose.Diagram.BevelLightingTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public BevelLightingType(BevelLightingTypeValue value) { Value = value; }
+        internal BevelLightingType() { }
+        public BevelLightingTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal BevelLightingType Copy() { var c = (BevelLightingType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

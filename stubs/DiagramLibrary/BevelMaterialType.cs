@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class BevelMaterialType
     {
-        public BevelMaterialType(Aspose.Diagram.BevelMaterialTypeValue p0) { }
-        public Aspose.Diagram.BevelMaterialTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public BevelMaterialType(BevelMaterialTypeValue value) { Value = value; }
+        internal BevelMaterialType() { }
+        public BevelMaterialTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal BevelMaterialType Copy() { var c = (BevelMaterialType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

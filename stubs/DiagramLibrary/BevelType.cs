@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class BevelType
     {
-        public BevelType(Aspose.Diagram.BevelTypeValue p0) { }
-        public Aspose.Diagram.BevelTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public BevelType(BevelTypeValue value) { Value = value; }
+        internal BevelType() { }
+        public BevelTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal BevelType Copy() { var c = (BevelType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,10 +3,12 @@ namespace Aspose.Diagram
 {
     public class BoolValue
     {
-        public BoolValue(Aspose.Diagram.BOOL p0, Aspose.Diagram.MeasureConst p1) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.BOOL Value { get; set; }
+        public BoolValue(BOOL value, MeasureConst unit) { Value = value; Ufe.Unit = unit; }
+        internal BoolValue() { }
+        public BOOL Value { get; set; }
         public bool IsThemed { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal BoolValue Copy() { var c = (BoolValue)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class Bullet
     {
-        public Bullet(Aspose.Diagram.BulletValue p0) { }
-        public Aspose.Diagram.BulletValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public Bullet(BulletValue value) { Value = value; }
+        internal Bullet() { }
+        public BulletValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal Bullet Copy() { var c = (Bullet)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

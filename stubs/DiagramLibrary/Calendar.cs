@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class Calendar
     {
-        public Calendar(Aspose.Diagram.CalendarValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.CalendarValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public Calendar(CalendarValue value) { Value = value; }
+        internal Calendar() { }
+        public CalendarValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal Calendar Copy() { var c = (Calendar)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class Case
     {
-        public Case(Aspose.Diagram.CaseValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.CaseValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public Case(CaseValue value) { Value = value; }
+        internal Case() { }
+        public CaseValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal Case Copy() { var c = (Case)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class ColorValue
     {
-        public ColorValue(string p0, Aspose.Diagram.MeasureConst p1) { }
-        public object Clone() { throw new System.NotImplementedException(); }
+        public ColorValue(string value, MeasureConst unit) { Value = value; Ufe.Unit = unit; }
+        internal ColorValue() { }
         public string Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal ColorValue Copy() { var c = (ColorValue)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class CompoundType
     {
-        public CompoundType(Aspose.Diagram.CompoundTypeValue p0) { }
-        public Aspose.Diagram.CompoundTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public CompoundType(CompoundTypeValue value) { Value = value; }
+        internal CompoundType() { }
+        public CompoundTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal CompoundType Copy() { var c = (CompoundType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ConFixedCode
     {
-        public ConFixedCode(Aspose.Diagram.ConFixedCodeValue p0) { }
-        public Aspose.Diagram.ConFixedCodeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ConFixedCode(ConFixedCodeValue value) { Value = value; }
+        internal ConFixedCode() { }
+        public ConFixedCodeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ConFixedCode Copy() { var c = (ConFixedCode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ConLineJumpCode
     {
-        public ConLineJumpCode(Aspose.Diagram.ConLineJumpCodeValue p0) { }
-        public Aspose.Diagram.ConLineJumpCodeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ConLineJumpCode(ConLineJumpCodeValue value) { Value = value; }
+        internal ConLineJumpCode() { }
+        public ConLineJumpCodeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ConLineJumpCode Copy() { var c = (ConLineJumpCode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

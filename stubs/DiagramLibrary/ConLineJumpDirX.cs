@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ConLineJumpDirX
     {
-        public ConLineJumpDirX(Aspose.Diagram.ConLineJumpDirXValue p0) { }
-        public Aspose.Diagram.ConLineJumpDirXValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ConLineJumpDirX(ConLineJumpDirXValue value) { Value = value; }
+        internal ConLineJumpDirX() { }
+        public ConLineJumpDirXValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ConLineJumpDirX Copy() { var c = (ConLineJumpDirX)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ConLineJumpDirY
     {
-        public ConLineJumpDirY(Aspose.Diagram.ConLineJumpDirYValue p0) { }
-        public Aspose.Diagram.ConLineJumpDirYValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ConLineJumpDirY(ConLineJumpDirYValue value) { Value = value; }
+        internal ConLineJumpDirY() { }
+        public ConLineJumpDirYValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ConLineJumpDirY Copy() { var c = (ConLineJumpDirY)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ConLineJumpStyle
     {
-        public ConLineJumpStyle(Aspose.Diagram.ConLineJumpStyleValue p0) { }
-        public Aspose.Diagram.ConLineJumpStyleValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ConLineJumpStyle(ConLineJumpStyleValue value) { Value = value; }
+        internal ConLineJumpStyle() { }
+        public ConLineJumpStyleValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ConLineJumpStyle Copy() { var c = (ConLineJumpStyle)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ConLineRouteExt
     {
-        public ConLineRouteExt(Aspose.Diagram.ConLineRouteExtValue p0) { }
-        public Aspose.Diagram.ConLineRouteExtValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ConLineRouteExt(ConLineRouteExtValue value) { Value = value; }
+        internal ConLineRouteExt() { }
+        public ConLineRouteExtValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ConLineRouteExt Copy() { var c = (ConLineRouteExt)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

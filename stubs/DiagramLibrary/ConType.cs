@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class ConType
     {
-        public ConType(Aspose.Diagram.ConValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.ConValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ConType(ConValue value) { Value = value; }
+        internal ConType() { }
+        public ConValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal ConType Copy() { var c = (ConType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

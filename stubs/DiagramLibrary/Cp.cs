@@ -1,8 +1,8 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class Cp : Aspose.Diagram.FormatTxt
+    public class Cp : FormatTxt
     {
-        public Cp(int p0) { }
+        public Cp(int index) { Value = index.ToString(System.Globalization.CultureInfo.InvariantCulture); }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class DateValue
     {
-        public DateValue(System.DateTime p0, Aspose.Diagram.MeasureConst p1) { }
+        public DateValue(System.DateTime value, MeasureConst unit) { Value = value; Ufe.Unit = unit; }
+        internal DateValue() { }
         public System.DateTime Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal DateValue Copy() { var c = (DateValue)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

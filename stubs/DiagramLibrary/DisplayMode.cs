@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class DisplayMode
     {
-        public DisplayMode(Aspose.Diagram.DisplayModeValue p0) { }
-        public Aspose.Diagram.DisplayModeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public DisplayMode(DisplayModeValue value) { Value = value; }
+        internal DisplayMode() { }
+        public DisplayModeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal DisplayMode Copy() { var c = (DisplayMode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

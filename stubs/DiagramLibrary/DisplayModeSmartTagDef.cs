@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class DisplayModeSmartTagDef
     {
-        public Aspose.Diagram.DisplayModeSmartTagDefValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
-        public DisplayModeSmartTagDef(Aspose.Diagram.DisplayModeSmartTagDefValue p0) { }
+        public DisplayModeSmartTagDef(DisplayModeSmartTagDefValue value) { Value = value; }
+        internal DisplayModeSmartTagDef() { }
+        public DisplayModeSmartTagDefValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal DisplayModeSmartTagDef Copy() { var c = (DisplayModeSmartTagDef)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

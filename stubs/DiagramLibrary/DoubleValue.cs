@@ -3,11 +3,12 @@ namespace Aspose.Diagram
 {
     public class DoubleValue
     {
-        public DoubleValue(double p0, Aspose.Diagram.MeasureConst p1) { }
+        public DoubleValue(double value, MeasureConst unit) { Value = value; Ufe.Unit = unit; }
         public DoubleValue() { }
-        public object Clone() { throw new System.NotImplementedException(); }
         public double Value { get; set; }
         public bool IsThemed { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal DoubleValue Copy() { var c = (DoubleValue)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class DrawingResizeType
     {
-        public DrawingResizeType(Aspose.Diagram.DrawingResizeTypeValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.DrawingResizeTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public DrawingResizeType(DrawingResizeTypeValue value) { Value = value; }
+        internal DrawingResizeType() { }
+        public DrawingResizeTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal DrawingResizeType Copy() { var c = (DrawingResizeType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

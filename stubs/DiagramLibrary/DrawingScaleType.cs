@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class DrawingScaleType
     {
-        public DrawingScaleType(Aspose.Diagram.DrawingScaleTypeValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.DrawingScaleTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public DrawingScaleType(DrawingScaleTypeValue value) { Value = value; }
+        internal DrawingScaleType() { }
+        public DrawingScaleTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal DrawingScaleType Copy() { var c = (DrawingScaleType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class DrawingSizeType
     {
-        public DrawingSizeType(Aspose.Diagram.DrawingSizeTypeValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.DrawingSizeTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public DrawingSizeType(DrawingSizeTypeValue value) { Value = value; }
+        internal DrawingSizeType() { }
+        public DrawingSizeTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal DrawingSizeType Copy() { var c = (DrawingSizeType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

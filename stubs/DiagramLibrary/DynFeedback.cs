@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class DynFeedback
     {
-        public DynFeedback(Aspose.Diagram.DynFeedbackValue p0) { }
-        public Aspose.Diagram.DynFeedbackValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public DynFeedback(DynFeedbackValue value) { Value = value; }
+        internal DynFeedback() { }
+        public DynFeedbackValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal DynFeedback Copy() { var c = (DynFeedback)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -1,9 +1,10 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class FileFontSource : Aspose.Diagram.FontSourceBase
+    public class FileFontSource : FontSourceBase
     {
-        public FileFontSource(string p0) { }
-        public string FilePath { get; set; }
+        public FileFontSource(string filePath) { FilePath = filePath; }
+        public string FilePath { get; }
+        public override FontSourceType Type => FontSourceType.File;
     }
 }

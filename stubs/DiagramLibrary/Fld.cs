@@ -1,8 +1,8 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class Fld : Aspose.Diagram.FormatTxt
+    public class Fld : FormatTxt
     {
-        public Fld(int p0, Aspose.Diagram.Shape p1) { }
+        public Fld(int index, Shape shape) { Value = index.ToString(System.Globalization.CultureInfo.InvariantCulture); }
     }
 }

@@ -1,10 +1,11 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class FolderFontSource : Aspose.Diagram.FontSourceBase
+    public class FolderFontSource : FontSourceBase
     {
-        public FolderFontSource(string p0, bool p1) { }
-        public string FolderPath { get; set; }
-        public bool ScanSubFolders { get; set; }
+        public FolderFontSource(string folderPath, bool scanSubFolders) { FolderPath = folderPath; ScanSubFolders = scanSubFolders; }
+        public string FolderPath { get; }
+        public bool ScanSubFolders { get; }
+        public override FontSourceType Type => FontSourceType.Folder;
     }
 }

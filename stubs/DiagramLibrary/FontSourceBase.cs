@@ -3,6 +3,6 @@ namespace Aspose.Diagram
 {
     public abstract class FontSourceBase
     {
-        public Aspose.Diagram.FontSourceType /*guess; or int*/ Type { get; set; }
+        public abstract FontSourceType Type { get; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class GlueType
     {
-        public GlueType(Aspose.Diagram.GlueTypeValue p0) { }
-        public Aspose.Diagram.GlueTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public GlueType(GlueTypeValue value) { Value = value; }
+        internal GlueType() { }
+        public GlueTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal GlueType Copy() { var c = (GlueType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class GridDensity
     {
-        public GridDensity(Aspose.Diagram.GridDensityValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.GridDensityValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public GridDensity(GridDensityValue value) { Value = value; }
+        internal GridDensity() { }
+        public GridDensityValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal GridDensity Copy() { var c = (GridDensity)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

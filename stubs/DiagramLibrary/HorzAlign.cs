@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class HorzAlign
     {
-        public HorzAlign(Aspose.Diagram.HorzAlignValue p0) { }
-        public Aspose.Diagram.HorzAlignValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public HorzAlign(HorzAlignValue value) { Value = value; }
+        internal HorzAlign() { }
+        public HorzAlignValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal HorzAlign Copy() { var c = (HorzAlign)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,10 +3,12 @@ namespace Aspose.Diagram
 {
     public class IntValue
     {
-        public IntValue(int p0, Aspose.Diagram.MeasureConst p1) { }
-        public object Clone() { throw new System.NotImplementedException(); }
+        public IntValue(int value, MeasureConst unit) { Value = value; Ufe.Unit = unit; }
+        internal IntValue() { }
         public int Value { get; set; }
         public bool IsThemed { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal IntValue Copy() { var c = (IntValue)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class LineAdjustFrom
     {
-        public LineAdjustFrom(Aspose.Diagram.LineAdjustFromValue p0) { }
-        public Aspose.Diagram.LineAdjustFromValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public LineAdjustFrom(LineAdjustFromValue value) { Value = value; }
+        internal LineAdjustFrom() { }
+        public LineAdjustFromValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal LineAdjustFrom Copy() { var c = (LineAdjustFrom)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class LineAdjustTo
     {
-        public LineAdjustTo(Aspose.Diagram.LineAdjustToValue p0) { }
-        public Aspose.Diagram.LineAdjustToValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public LineAdjustTo(LineAdjustToValue value) { Value = value; }
+        internal LineAdjustTo() { }
+        public LineAdjustToValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal LineAdjustTo Copy() { var c = (LineAdjustTo)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class LineJumpCode
     {
-        public LineJumpCode(Aspose.Diagram.LineJumpCodeValue p0) { }
-        public Aspose.Diagram.LineJumpCodeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public LineJumpCode(LineJumpCodeValue value) { Value = value; }
+        internal LineJumpCode() { }
+        public LineJumpCodeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal LineJumpCode Copy() { var c = (LineJumpCode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

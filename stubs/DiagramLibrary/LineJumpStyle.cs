@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class LineJumpStyle
     {
-        public LineJumpStyle(Aspose.Diagram.LineJumpStyleValue p0) { }
-        public Aspose.Diagram.LineJumpStyleValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public LineJumpStyle(LineJumpStyleValue value) { Value = value; }
+        internal LineJumpStyle() { }
+        public LineJumpStyleValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal LineJumpStyle Copy() { var c = (LineJumpStyle)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class LinePattern
     {
-        public LinePattern(Aspose.Diagram.LinePatternValue p0) { }
+        public LinePattern(LinePatternValue value) { Value = value; }
+        internal LinePattern() { }
         public bool IsThemed { get; set; }
-        public Aspose.Diagram.LinePatternValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public LinePatternValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal LinePattern Copy() { var c = (LinePattern)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

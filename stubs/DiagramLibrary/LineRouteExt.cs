@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class LineRouteExt
     {
-        public LineRouteExt(Aspose.Diagram.LineRouteExtValue p0) { }
-        public Aspose.Diagram.LineRouteExtValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public LineRouteExt(LineRouteExtValue value) { Value = value; }
+        internal LineRouteExt() { }
+        public LineRouteExtValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal LineRouteExt Copy() { var c = (LineRouteExt)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class LocalizeFont
     {
-        public LocalizeFont(Aspose.Diagram.LocalizeFontValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.LocalizeFontValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public LocalizeFont(LocalizeFontValue value) { Value = value; }
+        internal LocalizeFont() { }
+        public LocalizeFontValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal LocalizeFont Copy() { var c = (LocalizeFont)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,9 @@ namespace Aspose.Diagram
 {
     public class Margin
     {
-        public Margin(double p0, Aspose.Diagram.MeasureConst p1) { }
-        public Aspose.Diagram.MeasureConst Unit { get; set; }
+        public Margin(double value, MeasureConst unit) { Value = value; Unit = unit; }
+        internal Margin() { }
+        public MeasureConst Unit { get; set; }
         public double Value { get; set; }
     }
 }

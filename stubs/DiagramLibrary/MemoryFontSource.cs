@@ -1,9 +1,10 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class MemoryFontSource : Aspose.Diagram.FontSourceBase
+    public class MemoryFontSource : FontSourceBase
     {
-        public MemoryFontSource(byte[] p0) { }
-        public byte[] FontData { get; set; }
+        public MemoryFontSource(byte[] fontData) { FontData = fontData; }
+        public byte[] FontData { get; }
+        public override FontSourceType Type => FontSourceType.Memory;
     }
 }

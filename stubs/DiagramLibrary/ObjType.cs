@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ObjType
     {
-        public ObjType(Aspose.Diagram.ObjTypeValue p0) { }
-        public Aspose.Diagram.ObjTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ObjType(ObjTypeValue value) { Value = value; }
+        internal ObjType() { }
+        public ObjTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ObjType Copy() { var c = (ObjType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class ObjectKind
     {
-        public ObjectKind(Aspose.Diagram.ObjectKindValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.ObjectKindValue Value { get; set; }
-        public Aspose.Diagram.IntEnum Ufe { get; set; } = new Aspose.Diagram.IntEnum();
+        public ObjectKind(ObjectKindValue value) { Value = value; }
+        internal ObjectKind() { }
+        public ObjectKindValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal ObjectKind Copy() { var c = (ObjectKind)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

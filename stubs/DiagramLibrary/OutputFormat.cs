@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class OutputFormat
     {
-        public OutputFormat(Aspose.Diagram.OutputFormatValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.OutputFormatValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public OutputFormat(OutputFormatValue value) { Value = value; }
+        internal OutputFormat() { }
+        public OutputFormatValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal OutputFormat Copy() { var c = (OutputFormat)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

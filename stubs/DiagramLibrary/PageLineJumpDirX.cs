@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class PageLineJumpDirX
     {
-        public PageLineJumpDirX(Aspose.Diagram.PageLineJumpDirXValue p0) { }
-        public Aspose.Diagram.PageLineJumpDirXValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public PageLineJumpDirX(PageLineJumpDirXValue value) { Value = value; }
+        internal PageLineJumpDirX() { }
+        public PageLineJumpDirXValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal PageLineJumpDirX Copy() { var c = (PageLineJumpDirX)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

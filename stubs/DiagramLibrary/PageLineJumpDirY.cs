@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class PageLineJumpDirY
     {
-        public PageLineJumpDirY(Aspose.Diagram.PageLineJumpDirYValue p0) { }
-        public Aspose.Diagram.PageLineJumpDirYValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public PageLineJumpDirY(PageLineJumpDirYValue value) { Value = value; }
+        internal PageLineJumpDirY() { }
+        public PageLineJumpDirYValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal PageLineJumpDirY Copy() { var c = (PageLineJumpDirY)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class PlaceDepth
     {
-        public PlaceDepth(Aspose.Diagram.PlaceDepthValue p0) { }
-        public Aspose.Diagram.PlaceDepthValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public PlaceDepth(PlaceDepthValue value) { Value = value; }
+        internal PlaceDepth() { }
+        public PlaceDepthValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal PlaceDepth Copy() { var c = (PlaceDepth)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class PlaceFlip
     {
-        public PlaceFlip(Aspose.Diagram.PlaceFlipValue p0) { }
-        public Aspose.Diagram.PlaceFlipValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public PlaceFlip(PlaceFlipValue value) { Value = value; }
+        internal PlaceFlip() { }
+        public PlaceFlipValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal PlaceFlip Copy() { var c = (PlaceFlip)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class PlaceStyle
     {
-        public PlaceStyle(Aspose.Diagram.PlaceStyleValue p0) { }
-        public Aspose.Diagram.PlaceStyleValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public PlaceStyle(PlaceStyleValue value) { Value = value; }
+        internal PlaceStyle() { }
+        public PlaceStyleValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal PlaceStyle Copy() { var c = (PlaceStyle)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

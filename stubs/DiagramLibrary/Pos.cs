@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class Pos
     {
-        public Pos(Aspose.Diagram.PosValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.PosValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public Pos(PosValue value) { Value = value; }
+        internal Pos() { }
+        public PosValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal Pos Copy() { var c = (Pos)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class PreviewScope
     {
-        public PreviewScope(Aspose.Diagram.PreviewScopeValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.PreviewScopeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public PreviewScope(PreviewScopeValue value) { Value = value; }
+        internal PreviewScope() { }
+        public PreviewScopeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal PreviewScope Copy() { var c = (PreviewScope)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

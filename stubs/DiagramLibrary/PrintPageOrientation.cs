@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class PrintPageOrientation
     {
-        public PrintPageOrientation(Aspose.Diagram.PrintProps p0, Aspose.Diagram.PrintPageOrientationValue p1) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.PrintPageOrientationValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public PrintPageOrientation(PrintProps printProps, PrintPageOrientationValue value) { Value = value; }
+        internal PrintPageOrientation() { }
+        public PrintPageOrientationValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal PrintPageOrientation Copy() { var c = (PrintPageOrientation)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

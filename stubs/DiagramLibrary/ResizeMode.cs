@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class ResizeMode
     {
-        public ResizeMode(Aspose.Diagram.ResizeModeValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.ResizeModeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ResizeMode(ResizeModeValue value) { Value = value; }
+        internal ResizeMode() { }
+        public ResizeModeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal ResizeMode Copy() { var c = (ResizeMode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class RotationType
     {
-        public RotationType(Aspose.Diagram.RotationTypeValue p0) { }
-        public Aspose.Diagram.RotationTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public RotationType(RotationTypeValue value) { Value = value; }
+        internal RotationType() { }
+        public RotationTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal RotationType Copy() { var c = (RotationType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class RouteStyle
     {
-        public RouteStyle(Aspose.Diagram.RouteStyleValue p0) { }
-        public Aspose.Diagram.RouteStyleValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public RouteStyle(RouteStyleValue value) { Value = value; }
+        internal RouteStyle() { }
+        public RouteStyleValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal RouteStyle Copy() { var c = (RouteStyle)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

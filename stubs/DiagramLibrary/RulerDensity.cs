@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class RulerDensity
     {
-        public RulerDensity(Aspose.Diagram.RulerDensityValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.RulerDensityValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public RulerDensity(RulerDensityValue value) { Value = value; }
+        internal RulerDensity() { }
+        public RulerDensityValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal RulerDensity Copy() { var c = (RulerDensity)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

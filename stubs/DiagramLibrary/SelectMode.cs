@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class SelectMode
     {
-        public SelectMode(Aspose.Diagram.SelectModeValue p0) { }
-        public Aspose.Diagram.SelectModeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public SelectMode(SelectModeValue value) { Value = value; }
+        internal SelectMode() { }
+        public SelectModeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal SelectMode Copy() { var c = (SelectMode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ShapeFixedCode
     {
-        public ShapeFixedCode(Aspose.Diagram.ShapeFixedCodeValue p0) { }
-        public Aspose.Diagram.ShapeFixedCodeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ShapeFixedCode(ShapeFixedCodeValue value) { Value = value; }
+        internal ShapeFixedCode() { }
+        public ShapeFixedCodeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ShapeFixedCode Copy() { var c = (ShapeFixedCode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ShapePlaceFlip
     {
-        public ShapePlaceFlip(Aspose.Diagram.ShapePlaceFlipValue p0) { }
-        public Aspose.Diagram.ShapePlaceFlipValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ShapePlaceFlip(ShapePlaceFlipValue value) { Value = value; }
+        internal ShapePlaceFlip() { }
+        public ShapePlaceFlipValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ShapePlaceFlip Copy() { var c = (ShapePlaceFlip)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ShapePlaceStyle
     {
-        public ShapePlaceStyle(Aspose.Diagram.ShapePlaceStyleValue p0) { }
-        public Aspose.Diagram.ShapePlaceStyleValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ShapePlaceStyle(ShapePlaceStyleValue value) { Value = value; }
+        internal ShapePlaceStyle() { }
+        public ShapePlaceStyleValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ShapePlaceStyle Copy() { var c = (ShapePlaceStyle)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ShapePlowCode
     {
-        public ShapePlowCode(Aspose.Diagram.ShapePlowCodeValue p0) { }
-        public Aspose.Diagram.ShapePlowCodeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ShapePlowCode(ShapePlowCodeValue value) { Value = value; }
+        internal ShapePlowCode() { }
+        public ShapePlowCodeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ShapePlowCode Copy() { var c = (ShapePlowCode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ShapeRouteStyle
     {
-        public ShapeRouteStyle(Aspose.Diagram.ShapeRouteStyleValue p0) { }
-        public Aspose.Diagram.ShapeRouteStyleValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ShapeRouteStyle(ShapeRouteStyleValue value) { Value = value; }
+        internal ShapeRouteStyle() { }
+        public ShapeRouteStyleValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ShapeRouteStyle Copy() { var c = (ShapeRouteStyle)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ShapeShdwShow
     {
-        public ShapeShdwShow(Aspose.Diagram.ShapeShdwShowValue p0) { }
-        public Aspose.Diagram.ShapeShdwShowValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ShapeShdwShow(ShapeShdwShowValue value) { Value = value; }
+        internal ShapeShdwShow() { }
+        public ShapeShdwShowValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ShapeShdwShow Copy() { var c = (ShapeShdwShow)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

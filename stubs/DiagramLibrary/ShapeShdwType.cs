@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class ShapeShdwType
     {
-        public ShapeShdwType(Aspose.Diagram.ShapeShdwTypeValue p0) { }
-        public Aspose.Diagram.ShapeShdwTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ShapeShdwType(ShapeShdwTypeValue value) { Value = value; }
+        internal ShapeShdwType() { }
+        public ShapeShdwTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal ShapeShdwType Copy() { var c = (ShapeShdwType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

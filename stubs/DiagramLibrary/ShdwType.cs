@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class ShdwType
     {
-        public ShdwType(Aspose.Diagram.ShdwTypeValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.ShdwTypeValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public ShdwType(ShdwTypeValue value) { Value = value; }
+        internal ShdwType() { }
+        public ShdwTypeValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal ShdwType Copy() { var c = (ShdwType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

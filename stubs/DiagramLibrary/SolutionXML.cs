@@ -3,10 +3,11 @@ namespace Aspose.Diagram
 {
     public class SolutionXML
     {
-        public SolutionXML(string p0, string p1) { }
+        public SolutionXML(string name, string xmlValue) { Name = name; XmlValue = xmlValue; }
         public SolutionXML() { }
-        public object Clone() { throw new System.NotImplementedException(); }
         public string Name { get; set; }
         public string XmlValue { get; set; }
+        public object Clone() => Copy();
+        internal SolutionXML Copy() => (SolutionXML)MemberwiseClone();
     }
 }

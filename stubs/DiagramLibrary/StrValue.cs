@@ -3,11 +3,13 @@ namespace Aspose.Diagram
 {
     public class StrValue
     {
-        public StrValue(string p0) { }
-        public StrValue(string p0, Aspose.Diagram.UnitFormulaErr p1) { }
-        public StrValue(string p0, Aspose.Diagram.MeasureConst p1) { }
-        public object Clone() { throw new System.NotImplementedException(); }
+        public StrValue(string value) { Value = value; }
+        public StrValue(string value, UnitFormulaErr ufe) { Value = value; Ufe = ufe; }
+        public StrValue(string value, MeasureConst unit) { Value = value; Ufe.Unit = unit; }
+        internal StrValue() { }
         public string Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal StrValue Copy() { var c = (StrValue)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class Style
     {
-        public Style(Aspose.Diagram.StyleValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.StyleValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public Style(StyleValue value) { Value = value; }
+        internal Style() { }
+        public StyleValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal Style Copy() { var c = (Style)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

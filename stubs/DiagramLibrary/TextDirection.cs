@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class TextDirection
     {
-        public TextDirection(Aspose.Diagram.TextDirectionValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.TextDirectionValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public TextDirection(TextDirectionValue value) { Value = value; }
+        internal TextDirection() { }
+        public TextDirectionValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal TextDirection Copy() { var c = (TextDirection)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -1,9 +1,8 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class Tp : Aspose.Diagram.FormatTxt
+    public class Tp : FormatTxt
     {
-        public Tp(int p0) { }
-        public string Value { get; set; }
+        public Tp(int index) { Value = index.ToString(System.Globalization.CultureInfo.InvariantCulture); }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class TypeConnection
     {
-        public TypeConnection(Aspose.Diagram.TypeConnectionValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.TypeConnectionValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public TypeConnection(TypeConnectionValue value) { Value = value; }
+        internal TypeConnection() { }
+        public TypeConnectionValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal TypeConnection Copy() { var c = (TypeConnection)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

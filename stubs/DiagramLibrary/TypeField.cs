@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class TypeField
     {
-        public TypeField(Aspose.Diagram.TypeFieldValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.TypeFieldValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public TypeField(TypeFieldValue value) { Value = value; }
+        internal TypeField() { }
+        public TypeFieldValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal TypeField Copy() { var c = (TypeField)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

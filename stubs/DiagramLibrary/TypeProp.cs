@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class TypeProp
     {
-        public TypeProp(Aspose.Diagram.TypePropValue p0) { }
-        public Aspose.Diagram.TypePropValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public TypeProp(TypePropValue value) { Value = value; }
+        internal TypeProp() { }
+        public TypePropValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal TypeProp Copy() { var c = (TypeProp)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class UIVisibility
     {
-        public UIVisibility(Aspose.Diagram.UIVisibilityValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.UIVisibilityValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public UIVisibility(UIVisibilityValue value) { Value = value; }
+        internal UIVisibility() { }
+        public UIVisibilityValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal UIVisibility Copy() { var c = (UIVisibility)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

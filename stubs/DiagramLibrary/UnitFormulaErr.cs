@@ -3,11 +3,12 @@ namespace Aspose.Diagram
 {
     public class UnitFormulaErr
     {
-        public UnitFormulaErr(Aspose.Diagram.MeasureConst p0, string p1, string p2) { }
+        public UnitFormulaErr(MeasureConst unit, string formula, string error) { Unit = unit; F = formula; Err = error; }
         public UnitFormulaErr() { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.MeasureConst Unit { get; set; }
+        public MeasureConst Unit { get; set; }
         public string F { get; set; }
         public string Err { get; set; }
+        public object Clone() => Copy();
+        internal UnitFormulaErr Copy() => (UnitFormulaErr)MemberwiseClone();
     }
 }

@@ -1,10 +1,12 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class UnitFormulaErrV
+    // The unit, formula and error of a cell together with its value as text.
+    public class UnitFormulaErrV : UnitFormulaErr
     {
-        public UnitFormulaErrV(Aspose.Diagram.MeasureConst p0, string p1, string p2, string p3) { }
-        public object Clone() { throw new System.NotImplementedException(); }
+        public UnitFormulaErrV(MeasureConst unit, string formula, string error, string value) : base(unit, formula, error) { V = value; }
+        internal UnitFormulaErrV() { }
         public string V { get; set; }
+        internal new UnitFormulaErrV Copy() => (UnitFormulaErrV)MemberwiseClone();
     }
 }

@@ -1,11 +1,19 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
+    // The value of a property, user or text cell: its text (Val), its unit/formula/error and any solution XML.
     public class Value
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.UnitFormulaErrV Ufev { get; set; }
+        public UnitFormulaErrV Ufev { get; set; } = new UnitFormulaErrV();
         public string Val { get; set; }
-        public Aspose.Diagram.SolutionXML SolutionXML { get; set; } = new Aspose.Diagram.SolutionXML();
+        public SolutionXML SolutionXML { get; set; } = new SolutionXML();
+        public object Clone() => Copy();
+        internal Value Copy()
+        {
+            var c = (Value)MemberwiseClone();
+            c.Ufev = Ufev?.Copy();
+            c.SolutionXML = SolutionXML?.Copy();
+            return c;
+        }
     }
 }

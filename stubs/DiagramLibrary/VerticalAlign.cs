@@ -3,9 +3,11 @@ namespace Aspose.Diagram
 {
     public class VerticalAlign
     {
-        public VerticalAlign(Aspose.Diagram.VerticalAlignValue p0) { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.VerticalAlignValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public VerticalAlign(VerticalAlignValue value) { Value = value; }
+        internal VerticalAlign() { }
+        public VerticalAlignValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        public object Clone() => Copy();
+        internal VerticalAlign Copy() { var c = (VerticalAlign)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class WalkPreference
     {
-        public WalkPreference(Aspose.Diagram.WalkPreferenceValue p0) { }
-        public Aspose.Diagram.WalkPreferenceValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public WalkPreference(WalkPreferenceValue value) { Value = value; }
+        internal WalkPreference() { }
+        public WalkPreferenceValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal WalkPreference Copy() { var c = (WalkPreference)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class XJustify
     {
-        public XJustify(Aspose.Diagram.XJustifyValue p0) { }
-        public Aspose.Diagram.XJustifyValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public XJustify(XJustifyValue value) { Value = value; }
+        internal XJustify() { }
+        public XJustifyValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal XJustify Copy() { var c = (XJustify)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -3,8 +3,10 @@ namespace Aspose.Diagram
 {
     public class YJustify
     {
-        public YJustify(Aspose.Diagram.YJustifyValue p0) { }
-        public Aspose.Diagram.YJustifyValue Value { get; set; }
-        public Aspose.Diagram.UnitFormulaErr Ufe { get; set; } = new Aspose.Diagram.UnitFormulaErr();
+        public YJustify(YJustifyValue value) { Value = value; }
+        internal YJustify() { }
+        public YJustifyValue Value { get; set; }
+        public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
+        internal YJustify Copy() { var c = (YJustify)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }
