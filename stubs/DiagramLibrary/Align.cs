@@ -3,12 +3,23 @@ namespace Aspose.Diagram
 {
     public class Align
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public object AlignLeft { get; set; }
-        public object AlignCenter { get; set; }
-        public object AlignRight { get; set; }
-        public object AlignTop { get; set; }
-        public object AlignMiddle { get; set; }
-        public object AlignBottom { get; set; }
+        public DoubleValue AlignLeft { get; set; } = new DoubleValue();
+        public DoubleValue AlignCenter { get; set; } = new DoubleValue();
+        public DoubleValue AlignRight { get; set; } = new DoubleValue();
+        public DoubleValue AlignTop { get; set; } = new DoubleValue();
+        public DoubleValue AlignMiddle { get; set; } = new DoubleValue();
+        public DoubleValue AlignBottom { get; set; } = new DoubleValue();
+        public object Clone() => Copy();
+        internal Align Copy()
+        {
+            var c = (Align)MemberwiseClone();
+            c.AlignLeft = AlignLeft?.Copy();
+            c.AlignCenter = AlignCenter?.Copy();
+            c.AlignRight = AlignRight?.Copy();
+            c.AlignTop = AlignTop?.Copy();
+            c.AlignMiddle = AlignMiddle?.Copy();
+            c.AlignBottom = AlignBottom?.Copy();
+            return c;
+        }
     }
 }

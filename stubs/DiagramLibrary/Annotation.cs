@@ -5,13 +5,26 @@ namespace Aspose.Diagram
     {
         public int ShapeID { get; set; }
         public int IX { get; set; }
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
-        public object ReviewerID { get; set; }
-        public object MarkerIndex { get; set; }
-        public object Date { get; set; }
-        public object EditDate { get; set; }
-        public object Comment { get; set; }
-        public Aspose.Diagram.IntValue LangID { get; set; }
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        public IntValue ReviewerID { get; set; } = new IntValue();
+        public IntValue MarkerIndex { get; set; } = new IntValue();
+        public DateValue Date { get; set; } = new DateValue();
+        public DateValue EditDate { get; set; } = new DateValue();
+        public StrValue Comment { get; set; } = new StrValue();
+        public IntValue LangID { get; set; } = new IntValue();
+        internal Annotation Copy()
+        {
+            var c = (Annotation)MemberwiseClone();
+            c.X = X?.Copy();
+            c.Y = Y?.Copy();
+            c.ReviewerID = ReviewerID?.Copy();
+            c.MarkerIndex = MarkerIndex?.Copy();
+            c.Date = Date?.Copy();
+            c.EditDate = EditDate?.Copy();
+            c.Comment = Comment?.Copy();
+            c.LangID = LangID?.Copy();
+            return c;
+        }
     }
 }

@@ -3,7 +3,14 @@ namespace Aspose.Diagram
 {
     public class Bevel
     {
-        public Aspose.Diagram.DoubleValue Width { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Height { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue Width { get; set; } = new DoubleValue();
+        public DoubleValue Height { get; set; } = new DoubleValue();
+        internal Bevel Copy()
+        {
+            var c = (Bevel)MemberwiseClone();
+            c.Width = Width?.Copy();
+            c.Height = Height?.Copy();
+            return c;
+        }
     }
 }

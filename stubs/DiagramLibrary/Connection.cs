@@ -4,17 +4,29 @@ namespace Aspose.Diagram
     public class Connection
     {
         public Connection() { }
-        public object Clone() { throw new System.NotImplementedException(); }
         public string Name { get; set; }
         public string NameU { get; set; }
         public int ID { get; set; }
         public int IX { get; set; }
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
-        public object DirX { get; set; }
-        public object DirY { get; set; }
-        public object Type { get; set; }
-        public object AutoGen { get; set; }
-        public Aspose.Diagram.Str2Value Prompt { get; set; }
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        public DoubleValue DirX { get; set; } = new DoubleValue();
+        public DoubleValue DirY { get; set; } = new DoubleValue();
+        public TypeConnection Type { get; set; } = new TypeConnection();
+        public BoolValue AutoGen { get; set; } = new BoolValue();
+        public Str2Value Prompt { get; set; } = new Str2Value();
+        public object Clone() => Copy();
+        internal Connection Copy()
+        {
+            var c = (Connection)MemberwiseClone();
+            c.X = X?.Copy();
+            c.Y = Y?.Copy();
+            c.DirX = DirX?.Copy();
+            c.DirY = DirY?.Copy();
+            c.Type = Type?.Copy();
+            c.AutoGen = AutoGen?.Copy();
+            c.Prompt = Prompt?.Copy();
+            return c;
+        }
     }
 }

@@ -4,18 +4,31 @@ namespace Aspose.Diagram
     public class Control
     {
         public Control() { }
-        public object Clone() { throw new System.NotImplementedException(); }
         public string Name { get; set; }
         public string NameU { get; set; }
         public int ID { get; set; }
         public int IX { get; set; }
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue XDyn { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue YDyn { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.ConType XCon { get; set; }
-        public Aspose.Diagram.ConType YCon { get; set; }
-        public Aspose.Diagram.BoolValue CanGlue { get; set; }
-        public Aspose.Diagram.Str2Value Prompt { get; set; }
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        public DoubleValue XDyn { get; set; } = new DoubleValue();
+        public DoubleValue YDyn { get; set; } = new DoubleValue();
+        public ConType XCon { get; set; } = new ConType();
+        public ConType YCon { get; set; } = new ConType();
+        public BoolValue CanGlue { get; set; } = new BoolValue();
+        public Str2Value Prompt { get; set; } = new Str2Value();
+        public object Clone() => Copy();
+        internal Control Copy()
+        {
+            var c = (Control)MemberwiseClone();
+            c.X = X?.Copy();
+            c.Y = Y?.Copy();
+            c.XDyn = XDyn?.Copy();
+            c.YDyn = YDyn?.Copy();
+            c.XCon = XCon?.Copy();
+            c.YCon = YCon?.Copy();
+            c.CanGlue = CanGlue?.Copy();
+            c.Prompt = Prompt?.Copy();
+            return c;
+        }
     }
 }

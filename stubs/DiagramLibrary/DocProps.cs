@@ -3,13 +3,25 @@ namespace Aspose.Diagram
 {
     public class DocProps
     {
-        public Aspose.Diagram.OutputFormat OutputFormat { get; set; }
-        public object LockPreview { get; set; }
-        public object AddMarkup { get; set; }
-        public object ViewMarkup { get; set; }
-        public object PreviewQuality { get; set; }
-        public Aspose.Diagram.PreviewScope PreviewScope { get; set; }
-        public object DocLangID { get; set; }
-        public object Clone() { throw new System.NotImplementedException(); }
+        public OutputFormat OutputFormat { get; set; } = new OutputFormat();
+        public BoolValue LockPreview { get; set; } = new BoolValue();
+        public BoolValue AddMarkup { get; set; } = new BoolValue();
+        public BoolValue ViewMarkup { get; set; } = new BoolValue();
+        public IntValue PreviewQuality { get; set; } = new IntValue();
+        public PreviewScope PreviewScope { get; set; } = new PreviewScope();
+        public IntValue DocLangID { get; set; } = new IntValue();
+        public object Clone() => Copy();
+        internal DocProps Copy()
+        {
+            var c = (DocProps)MemberwiseClone();
+            c.OutputFormat = OutputFormat?.Copy();
+            c.LockPreview = LockPreview?.Copy();
+            c.AddMarkup = AddMarkup?.Copy();
+            c.ViewMarkup = ViewMarkup?.Copy();
+            c.PreviewQuality = PreviewQuality?.Copy();
+            c.PreviewScope = PreviewScope?.Copy();
+            c.DocLangID = DocLangID?.Copy();
+            return c;
+        }
     }
 }

@@ -1,15 +1,15 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class Ellipse : Aspose.Diagram.Coordinate
+    public class Ellipse : Coordinate
     {
         public Ellipse() { }
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue A { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue B { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue C { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue D { get; set; } = new Aspose.Diagram.DoubleValue();
-        public int IX { get; set; }
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        public DoubleValue A { get; set; } = new DoubleValue();
+        public DoubleValue B { get; set; } = new DoubleValue();
+        public DoubleValue C { get; set; } = new DoubleValue();
+        public DoubleValue D { get; set; } = new DoubleValue();
+        internal override Coordinate Copy() { var c = (Ellipse)MemberwiseClone(); c.X = X?.Copy(); c.Y = Y?.Copy(); c.A = A?.Copy(); c.B = B?.Copy(); c.C = C?.Copy(); c.D = D?.Copy(); return c; }
     }
 }

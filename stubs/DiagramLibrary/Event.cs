@@ -3,12 +3,23 @@ namespace Aspose.Diagram
 {
     public class Event
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.DoubleValue TheData { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue TheText { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue EventDblClick { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue EventXFMod { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue EventDrop { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue EventMultiDrop { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue TheData { get; set; } = new DoubleValue();
+        public DoubleValue TheText { get; set; } = new DoubleValue();
+        public DoubleValue EventDblClick { get; set; } = new DoubleValue();
+        public DoubleValue EventXFMod { get; set; } = new DoubleValue();
+        public DoubleValue EventDrop { get; set; } = new DoubleValue();
+        public DoubleValue EventMultiDrop { get; set; } = new DoubleValue();
+        public object Clone() => Copy();
+        internal Event Copy()
+        {
+            var c = (Event)MemberwiseClone();
+            c.TheData = TheData?.Copy();
+            c.TheText = TheText?.Copy();
+            c.EventDblClick = EventDblClick?.Copy();
+            c.EventXFMod = EventXFMod?.Copy();
+            c.EventDrop = EventDrop?.Copy();
+            c.EventMultiDrop = EventMultiDrop?.Copy();
+            return c;
+        }
     }
 }

@@ -4,17 +4,31 @@ namespace Aspose.Diagram
     public class Field
     {
         public Field() { }
-        public object Clone() { throw new System.NotImplementedException(); }
         public int IX { get; set; }
-        public Aspose.Diagram.Value Value { get; set; } = new Aspose.Diagram.Value();
+        public Value Value { get; set; } = new Value();
         public string DisplayValue { get; set; }
-        public object EditMode { get; set; }
-        public object Format { get; set; }
-        public object Type { get; set; }
-        public object UICat { get; set; }
-        public object UICod { get; set; }
-        public object UIFmt { get; set; }
-        public Aspose.Diagram.Calendar Calendar { get; set; }
-        public Aspose.Diagram.ObjectKind ObjectKind { get; set; }
+        public IntValue EditMode { get; set; } = new IntValue();
+        public StrValue Format { get; set; } = new StrValue();
+        public TypeField Type { get; set; } = new TypeField();
+        public IntValue UICat { get; set; } = new IntValue();
+        public IntValue UICod { get; set; } = new IntValue();
+        public IntValue UIFmt { get; set; } = new IntValue();
+        public Calendar Calendar { get; set; } = new Calendar();
+        public ObjectKind ObjectKind { get; set; } = new ObjectKind();
+        public object Clone() => Copy();
+        internal Field Copy()
+        {
+            var c = (Field)MemberwiseClone();
+            c.Value = Value?.Copy();
+            c.EditMode = EditMode?.Copy();
+            c.Format = Format?.Copy();
+            c.Type = Type?.Copy();
+            c.UICat = UICat?.Copy();
+            c.UICod = UICod?.Copy();
+            c.UIFmt = UIFmt?.Copy();
+            c.Calendar = Calendar?.Copy();
+            c.ObjectKind = ObjectKind?.Copy();
+            return c;
+        }
     }
 }

@@ -3,10 +3,19 @@ namespace Aspose.Diagram
 {
     public class Foreign
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public object ImgOffsetX { get; set; }
-        public object ImgOffsetY { get; set; }
-        public object ImgWidth { get; set; }
-        public object ImgHeight { get; set; }
+        public DoubleValue ImgOffsetX { get; set; } = new DoubleValue();
+        public DoubleValue ImgOffsetY { get; set; } = new DoubleValue();
+        public DoubleValue ImgWidth { get; set; } = new DoubleValue();
+        public DoubleValue ImgHeight { get; set; } = new DoubleValue();
+        public object Clone() => Copy();
+        internal Foreign Copy()
+        {
+            var c = (Foreign)MemberwiseClone();
+            c.ImgOffsetX = ImgOffsetX?.Copy();
+            c.ImgOffsetY = ImgOffsetY?.Copy();
+            c.ImgWidth = ImgWidth?.Copy();
+            c.ImgHeight = ImgHeight?.Copy();
+            return c;
+        }
     }
 }

@@ -3,9 +3,19 @@ namespace Aspose.Diagram
 {
     public class GradientFill
     {
-        public Aspose.Diagram.GradientStopCollection GradientStops { get; set; } = new Aspose.Diagram.GradientStopCollection();
-        public Aspose.Diagram.IntValue GradientDir { get; set; }
-        public Aspose.Diagram.DoubleValue GradientAngle { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.BoolValue GradientEnabled { get; set; }
+        public GradientStopCollection GradientStops { get; set; } = new GradientStopCollection();
+        public IntValue GradientDir { get; set; } = new IntValue();
+        public DoubleValue GradientAngle { get; set; } = new DoubleValue();
+        public BoolValue GradientEnabled { get; set; } = new BoolValue();
+        internal GradientFill Copy()
+        {
+            var c = (GradientFill)MemberwiseClone();
+            c.GradientStops = new GradientStopCollection();
+            foreach (var stop in GradientStops) c.GradientStops.Add(stop.Copy());
+            c.GradientDir = GradientDir?.Copy();
+            c.GradientAngle = GradientAngle?.Copy();
+            c.GradientEnabled = GradientEnabled?.Copy();
+            return c;
+        }
     }
 }

@@ -4,9 +4,17 @@ namespace Aspose.Diagram
     public class GradientStop
     {
         public GradientStop() { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.DoubleValue Position { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.ColorValue Color { get; set; }
-        public Aspose.Diagram.DoubleValue Transparency { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue Position { get; set; } = new DoubleValue();
+        public ColorValue Color { get; set; } = new ColorValue();
+        public DoubleValue Transparency { get; set; } = new DoubleValue();
+        public object Clone() => Copy();
+        internal GradientStop Copy()
+        {
+            var c = (GradientStop)MemberwiseClone();
+            c.Position = Position?.Copy();
+            c.Color = Color?.Copy();
+            c.Transparency = Transparency?.Copy();
+            return c;
+        }
     }
 }

@@ -3,11 +3,22 @@ namespace Aspose.Diagram
 {
     public class Group
     {
-        public Aspose.Diagram.SelectMode SelectMode { get; set; }
-        public Aspose.Diagram.DisplayMode DisplayMode { get; set; }
-        public Aspose.Diagram.BoolValue IsDropTarget { get; set; }
-        public Aspose.Diagram.BoolValue IsSnapTarget { get; set; }
-        public Aspose.Diagram.BoolValue IsTextEditTarget { get; set; }
-        public Aspose.Diagram.BoolValue DontMoveChildren { get; set; }
+        public SelectMode SelectMode { get; set; } = new SelectMode();
+        public DisplayMode DisplayMode { get; set; } = new DisplayMode();
+        public BoolValue IsDropTarget { get; set; } = new BoolValue();
+        public BoolValue IsSnapTarget { get; set; } = new BoolValue();
+        public BoolValue IsTextEditTarget { get; set; } = new BoolValue();
+        public BoolValue DontMoveChildren { get; set; } = new BoolValue();
+        internal Group Copy()
+        {
+            var c = (Group)MemberwiseClone();
+            c.SelectMode = SelectMode?.Copy();
+            c.DisplayMode = DisplayMode?.Copy();
+            c.IsDropTarget = IsDropTarget?.Copy();
+            c.IsSnapTarget = IsSnapTarget?.Copy();
+            c.IsTextEditTarget = IsTextEditTarget?.Copy();
+            c.DontMoveChildren = DontMoveChildren?.Copy();
+            return c;
+        }
     }
 }

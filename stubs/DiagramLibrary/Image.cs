@@ -3,12 +3,24 @@ namespace Aspose.Diagram
 {
     public class Image
     {
-        public object Gamma { get; set; }
-        public object Contrast { get; set; }
-        public object Brightness { get; set; }
-        public object Sharpen { get; set; }
-        public object Blur { get; set; }
-        public object Denoise { get; set; }
-        public Aspose.Diagram.DoubleValue Transparency { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue Gamma { get; set; } = new DoubleValue();
+        public DoubleValue Contrast { get; set; } = new DoubleValue();
+        public DoubleValue Brightness { get; set; } = new DoubleValue();
+        public DoubleValue Sharpen { get; set; } = new DoubleValue();
+        public DoubleValue Blur { get; set; } = new DoubleValue();
+        public DoubleValue Denoise { get; set; } = new DoubleValue();
+        public DoubleValue Transparency { get; set; } = new DoubleValue();
+        internal Image Copy()
+        {
+            var c = (Image)MemberwiseClone();
+            c.Gamma = Gamma?.Copy();
+            c.Contrast = Contrast?.Copy();
+            c.Brightness = Brightness?.Copy();
+            c.Sharpen = Sharpen?.Copy();
+            c.Blur = Blur?.Copy();
+            c.Denoise = Denoise?.Copy();
+            c.Transparency = Transparency?.Copy();
+            return c;
+        }
     }
 }

@@ -1,12 +1,13 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class InfiniteLine : Aspose.Diagram.Coordinate
+    public class InfiniteLine : Coordinate
     {
         public InfiniteLine() { }
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue A { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue B { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        public DoubleValue A { get; set; } = new DoubleValue();
+        public DoubleValue B { get; set; } = new DoubleValue();
+        internal override Coordinate Copy() { var c = (InfiniteLine)MemberwiseClone(); c.X = X?.Copy(); c.Y = Y?.Copy(); c.A = A?.Copy(); c.B = B?.Copy(); return c; }
     }
 }

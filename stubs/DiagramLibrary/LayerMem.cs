@@ -3,7 +3,13 @@ namespace Aspose.Diagram
 {
     public class LayerMem
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public object LayerMember { get; set; }
+        public StrValue LayerMember { get; set; } = new StrValue();
+        public object Clone() => Copy();
+        internal LayerMem Copy()
+        {
+            var c = (LayerMem)MemberwiseClone();
+            c.LayerMember = LayerMember?.Copy();
+            return c;
+        }
     }
 }

@@ -3,26 +3,52 @@ namespace Aspose.Diagram
 {
     public class Misc
     {
-        public object NoObjHandles { get; set; }
-        public object NonPrinting { get; set; }
-        public object NoCtlHandles { get; set; }
-        public object NoAlignBox { get; set; }
-        public object UpdateAlignBox { get; set; }
-        public object HideText { get; set; }
-        public Aspose.Diagram.DynFeedback DynFeedback { get; set; }
-        public Aspose.Diagram.GlueType GlueType { get; set; }
-        public Aspose.Diagram.WalkPreference WalkPreference { get; set; }
-        public object BegTrigger { get; set; }
-        public object EndTrigger { get; set; }
-        public Aspose.Diagram.ObjType ObjType { get; set; }
-        public object Comment { get; set; }
-        public object IsDropSource { get; set; }
-        public object IsReplaceLockShapeData { get; set; }
-        public object NoLiveDynamics { get; set; }
-        public object LocalizeMerge { get; set; }
-        public Aspose.Diagram.Calendar Calendar { get; set; }
-        public Aspose.Diagram.IntValue LangID { get; set; }
-        public object ShapeKeywords { get; set; }
-        public object DropOnPageScale { get; set; }
+        public BoolValue NoObjHandles { get; set; } = new BoolValue();
+        public BoolValue NonPrinting { get; set; } = new BoolValue();
+        public BoolValue NoCtlHandles { get; set; } = new BoolValue();
+        public BoolValue NoAlignBox { get; set; } = new BoolValue();
+        public BoolValue UpdateAlignBox { get; set; } = new BoolValue();
+        public BoolValue HideText { get; set; } = new BoolValue();
+        public DynFeedback DynFeedback { get; set; } = new DynFeedback();
+        public GlueType GlueType { get; set; } = new GlueType();
+        public WalkPreference WalkPreference { get; set; } = new WalkPreference();
+        public DoubleValue BegTrigger { get; set; } = new DoubleValue();
+        public DoubleValue EndTrigger { get; set; } = new DoubleValue();
+        public ObjType ObjType { get; set; } = new ObjType();
+        public StrValue Comment { get; set; } = new StrValue();
+        public BoolValue IsDropSource { get; set; } = new BoolValue();
+        public BoolValue IsReplaceLockShapeData { get; set; } = new BoolValue();
+        public BoolValue NoLiveDynamics { get; set; } = new BoolValue();
+        public BoolValue LocalizeMerge { get; set; } = new BoolValue();
+        public Calendar Calendar { get; set; } = new Calendar();
+        public IntValue LangID { get; set; } = new IntValue();
+        public StrValue ShapeKeywords { get; set; } = new StrValue();
+        public BoolValue DropOnPageScale { get; set; } = new BoolValue();
+        internal Misc Copy()
+        {
+            var c = (Misc)MemberwiseClone();
+            c.NoObjHandles = NoObjHandles?.Copy();
+            c.NonPrinting = NonPrinting?.Copy();
+            c.NoCtlHandles = NoCtlHandles?.Copy();
+            c.NoAlignBox = NoAlignBox?.Copy();
+            c.UpdateAlignBox = UpdateAlignBox?.Copy();
+            c.HideText = HideText?.Copy();
+            c.DynFeedback = DynFeedback?.Copy();
+            c.GlueType = GlueType?.Copy();
+            c.WalkPreference = WalkPreference?.Copy();
+            c.BegTrigger = BegTrigger?.Copy();
+            c.EndTrigger = EndTrigger?.Copy();
+            c.ObjType = ObjType?.Copy();
+            c.Comment = Comment?.Copy();
+            c.IsDropSource = IsDropSource?.Copy();
+            c.IsReplaceLockShapeData = IsReplaceLockShapeData?.Copy();
+            c.NoLiveDynamics = NoLiveDynamics?.Copy();
+            c.LocalizeMerge = LocalizeMerge?.Copy();
+            c.Calendar = Calendar?.Copy();
+            c.LangID = LangID?.Copy();
+            c.ShapeKeywords = ShapeKeywords?.Copy();
+            c.DropOnPageScale = DropOnPageScale?.Copy();
+            return c;
+        }
     }
 }

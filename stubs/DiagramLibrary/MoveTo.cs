@@ -1,11 +1,11 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class MoveTo : Aspose.Diagram.Coordinate
+    public class MoveTo : Coordinate
     {
         public MoveTo() { }
-        public int IX { get; set; }
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        internal override Coordinate Copy() { var c = (MoveTo)MemberwiseClone(); c.X = X?.Copy(); c.Y = Y?.Copy(); return c; }
     }
 }

@@ -1,16 +1,16 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class NURBSTo : Aspose.Diagram.Coordinate
+    public class NURBSTo : Coordinate
     {
         public NURBSTo() { }
-        public int IX { get; set; }
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue A { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue B { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue C { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue D { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.StrValue E { get; set; }
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        public DoubleValue A { get; set; } = new DoubleValue();
+        public DoubleValue B { get; set; } = new DoubleValue();
+        public DoubleValue C { get; set; } = new DoubleValue();
+        public DoubleValue D { get; set; } = new DoubleValue();
+        public StrValue E { get; set; } = new StrValue();
+        internal override Coordinate Copy() { var c = (NURBSTo)MemberwiseClone(); c.X = X?.Copy(); c.Y = Y?.Copy(); c.A = A?.Copy(); c.B = B?.Copy(); c.C = C?.Copy(); c.D = D?.Copy(); c.E = E?.Copy(); return c; }
     }
 }

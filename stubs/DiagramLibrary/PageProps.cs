@@ -3,20 +3,39 @@ namespace Aspose.Diagram
 {
     public class PageProps
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public object PageWidth { get; set; }
-        public object PageHeight { get; set; }
-        public object ShdwOffsetX { get; set; }
-        public object ShdwOffsetY { get; set; }
-        public object PageScale { get; set; }
-        public object DrawingScale { get; set; }
-        public Aspose.Diagram.DrawingSizeType DrawingSizeType { get; set; }
-        public Aspose.Diagram.DrawingScaleType DrawingScaleType { get; set; }
-        public object InhibitSnap { get; set; }
-        public Aspose.Diagram.UIVisibility UIVisibility { get; set; }
-        public Aspose.Diagram.ShdwType ShdwType { get; set; }
-        public object ShdwObliqueAngle { get; set; }
-        public object ShdwScaleFactor { get; set; }
-        public Aspose.Diagram.DrawingResizeType DrawingResizeType { get; set; }
+        public DoubleValue PageWidth { get; set; } = new DoubleValue();
+        public DoubleValue PageHeight { get; set; } = new DoubleValue();
+        public DoubleValue ShdwOffsetX { get; set; } = new DoubleValue();
+        public DoubleValue ShdwOffsetY { get; set; } = new DoubleValue();
+        public DoubleValue PageScale { get; set; } = new DoubleValue();
+        public DoubleValue DrawingScale { get; set; } = new DoubleValue();
+        public DrawingSizeType DrawingSizeType { get; set; } = new DrawingSizeType();
+        public DrawingScaleType DrawingScaleType { get; set; } = new DrawingScaleType();
+        public BoolValue InhibitSnap { get; set; } = new BoolValue();
+        public UIVisibility UIVisibility { get; set; } = new UIVisibility();
+        public ShdwType ShdwType { get; set; } = new ShdwType();
+        public DoubleValue ShdwObliqueAngle { get; set; } = new DoubleValue();
+        public DoubleValue ShdwScaleFactor { get; set; } = new DoubleValue();
+        public DrawingResizeType DrawingResizeType { get; set; } = new DrawingResizeType();
+        public object Clone() => Copy();
+        internal PageProps Copy()
+        {
+            var c = (PageProps)MemberwiseClone();
+            c.PageWidth = PageWidth?.Copy();
+            c.PageHeight = PageHeight?.Copy();
+            c.ShdwOffsetX = ShdwOffsetX?.Copy();
+            c.ShdwOffsetY = ShdwOffsetY?.Copy();
+            c.PageScale = PageScale?.Copy();
+            c.DrawingScale = DrawingScale?.Copy();
+            c.DrawingSizeType = DrawingSizeType?.Copy();
+            c.DrawingScaleType = DrawingScaleType?.Copy();
+            c.InhibitSnap = InhibitSnap?.Copy();
+            c.UIVisibility = UIVisibility?.Copy();
+            c.ShdwType = ShdwType?.Copy();
+            c.ShdwObliqueAngle = ShdwObliqueAngle?.Copy();
+            c.ShdwScaleFactor = ShdwScaleFactor?.Copy();
+            c.DrawingResizeType = DrawingResizeType?.Copy();
+            return c;
+        }
     }
 }

@@ -3,21 +3,41 @@ namespace Aspose.Diagram
 {
     public class PrintProps
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public object PageLeftMargin { get; set; }
-        public object PageRightMargin { get; set; }
-        public object PageTopMargin { get; set; }
-        public object PageBottomMargin { get; set; }
-        public object ScaleX { get; set; }
-        public object ScaleY { get; set; }
-        public object PagesX { get; set; }
-        public object PagesY { get; set; }
-        public object CenterX { get; set; }
-        public object CenterY { get; set; }
-        public object OnPage { get; set; }
-        public object PrintGrid { get; set; }
-        public Aspose.Diagram.PrintPageOrientation PrintPageOrientation { get; set; }
-        public object PaperKind { get; set; }
-        public object PaperSource { get; set; }
+        public DoubleValue PageLeftMargin { get; set; } = new DoubleValue();
+        public DoubleValue PageRightMargin { get; set; } = new DoubleValue();
+        public DoubleValue PageTopMargin { get; set; } = new DoubleValue();
+        public DoubleValue PageBottomMargin { get; set; } = new DoubleValue();
+        public DoubleValue ScaleX { get; set; } = new DoubleValue();
+        public DoubleValue ScaleY { get; set; } = new DoubleValue();
+        public IntValue PagesX { get; set; } = new IntValue();
+        public IntValue PagesY { get; set; } = new IntValue();
+        public BoolValue CenterX { get; set; } = new BoolValue();
+        public BoolValue CenterY { get; set; } = new BoolValue();
+        public BoolValue OnPage { get; set; } = new BoolValue();
+        public BoolValue PrintGrid { get; set; } = new BoolValue();
+        public PrintPageOrientation PrintPageOrientation { get; set; } = new PrintPageOrientation();
+        public IntValue PaperKind { get; set; } = new IntValue();
+        public IntValue PaperSource { get; set; } = new IntValue();
+        public object Clone() => Copy();
+        internal PrintProps Copy()
+        {
+            var c = (PrintProps)MemberwiseClone();
+            c.PageLeftMargin = PageLeftMargin?.Copy();
+            c.PageRightMargin = PageRightMargin?.Copy();
+            c.PageTopMargin = PageTopMargin?.Copy();
+            c.PageBottomMargin = PageBottomMargin?.Copy();
+            c.ScaleX = ScaleX?.Copy();
+            c.ScaleY = ScaleY?.Copy();
+            c.PagesX = PagesX?.Copy();
+            c.PagesY = PagesY?.Copy();
+            c.CenterX = CenterX?.Copy();
+            c.CenterY = CenterY?.Copy();
+            c.OnPage = OnPage?.Copy();
+            c.PrintGrid = PrintGrid?.Copy();
+            c.PrintPageOrientation = PrintPageOrientation?.Copy();
+            c.PaperKind = PaperKind?.Copy();
+            c.PaperSource = PaperSource?.Copy();
+            return c;
+        }
     }
 }

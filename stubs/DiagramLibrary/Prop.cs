@@ -4,20 +4,34 @@ namespace Aspose.Diagram
     public class Prop
     {
         public Prop() { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.Value Value { get; set; } = new Aspose.Diagram.Value();
+        public Value Value { get; set; } = new Value();
         public string Name { get; set; }
         public string NameU { get; set; }
         public int IX { get; set; }
         public int ID { get; set; }
-        public Aspose.Diagram.Str2Value Prompt { get; set; }
-        public object Label { get; set; }
-        public object Format { get; set; }
-        public object SortKey { get; set; }
-        public Aspose.Diagram.PropType Type { get; set; }
-        public object Invisible { get; set; }
-        public object Verify { get; set; }
-        public Aspose.Diagram.IntValue LangID { get; set; }
-        public Aspose.Diagram.Calendar Calendar { get; set; }
+        public Str2Value Prompt { get; set; } = new Str2Value();
+        public StrValue Label { get; set; } = new StrValue();
+        public StrValue Format { get; set; } = new StrValue();
+        public StrValue SortKey { get; set; } = new StrValue();
+        public PropType Type { get; set; }
+        public BoolValue Invisible { get; set; } = new BoolValue();
+        public BoolValue Verify { get; set; } = new BoolValue();
+        public IntValue LangID { get; set; } = new IntValue();
+        public Calendar Calendar { get; set; } = new Calendar();
+        public object Clone() => Copy();
+        internal Prop Copy()
+        {
+            var c = (Prop)MemberwiseClone();
+            c.Value = Value?.Copy();
+            c.Prompt = Prompt?.Copy();
+            c.Label = Label?.Copy();
+            c.Format = Format?.Copy();
+            c.SortKey = SortKey?.Copy();
+            c.Invisible = Invisible?.Copy();
+            c.Verify = Verify?.Copy();
+            c.LangID = LangID?.Copy();
+            c.Calendar = Calendar?.Copy();
+            return c;
+        }
     }
 }

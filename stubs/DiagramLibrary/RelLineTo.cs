@@ -1,10 +1,11 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class RelLineTo : Aspose.Diagram.Coordinate
+    public class RelLineTo : Coordinate
     {
         public RelLineTo() { }
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        internal override Coordinate Copy() { var c = (RelLineTo)MemberwiseClone(); c.X = X?.Copy(); c.Y = Y?.Copy(); return c; }
     }
 }

@@ -4,13 +4,24 @@ namespace Aspose.Diagram
     public class Scratch
     {
         public Scratch() { }
-        public object Clone() { throw new System.NotImplementedException(); }
         public int IX { get; set; }
-        public Aspose.Diagram.Value A { get; set; } = new Aspose.Diagram.Value();
-        public Aspose.Diagram.Value B { get; set; } = new Aspose.Diagram.Value();
-        public Aspose.Diagram.Value C { get; set; } = new Aspose.Diagram.Value();
-        public Aspose.Diagram.Value D { get; set; } = new Aspose.Diagram.Value();
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
+        public Value A { get; set; } = new Value();
+        public Value B { get; set; } = new Value();
+        public Value C { get; set; } = new Value();
+        public Value D { get; set; } = new Value();
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        public object Clone() => Copy();
+        internal Scratch Copy()
+        {
+            var c = (Scratch)MemberwiseClone();
+            c.A = A?.Copy();
+            c.B = B?.Copy();
+            c.C = C?.Copy();
+            c.D = D?.Copy();
+            c.X = X?.Copy();
+            c.Y = Y?.Copy();
+            return c;
+        }
     }
 }

@@ -1,11 +1,12 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class SplineKnot : Aspose.Diagram.Coordinate
+    public class SplineKnot : Coordinate
     {
         public SplineKnot() { }
-        public Aspose.Diagram.DoubleValue X { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Y { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue A { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue X { get; set; } = new DoubleValue();
+        public DoubleValue Y { get; set; } = new DoubleValue();
+        public DoubleValue A { get; set; } = new DoubleValue();
+        internal override Coordinate Copy() { var c = (SplineKnot)MemberwiseClone(); c.X = X?.Copy(); c.Y = Y?.Copy(); c.A = A?.Copy(); return c; }
     }
 }

@@ -3,9 +3,18 @@ namespace Aspose.Diagram
 {
     public class StyleProp
     {
-        public object EnableLineProps { get; set; }
-        public object EnableFillProps { get; set; }
-        public object EnableTextProps { get; set; }
-        public object HideForApply { get; set; }
+        public BoolValue EnableLineProps { get; set; } = new BoolValue();
+        public BoolValue EnableFillProps { get; set; } = new BoolValue();
+        public BoolValue EnableTextProps { get; set; } = new BoolValue();
+        public BoolValue HideForApply { get; set; } = new BoolValue();
+        internal StyleProp Copy()
+        {
+            var c = (StyleProp)MemberwiseClone();
+            c.EnableLineProps = EnableLineProps?.Copy();
+            c.EnableFillProps = EnableFillProps?.Copy();
+            c.EnableTextProps = EnableTextProps?.Copy();
+            c.HideForApply = HideForApply?.Copy();
+            return c;
+        }
     }
 }

@@ -3,10 +3,18 @@ namespace Aspose.Diagram
 {
     public class Tab
     {
-        public object Clone() { throw new System.NotImplementedException(); }
         public int IX { get; set; }
-        public Aspose.Diagram.DoubleValue Position { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.Alignment Alignment { get; set; }
-        public Aspose.Diagram.StrValue Leader { get; set; }
+        public DoubleValue Position { get; set; } = new DoubleValue();
+        public Alignment Alignment { get; set; } = new Alignment();
+        public StrValue Leader { get; set; } = new StrValue();
+        public object Clone() => Copy();
+        internal Tab Copy()
+        {
+            var c = (Tab)MemberwiseClone();
+            c.Position = Position?.Copy();
+            c.Alignment = Alignment?.Copy();
+            c.Leader = Leader?.Copy();
+            return c;
+        }
     }
 }

@@ -4,7 +4,13 @@ namespace Aspose.Diagram
     public class Text
     {
         public Text() { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.Value Value { get; set; } = new Aspose.Diagram.Value();
+        public Value Value { get; set; } = new Value();
+        public object Clone() => Copy();
+        internal Text Copy()
+        {
+            var c = (Text)MemberwiseClone();
+            c.Value = Value?.Copy();
+            return c;
+        }
     }
 }

@@ -3,15 +3,29 @@ namespace Aspose.Diagram
 {
     public class TextBlock
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.DoubleValue LeftMargin { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue RightMargin { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue TopMargin { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue BottomMargin { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.VerticalAlign VerticalAlign { get; set; }
-        public Aspose.Diagram.ColorValue TextBkgnd { get; set; }
-        public Aspose.Diagram.DoubleValue DefaultTabStop { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.TextDirection TextDirection { get; set; }
-        public Aspose.Diagram.DoubleValue TextBkgndTrans { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue LeftMargin { get; set; } = new DoubleValue();
+        public DoubleValue RightMargin { get; set; } = new DoubleValue();
+        public DoubleValue TopMargin { get; set; } = new DoubleValue();
+        public DoubleValue BottomMargin { get; set; } = new DoubleValue();
+        public VerticalAlign VerticalAlign { get; set; } = new VerticalAlign();
+        public ColorValue TextBkgnd { get; set; } = new ColorValue();
+        public DoubleValue DefaultTabStop { get; set; } = new DoubleValue();
+        public TextDirection TextDirection { get; set; } = new TextDirection();
+        public DoubleValue TextBkgndTrans { get; set; } = new DoubleValue();
+        public object Clone() => Copy();
+        internal TextBlock Copy()
+        {
+            var c = (TextBlock)MemberwiseClone();
+            c.LeftMargin = LeftMargin?.Copy();
+            c.RightMargin = RightMargin?.Copy();
+            c.TopMargin = TopMargin?.Copy();
+            c.BottomMargin = BottomMargin?.Copy();
+            c.VerticalAlign = VerticalAlign?.Copy();
+            c.TextBkgnd = TextBkgnd?.Copy();
+            c.DefaultTabStop = DefaultTabStop?.Copy();
+            c.TextDirection = TextDirection?.Copy();
+            c.TextBkgndTrans = TextBkgndTrans?.Copy();
+            return c;
+        }
     }
 }

@@ -3,13 +3,25 @@ namespace Aspose.Diagram
 {
     public class TextXForm
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.DoubleValue TxtPinX { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue TxtPinY { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue TxtWidth { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue TxtHeight { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue TxtLocPinX { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue TxtLocPinY { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue TxtAngle { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue TxtPinX { get; set; } = new DoubleValue();
+        public DoubleValue TxtPinY { get; set; } = new DoubleValue();
+        public DoubleValue TxtWidth { get; set; } = new DoubleValue();
+        public DoubleValue TxtHeight { get; set; } = new DoubleValue();
+        public DoubleValue TxtLocPinX { get; set; } = new DoubleValue();
+        public DoubleValue TxtLocPinY { get; set; } = new DoubleValue();
+        public DoubleValue TxtAngle { get; set; } = new DoubleValue();
+        public object Clone() => Copy();
+        internal TextXForm Copy()
+        {
+            var c = (TextXForm)MemberwiseClone();
+            c.TxtPinX = TxtPinX?.Copy();
+            c.TxtPinY = TxtPinY?.Copy();
+            c.TxtWidth = TxtWidth?.Copy();
+            c.TxtHeight = TxtHeight?.Copy();
+            c.TxtLocPinX = TxtLocPinX?.Copy();
+            c.TxtLocPinY = TxtLocPinY?.Copy();
+            c.TxtAngle = TxtAngle?.Copy();
+            return c;
+        }
     }
 }

@@ -3,25 +3,50 @@ namespace Aspose.Diagram
 {
     public class ThreeDFormat
     {
-        public Aspose.Diagram.DoubleValue BevelBottomHeight { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.BevelType BevelBottomType { get; set; }
-        public Aspose.Diagram.DoubleValue BevelBottomWidth { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.ColorValue BevelContourColor { get; set; }
-        public Aspose.Diagram.DoubleValue BevelContourSize { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.ColorValue BevelDepthColor { get; set; }
-        public Aspose.Diagram.DoubleValue BevelDepthSize { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue BevelLightingAngle { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.BevelLightingType BevelLightingType { get; set; }
-        public Aspose.Diagram.BevelMaterialType BevelMaterialType { get; set; }
-        public Aspose.Diagram.DoubleValue BevelTopHeight { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue BevelTopWidth { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.BevelType BevelTopType { get; set; }
-        public Aspose.Diagram.DoubleValue DistanceFromGround { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Perspective { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.RotationType RotationType { get; set; }
-        public Aspose.Diagram.DoubleValue RotationXAngle { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue RotationYAngle { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue RotationZAngle { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.BoolValue KeepTextFlat { get; set; }
+        public DoubleValue BevelBottomHeight { get; set; } = new DoubleValue();
+        public BevelType BevelBottomType { get; set; } = new BevelType();
+        public DoubleValue BevelBottomWidth { get; set; } = new DoubleValue();
+        public ColorValue BevelContourColor { get; set; } = new ColorValue();
+        public DoubleValue BevelContourSize { get; set; } = new DoubleValue();
+        public ColorValue BevelDepthColor { get; set; } = new ColorValue();
+        public DoubleValue BevelDepthSize { get; set; } = new DoubleValue();
+        public DoubleValue BevelLightingAngle { get; set; } = new DoubleValue();
+        public BevelLightingType BevelLightingType { get; set; } = new BevelLightingType();
+        public BevelMaterialType BevelMaterialType { get; set; } = new BevelMaterialType();
+        public DoubleValue BevelTopHeight { get; set; } = new DoubleValue();
+        public DoubleValue BevelTopWidth { get; set; } = new DoubleValue();
+        public BevelType BevelTopType { get; set; } = new BevelType();
+        public DoubleValue DistanceFromGround { get; set; } = new DoubleValue();
+        public DoubleValue Perspective { get; set; } = new DoubleValue();
+        public RotationType RotationType { get; set; } = new RotationType();
+        public DoubleValue RotationXAngle { get; set; } = new DoubleValue();
+        public DoubleValue RotationYAngle { get; set; } = new DoubleValue();
+        public DoubleValue RotationZAngle { get; set; } = new DoubleValue();
+        public BoolValue KeepTextFlat { get; set; } = new BoolValue();
+        internal ThreeDFormat Copy()
+        {
+            var c = (ThreeDFormat)MemberwiseClone();
+            c.BevelBottomHeight = BevelBottomHeight?.Copy();
+            c.BevelBottomType = BevelBottomType?.Copy();
+            c.BevelBottomWidth = BevelBottomWidth?.Copy();
+            c.BevelContourColor = BevelContourColor?.Copy();
+            c.BevelContourSize = BevelContourSize?.Copy();
+            c.BevelDepthColor = BevelDepthColor?.Copy();
+            c.BevelDepthSize = BevelDepthSize?.Copy();
+            c.BevelLightingAngle = BevelLightingAngle?.Copy();
+            c.BevelLightingType = BevelLightingType?.Copy();
+            c.BevelMaterialType = BevelMaterialType?.Copy();
+            c.BevelTopHeight = BevelTopHeight?.Copy();
+            c.BevelTopWidth = BevelTopWidth?.Copy();
+            c.BevelTopType = BevelTopType?.Copy();
+            c.DistanceFromGround = DistanceFromGround?.Copy();
+            c.Perspective = Perspective?.Copy();
+            c.RotationType = RotationType?.Copy();
+            c.RotationXAngle = RotationXAngle?.Copy();
+            c.RotationYAngle = RotationYAngle?.Copy();
+            c.RotationZAngle = RotationZAngle?.Copy();
+            c.KeepTextFlat = KeepTextFlat?.Copy();
+            return c;
+        }
     }
 }

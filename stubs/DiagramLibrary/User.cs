@@ -4,11 +4,18 @@ namespace Aspose.Diagram
     public class User
     {
         public User() { }
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.Value Value { get; set; } = new Aspose.Diagram.Value();
+        public Value Value { get; set; } = new Value();
         public string Name { get; set; }
         public string NameU { get; set; }
         public int ID { get; set; }
-        public Aspose.Diagram.Str2Value Prompt { get; set; }
+        public Str2Value Prompt { get; set; } = new Str2Value();
+        public object Clone() => Copy();
+        internal User Copy()
+        {
+            var c = (User)MemberwiseClone();
+            c.Value = Value?.Copy();
+            c.Prompt = Prompt?.Copy();
+            return c;
+        }
     }
 }

@@ -3,17 +3,32 @@ namespace Aspose.Diagram
 {
     public class XForm
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.PinPosValue PinPos { get; set; }
-        public Aspose.Diagram.DoubleValue PinX { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue PinY { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Width { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Height { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue LocPinX { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue LocPinY { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue Angle { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.BoolValue FlipX { get; set; }
-        public Aspose.Diagram.BoolValue FlipY { get; set; }
-        public Aspose.Diagram.ResizeMode ResizeMode { get; set; }
+        public PinPosValue PinPos { get; set; }
+        public DoubleValue PinX { get; set; } = new DoubleValue();
+        public DoubleValue PinY { get; set; } = new DoubleValue();
+        public DoubleValue Width { get; set; } = new DoubleValue();
+        public DoubleValue Height { get; set; } = new DoubleValue();
+        public DoubleValue LocPinX { get; set; } = new DoubleValue();
+        public DoubleValue LocPinY { get; set; } = new DoubleValue();
+        public DoubleValue Angle { get; set; } = new DoubleValue();
+        public BoolValue FlipX { get; set; } = new BoolValue();
+        public BoolValue FlipY { get; set; } = new BoolValue();
+        public ResizeMode ResizeMode { get; set; } = new ResizeMode();
+        public object Clone() => Copy();
+        internal XForm Copy()
+        {
+            var c = (XForm)MemberwiseClone();
+            c.PinX = PinX?.Copy();
+            c.PinY = PinY?.Copy();
+            c.Width = Width?.Copy();
+            c.Height = Height?.Copy();
+            c.LocPinX = LocPinX?.Copy();
+            c.LocPinY = LocPinY?.Copy();
+            c.Angle = Angle?.Copy();
+            c.FlipX = FlipX?.Copy();
+            c.FlipY = FlipY?.Copy();
+            c.ResizeMode = ResizeMode?.Copy();
+            return c;
+        }
     }
 }

@@ -3,10 +3,19 @@ namespace Aspose.Diagram
 {
     public class XForm1D
     {
-        public object Clone() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.DoubleValue BeginX { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue BeginY { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue EndX { get; set; } = new Aspose.Diagram.DoubleValue();
-        public Aspose.Diagram.DoubleValue EndY { get; set; } = new Aspose.Diagram.DoubleValue();
+        public DoubleValue BeginX { get; set; } = new DoubleValue();
+        public DoubleValue BeginY { get; set; } = new DoubleValue();
+        public DoubleValue EndX { get; set; } = new DoubleValue();
+        public DoubleValue EndY { get; set; } = new DoubleValue();
+        public object Clone() => Copy();
+        internal XForm1D Copy()
+        {
+            var c = (XForm1D)MemberwiseClone();
+            c.BeginX = BeginX?.Copy();
+            c.BeginY = BeginY?.Copy();
+            c.EndX = EndX?.Copy();
+            c.EndY = EndY?.Copy();
+            return c;
+        }
     }
 }
