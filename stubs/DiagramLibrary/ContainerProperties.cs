@@ -1,17 +1,28 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
+    // The container settings of a shape and the shapes that are its members.
     public class ContainerProperties
     {
-        public ContainerProperties(Aspose.Diagram.Shape p0) { }
-        public void AddMember(Aspose.Diagram.Shape p0) { throw new System.NotImplementedException(); }
-        public void RemoveMember(Aspose.Diagram.Shape p0) { throw new System.NotImplementedException(); }
-        public object GetMemberShapes() { throw new System.NotImplementedException(); }
-        public void ClearMembers() { throw new System.NotImplementedException(); }
+        private readonly System.Collections.Generic.List<Shape> members = new System.Collections.Generic.List<Shape>();
+
+        public ContainerProperties(Shape shape) { Shape = shape; }
+        public void AddMember(Shape shape) { if (!members.Contains(shape)) members.Add(shape); }
+        public void RemoveMember(Shape shape) { members.Remove(shape); }
+        public void ClearMembers() { members.Clear(); }
+
+        // A new collection holding the current members.
+        public ShapeCollection GetMemberShapes()
+        {
+            var result = new ShapeCollection();
+            result.AddRange(members);
+            return result;
+        }
+
         public int ContainerStyle { get; set; }
-        public Aspose.Diagram.ContainerType ContainerType { get; set; }
+        public ContainerType ContainerType { get; set; }
         public int HeadingStyle { get; set; }
         public double Margin { get; set; }
-        public Aspose.Diagram.Shape Shape { get; set; } = new Aspose.Diagram.Shape();
+        public Shape Shape { get; }
     }
 }

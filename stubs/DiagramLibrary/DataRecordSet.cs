@@ -4,8 +4,9 @@ namespace Aspose.Diagram
     public class DataRecordSet
     {
         public DataRecordSet() { }
-        public void Refresh() { throw new System.NotImplementedException(); }
-        public void Refresh(Aspose.Diagram.Manipulation.DataConnectionType p0) { throw new System.NotImplementedException(); }
+        // The stand-in has no data source to read; a refresh only records when it happened.
+        public void Refresh() { TimeRefreshed = System.DateTime.Now; }
+        public void Refresh(Aspose.Diagram.Manipulation.DataConnectionType connectionType) { TimeRefreshed = System.DateTime.Now; }
         public uint ID { get; set; }
         public uint ConnectionID { get; set; }
         public string Command { get; set; }
@@ -20,8 +21,8 @@ namespace Aspose.Diagram
         public int ReplaceLinks { get; set; }
         public uint Checksum { get; set; }
         public string ADOData { get; set; }
-        public object RefreshConflicts { get; set; }
-        public object RowMaps { get; set; }
+        public Aspose.Diagram.RowCollection RefreshConflicts { get; set; } = new Aspose.Diagram.RowCollection();
+        public Aspose.Diagram.RowCollection RowMaps { get; set; } = new Aspose.Diagram.RowCollection();
         public Aspose.Diagram.AutoLinkComparison AutoLinkComparison { get; set; } = new Aspose.Diagram.AutoLinkComparison();
         public Aspose.Diagram.DataColumnCollection DataColumns { get; set; } = new Aspose.Diagram.DataColumnCollection();
     }

@@ -3,8 +3,8 @@ namespace Aspose.Diagram
 {
     public class HeaderFooter
     {
-        public Aspose.Diagram.Margin HeaderMargin { get; set; }
-        public Aspose.Diagram.Margin FooterMargin { get; set; }
+        public Aspose.Diagram.Margin HeaderMargin { get; set; } = new Aspose.Diagram.Margin();
+        public Aspose.Diagram.Margin FooterMargin { get; set; } = new Aspose.Diagram.Margin();
         public System.Drawing.Color HeaderFooterColor { get; set; }
         public string HeaderLeft { get; set; }
         public string HeaderCenter { get; set; }

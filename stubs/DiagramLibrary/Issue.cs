@@ -6,7 +6,7 @@ namespace Aspose.Diagram
         public Issue() { }
         public long ID { get; set; }
         public Aspose.Diagram.BOOL Ignored { get; set; }
-        public Aspose.Diagram.IssueTarget IssueTarget { get; set; }
-        public Aspose.Diagram.RuleInfo RuleInfo { get; set; }
+        public Aspose.Diagram.IssueTarget IssueTarget { get; set; } = new Aspose.Diagram.IssueTarget(0, 0);
+        public Aspose.Diagram.RuleInfo RuleInfo { get; set; } = new Aspose.Diagram.RuleInfo(0, 0);
     }
 }

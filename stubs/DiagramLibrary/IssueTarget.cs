@@ -3,7 +3,7 @@ namespace Aspose.Diagram
 {
     public class IssueTarget
     {
-        public IssueTarget(long p0, long p1) { }
+        public IssueTarget(long pageId, long shapeId) { PageId = pageId; ShapeId = shapeId; }
         public long PageId { get; set; }
         public long ShapeId { get; set; }
     }

@@ -4,7 +4,7 @@ namespace Aspose.Diagram
     public class LoadFilter
     {
         public LoadFilter() { }
-        public LoadFilter(Aspose.Diagram.LoadDataFilterOptions p0) { }
-        public Aspose.Diagram.LoadDataFilterOptions LoadDataFilterOptions { get; set; }
+        public LoadFilter(LoadDataFilterOptions options) { LoadDataFilterOptions = options; }
+        public LoadDataFilterOptions LoadDataFilterOptions { get; set; }
     }
 }

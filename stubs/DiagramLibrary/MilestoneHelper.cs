@@ -3,8 +3,9 @@ namespace Aspose.Diagram
 {
     public class MilestoneHelper
     {
-        public MilestoneHelper(Aspose.Diagram.Shape p0) { }
-        public void RefreshMilestone(Aspose.Diagram.Shape p0) { throw new System.NotImplementedException(); }
+        public MilestoneHelper(Shape shape) { }
+        // Nothing is drawn in the stand-in, so there is nothing to move on the timeline.
+        public void RefreshMilestone(Shape timeline) { }
         public System.DateTime MilestoneDate { get; set; }
     }
 }

@@ -3,7 +3,24 @@ namespace Aspose.Diagram
 {
     public class PageSheet
     {
-        public void Copy(Aspose.Diagram.PageSheet p0) { throw new System.NotImplementedException(); }
+        // Takes over the styles and a copy of the cells and rows of another page sheet; keeps its own UniqueID and layers.
+        public void Copy(Aspose.Diagram.PageSheet source)
+        {
+            LineStyle = source.LineStyle;
+            FillStyle = source.FillStyle;
+            TextStyle = source.TextStyle;
+            XForm = source.XForm.Copy();
+            PageProps = source.PageProps.Copy();
+            RulerGrid = source.RulerGrid.Copy();
+            PageLayout = source.PageLayout.Copy();
+            PrintProps = source.PrintProps.Copy();
+            Foreign = source.Foreign.Copy();
+            ForeignData = source.ForeignData.Copy();
+            Acts = new ActCollection();
+            foreach (var act in source.Acts) Acts.Add(act.Copy());
+            SmartTagDefs = new SmartTagDefCollection();
+            foreach (var tag in source.SmartTagDefs) SmartTagDefs.Add(tag.Copy());
+        }
         public Aspose.Diagram.StyleSheet LineStyle { get; set; } = new Aspose.Diagram.StyleSheet();
         public Aspose.Diagram.StyleSheet FillStyle { get; set; } = new Aspose.Diagram.StyleSheet();
         public Aspose.Diagram.StyleSheet TextStyle { get; set; } = new Aspose.Diagram.StyleSheet();

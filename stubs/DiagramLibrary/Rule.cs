@@ -4,8 +4,8 @@ namespace Aspose.Diagram
     public class Rule
     {
         public Rule() { }
-        public Aspose.Diagram.RuleValue RuleFilter { get; set; }
-        public Aspose.Diagram.RuleValue RuleTest { get; set; }
+        public Aspose.Diagram.RuleValue RuleFilter { get; set; } = new Aspose.Diagram.RuleValue(null, null);
+        public Aspose.Diagram.RuleValue RuleTest { get; set; } = new Aspose.Diagram.RuleValue(null, null);
         public long ID { get; set; }
         public string NameU { get; set; }
         public string Category { get; set; }

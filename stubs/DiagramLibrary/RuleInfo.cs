@@ -3,7 +3,7 @@ namespace Aspose.Diagram
 {
     public class RuleInfo
     {
-        public RuleInfo(long p0, long p1) { }
+        public RuleInfo(long ruleSetId, long ruleId) { RuleSetId = ruleSetId; RuleId = ruleId; }
         public long RuleSetId { get; set; }
         public long RuleId { get; set; }
     }

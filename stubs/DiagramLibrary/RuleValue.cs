@@ -3,7 +3,7 @@ namespace Aspose.Diagram
 {
     public class RuleValue
     {
-        public RuleValue(string p0, string p1) { }
+        public RuleValue(string formula, string value) { Formula = formula; Value = value; }
         public string Formula { get; set; }
         public string Value { get; set; }
     }

@@ -5,6 +5,6 @@ namespace Aspose.Diagram
     {
         public Aspose.Diagram.RuleSetCollection RuleSets { get; set; } = new Aspose.Diagram.RuleSetCollection();
         public Aspose.Diagram.IssueCollection Issues { get; set; } = new Aspose.Diagram.IssueCollection();
-        public Aspose.Diagram.ValidationProperties ValidationProperties { get; set; }
+        public Aspose.Diagram.ValidationProperties ValidationProperties { get; set; } = new Aspose.Diagram.ValidationProperties(default, Aspose.Diagram.BOOL.False);
     }
 }

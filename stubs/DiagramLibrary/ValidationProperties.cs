@@ -3,8 +3,8 @@ namespace Aspose.Diagram
 {
     public class ValidationProperties
     {
-        public ValidationProperties(System.DateTime p0, Aspose.Diagram.BOOL p1) { }
+        public ValidationProperties(System.DateTime lastValidated, BOOL showIgnored) { LastValidated = lastValidated; ShowIgnored = showIgnored; }
         public System.DateTime LastValidated { get; set; }
-        public Aspose.Diagram.BOOL ShowIgnored { get; set; }
+        public BOOL ShowIgnored { get; set; }
     }
 }
