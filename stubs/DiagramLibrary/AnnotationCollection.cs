@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class AnnotationCollection : Aspose.Diagram.Collection<Aspose.Diagram.Annotation>
     {
-        public new int Add(Aspose.Diagram.Annotation p0) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public new int Add(Aspose.Diagram.Annotation item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class ArcToCollection : Aspose.Diagram.Collection<Aspose.Diagram.ArcTo>
     {
-        public new int Capacity { get; set; }
     }
 }

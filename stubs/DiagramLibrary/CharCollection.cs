@@ -3,7 +3,7 @@ namespace Aspose.Diagram
 {
     public class CharCollection : Aspose.Diagram.Collection<Aspose.Diagram.Char>
     {
-        public new int Add(Aspose.Diagram.Char p0) { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.Char GetChar(int p0) { throw new System.NotImplementedException(); }
+        public new int Add(Aspose.Diagram.Char item) { base.Add(item); return Count - 1; }
+        public Aspose.Diagram.Char GetChar(int ix) { return Find(c => c.IX == ix); }
     }
 }

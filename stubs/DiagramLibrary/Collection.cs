@@ -1,10 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram
 {
-    public class Collection
+    // The non-generic collection: a list of items; IsExist tells whether an index is in range.
+    public class Collection : System.Collections.Generic.List<object>
     {
-        public bool IsExist(int p0) { throw new System.NotImplementedException(); }
-        public void Clear() { throw new System.NotImplementedException(); }
-        public int Count { get; set; }
+        public bool IsExist(int index) { return index >= 0 && index < Count; }
     }
 }

@@ -3,6 +3,6 @@ namespace Aspose.Diagram
 {
     public class ConnectCollection : Aspose.Diagram.Collection<Aspose.Diagram.Connect>
     {
-        public new int Add(Aspose.Diagram.Connect p0) { throw new System.NotImplementedException(); }
+        public new int Add(Aspose.Diagram.Connect item) { base.Add(item); return Count - 1; }
     }
 }

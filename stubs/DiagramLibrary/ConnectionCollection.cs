@@ -3,6 +3,6 @@ namespace Aspose.Diagram
 {
     public class ConnectionCollection : Aspose.Diagram.Collection<Aspose.Diagram.Connection>
     {
-        public new int Add(Aspose.Diagram.Connection p0) { throw new System.NotImplementedException(); }
+        public new int Add(Aspose.Diagram.Connection item) { base.Add(item); return Count - 1; }
     }
 }

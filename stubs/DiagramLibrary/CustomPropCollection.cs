@@ -4,6 +4,6 @@ namespace Aspose.Diagram
     public class CustomPropCollection : Aspose.Diagram.Collection<Aspose.Diagram.CustomProp>
     {
         public CustomPropCollection() { }
-        public new int Add(Aspose.Diagram.CustomProp p0) { throw new System.NotImplementedException(); }
+        public new int Add(Aspose.Diagram.CustomProp item) { base.Add(item); return Count - 1; }
     }
 }

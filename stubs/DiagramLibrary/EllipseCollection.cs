@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class EllipseCollection : Aspose.Diagram.Collection<Aspose.Diagram.Ellipse>
     {
-        public new int Capacity { get; set; }
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class EllipticalArcToCollection : Aspose.Diagram.Collection<Aspose.Diagram.EllipticalArcTo>
     {
-        public new int Capacity { get; set; }
     }
 }

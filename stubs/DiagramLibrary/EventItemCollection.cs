@@ -4,7 +4,6 @@ namespace Aspose.Diagram
     public class EventItemCollection : Aspose.Diagram.Collection<Aspose.Diagram.EventItem>
     {
         public EventItemCollection() { }
-        public new int Add(Aspose.Diagram.EventItem p0) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public new int Add(Aspose.Diagram.EventItem item) { base.Add(item); return Count - 1; }
     }
 }

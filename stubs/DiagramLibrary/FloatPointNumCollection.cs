@@ -4,6 +4,6 @@ namespace Aspose.Diagram
     public class FloatPointNumCollection : Aspose.Diagram.Collection<double>
     {
         public FloatPointNumCollection() { }
-        public new int Add(double p0) { throw new System.NotImplementedException(); }
+        public new int Add(double item) { base.Add(item); return Count - 1; }
     }
 }

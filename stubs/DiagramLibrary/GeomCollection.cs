@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class GeomCollection : Aspose.Diagram.Collection<Aspose.Diagram.Geom>
     {
-        public new int Add(Aspose.Diagram.Geom p0) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public new int Add(Aspose.Diagram.Geom item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class GradientStopCollection : Aspose.Diagram.Collection<Aspose.Diagram.GradientStop>
     {
-        public new void Add(Aspose.Diagram.DoubleValue p0, Aspose.Diagram.ColorValue p1) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public void Add(Aspose.Diagram.DoubleValue position, Aspose.Diagram.ColorValue color) { base.Add(new Aspose.Diagram.GradientStop { Position = position, Color = color }); }
     }
 }

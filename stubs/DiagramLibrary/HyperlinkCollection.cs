@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class HyperlinkCollection : Aspose.Diagram.Collection<Aspose.Diagram.Hyperlink>
     {
-        public new int Add(Aspose.Diagram.Hyperlink p0) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public new int Add(Aspose.Diagram.Hyperlink item) { base.Add(item); return Count - 1; }
     }
 }

@@ -5,17 +5,17 @@ namespace Aspose.Diagram
     {
         public Layer() { }
         public int IX { get; set; }
-        public object Name { get; set; }
-        public Aspose.Diagram.ColorValue Color { get; set; }
+        public Aspose.Diagram.StrValue Name { get; set; } = new Aspose.Diagram.StrValue(null);
+        public Aspose.Diagram.ColorValue Color { get; set; } = new Aspose.Diagram.ColorValue(null, default);
         public Aspose.Diagram.BOOL IsColorChecked { get; set; }
-        public object Status { get; set; }
-        public object Visible { get; set; }
-        public object Print { get; set; }
-        public object Active { get; set; }
-        public object Lock { get; set; }
-        public object Snap { get; set; }
-        public object Glue { get; set; }
-        public object NameUniv { get; set; }
+        public Aspose.Diagram.BoolValue Status { get; set; } = new Aspose.Diagram.BoolValue(default, default);
+        public Aspose.Diagram.BoolValue Visible { get; set; } = new Aspose.Diagram.BoolValue(default, default);
+        public Aspose.Diagram.BoolValue Print { get; set; } = new Aspose.Diagram.BoolValue(default, default);
+        public Aspose.Diagram.BoolValue Active { get; set; } = new Aspose.Diagram.BoolValue(default, default);
+        public Aspose.Diagram.BoolValue Lock { get; set; } = new Aspose.Diagram.BoolValue(default, default);
+        public Aspose.Diagram.BoolValue Snap { get; set; } = new Aspose.Diagram.BoolValue(default, default);
+        public Aspose.Diagram.BoolValue Glue { get; set; } = new Aspose.Diagram.BoolValue(default, default);
+        public Aspose.Diagram.StrValue NameUniv { get; set; } = new Aspose.Diagram.StrValue(null);
         public Aspose.Diagram.DoubleValue ColorTrans { get; set; } = new Aspose.Diagram.DoubleValue();
     }
 }

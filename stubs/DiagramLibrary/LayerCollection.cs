@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class LayerCollection : Aspose.Diagram.Collection<Aspose.Diagram.Layer>
     {
-        public new int Add(Aspose.Diagram.Layer p0) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public new int Add(Aspose.Diagram.Layer item) { base.Add(item); return Count - 1; }
     }
 }

@@ -1,10 +1,21 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+using System.Linq;
+
 namespace Aspose.Diagram
 {
     public class Master
     {
         public Master() { }
-        public object Clone() { throw new System.NotImplementedException(); }
+        // A copy with its own shapes and glue records.
+        public object Clone()
+        {
+            var copy = (Master)MemberwiseClone();
+            copy.Shapes = new ShapeCollection();
+            foreach (var s in Shapes) copy.Shapes.Add(s.CloneTree());
+            copy.Connects = new ConnectCollection();
+            copy.Connects.AddRange(Connects.Select(c => (Connect)c.Clone()));
+            return copy;
+        }
         public int ID { get; set; }
         public System.Guid BaseID { get; set; }
         public System.Guid UniqueID { get; set; }

@@ -1,14 +1,23 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+using System.Linq;
+
 namespace Aspose.Diagram
 {
+    // Masters are found by id or by name. Their relationship ids are "rId1".."rIdN" in list order.
     public class MasterCollection : Aspose.Diagram.Collection<Aspose.Diagram.Master>
     {
-        public new int Add(Aspose.Diagram.Master p0) { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.Master GetMaster(int p0) { throw new System.NotImplementedException(); }
-        public object GetMasterByName(string p0) { throw new System.NotImplementedException(); }
-        public int GetMaxRelID() { throw new System.NotImplementedException(); }
-        public bool IsExistRelId(string p0) { throw new System.NotImplementedException(); }
-        public bool IsExist(string p0) { throw new System.NotImplementedException(); }
+        // Adds the master and gives it a free id if its id is taken.
+        public new int Add(Master master)
+        {
+            if (this.Any(m => m != master && m.ID == master.ID)) master.ID = this.Max(m => m.ID) + 1;
+            base.Add(master);
+            return Count - 1;
+        }
+        public Master GetMaster(int id) { return Find(m => m.ID == id); }
+        public Master GetMasterByName(string name) { return Find(m => m.Name == name || m.NameU == name); }
+        public int GetMaxRelID() { return Count; }
+        public bool IsExistRelId(string relId) { return Enumerable.Range(1, Count).Any(i => "rId" + i == relId); }
+        public bool IsExist(string name) { return GetMasterByName(name) != null; }
         public Aspose.Diagram.MasterShortcutCollection MasterShortcuts { get; set; } = new Aspose.Diagram.MasterShortcutCollection();
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class MoveToCollection : Aspose.Diagram.Collection<Aspose.Diagram.MoveTo>
     {
-        public new int Capacity { get; set; }
     }
 }

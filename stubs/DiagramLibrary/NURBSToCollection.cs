@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class NURBSToCollection : Aspose.Diagram.Collection<Aspose.Diagram.NURBSTo>
     {
-        public new int Capacity { get; set; }
     }
 }

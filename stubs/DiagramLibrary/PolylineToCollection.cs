@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class PolylineToCollection : Aspose.Diagram.Collection<Aspose.Diagram.PolylineTo>
     {
-        public new int Capacity { get; set; }
     }
 }

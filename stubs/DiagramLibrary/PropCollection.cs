@@ -3,8 +3,8 @@ namespace Aspose.Diagram
 {
     public class PropCollection : Aspose.Diagram.Collection<Aspose.Diagram.Prop>
     {
-        public Aspose.Diagram.Prop GetProp(int p0) { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.Prop GetProp(string p0) { throw new System.NotImplementedException(); }
-        public new int Add(Aspose.Diagram.Prop p0) { throw new System.NotImplementedException(); }
+        public Aspose.Diagram.Prop GetProp(int id) { return Find(p => p.ID == id); }
+        public Aspose.Diagram.Prop GetProp(string name) { return Find(p => p.Name == name || p.NameU == name); }
+        public new int Add(Aspose.Diagram.Prop item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class RelCubBezToCollection : Aspose.Diagram.Collection<Aspose.Diagram.RelCubBezTo>
     {
-        public new int Capacity { get; set; }
     }
 }

@@ -4,6 +4,5 @@ namespace Aspose.Diagram
     public class RelationShapeCollection : Aspose.Diagram.Collection<Aspose.Diagram.RelationShape>
     {
         public RelationShapeCollection() { }
-        public new int Capacity { get; set; }
     }
 }

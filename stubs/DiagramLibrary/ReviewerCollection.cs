@@ -3,8 +3,8 @@ namespace Aspose.Diagram
 {
     public class ReviewerCollection : Aspose.Diagram.Collection<Aspose.Diagram.Reviewer>
     {
-        public Aspose.Diagram.Reviewer GetReviewer(int p0) { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.Reviewer GetReviewer(string p0) { throw new System.NotImplementedException(); }
-        public new int Add(Aspose.Diagram.Reviewer p0) { throw new System.NotImplementedException(); }
+        public Aspose.Diagram.Reviewer GetReviewer(int ix) { return Find(r => r.IX == ix); }
+        public Aspose.Diagram.Reviewer GetReviewer(string name) { return Find(r => r.Name == name); }
+        public new int Add(Aspose.Diagram.Reviewer item) { base.Add(item); return Count - 1; }
     }
 }

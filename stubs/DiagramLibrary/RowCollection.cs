@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class RowCollection : Aspose.Diagram.Collection<Aspose.Diagram.Row>
     {
-        public new int Add(Aspose.Diagram.Row p0) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public new int Add(Aspose.Diagram.Row item) { base.Add(item); return Count - 1; }
     }
 }

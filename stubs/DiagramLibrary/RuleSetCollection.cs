@@ -3,6 +3,6 @@ namespace Aspose.Diagram
 {
     public class RuleSetCollection : Aspose.Diagram.Collection<Aspose.Diagram.RuleSet>
     {
-        public new int Add(Aspose.Diagram.RuleSet p0) { throw new System.NotImplementedException(); }
+        public new int Add(Aspose.Diagram.RuleSet item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class ScratchCollection : Aspose.Diagram.Collection<Aspose.Diagram.Scratch>
     {
-        public new int Add(Aspose.Diagram.Scratch p0) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public new int Add(Aspose.Diagram.Scratch item) { base.Add(item); return Count - 1; }
     }
 }

@@ -1,49 +1,207 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+using System.IO;
+using System.Linq;
+
 namespace Aspose.Diagram
 {
     public class Shape
     {
-        public Shape() { }
-        public void RefreshData() { throw new System.NotImplementedException(); }
-        public void RefreshData(Aspose.Diagram.CalculateOptions p0) { throw new System.NotImplementedException(); }
-        public void ToPdf(string p0) { throw new System.NotImplementedException(); }
-        public void ToPdf(System.IO.Stream p0) { throw new System.NotImplementedException(); }
-        public void ToImage(string p0, Aspose.Diagram.Saving.ImageSaveOptions p1) { throw new System.NotImplementedException(); }
-        public void ToImage(System.IO.Stream p0, Aspose.Diagram.Saving.ImageSaveOptions p1) { throw new System.NotImplementedException(); }
-        public void ToHTML(string p0, Aspose.Diagram.Saving.HTMLSaveOptions p1) { throw new System.NotImplementedException(); }
-        public void ToHTML(System.IO.Stream p0, Aspose.Diagram.Saving.HTMLSaveOptions p1) { throw new System.NotImplementedException(); }
-        public void ConvertToGroup() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.ConnectorsTypeValue GetConnectorsType() { throw new System.NotImplementedException(); }
-        public void SetConnectorJumpValue(Aspose.Diagram.ConLineJumpCodeValue p0, Aspose.Diagram.ConLineJumpStyleValue p1) { throw new System.NotImplementedException(); }
-        public void SetConnectorsType(Aspose.Diagram.ConnectorsTypeValue p0) { throw new System.NotImplementedException(); }
-        public int GetRelationFlag(Aspose.Diagram.Shape p0) { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.RelationShapeCollection GetRelationShapeCollection() { throw new System.NotImplementedException(); }
-        public void SetPresetThemeStyleMatrics(Aspose.Diagram.PresetStyleMatricsValue p0, Aspose.Diagram.PresetColorMatricsValue p1) { throw new System.NotImplementedException(); }
-        public void Copy(Aspose.Diagram.Shape p0) { throw new System.NotImplementedException(); }
-        public void BringForward() { throw new System.NotImplementedException(); }
-        public void SendBackward() { throw new System.NotImplementedException(); }
-        public void BringToFront() { throw new System.NotImplementedException(); }
-        public void SendToBack() { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.ConnectorRule GetConnectorRule() { throw new System.NotImplementedException(); }
-        public object ConnectedShapes(Aspose.Diagram.ConnectedShapesFlags p0, string p1) { throw new System.NotImplementedException(); }
-        public bool IsInGroup() { throw new System.NotImplementedException(); }
-        public bool IsContain(Aspose.Diagram.Shape p0) { throw new System.NotImplementedException(); }
-        public bool IsIntersect(Aspose.Diagram.Shape p0) { throw new System.NotImplementedException(); }
-        public bool IsConnected(Aspose.Diagram.Shape p0) { throw new System.NotImplementedException(); }
-        public void CenterDrawing() { throw new System.NotImplementedException(); }
-        public bool IsGlued(Aspose.Diagram.Shape p0) { throw new System.NotImplementedException(); }
-        public object GluedShapes(Aspose.Diagram.GluedShapesFlags p0, string p1, Aspose.Diagram.Shape p2) { throw new System.NotImplementedException(); }
-        public object DependsOnShapes() { throw new System.NotImplementedException(); }
-        public void SetWidth(double p0) { throw new System.NotImplementedException(); }
-        public void SetHeight(double p0) { throw new System.NotImplementedException(); }
-        public void SetAngle(double p0) { throw new System.NotImplementedException(); }
-        public void MoveTo(double p0, double p1) { throw new System.NotImplementedException(); }
-        public void Move(double p0, double p1) { throw new System.NotImplementedException(); }
-        public string GetDisplayText() { throw new System.NotImplementedException(); }
-        public string GetPureText() { throw new System.NotImplementedException(); }
-        public void Ungroup() { throw new System.NotImplementedException(); }
-        public void ReplaceText(string p0, string p1) { throw new System.NotImplementedException(); }
-        public void ToSvg(string p0, Aspose.Diagram.Saving.SVGSaveOptions p1) { throw new System.NotImplementedException(); }
+        private ConnectorsTypeValue connectorsType;
+        private PresetStyleMatricsValue presetStyleMatrics;
+        private PresetColorMatricsValue presetColorMatrics;
+
+        // The collection that holds this shape (a page's, a master's or a group's), set when it is added.
+        internal ShapeCollection Owner;
+
+        public Shape() { Shapes.OwnerShape = this; }
+
+        // Shape data is not linked to any outside source here, so there is nothing to refresh.
+        public void RefreshData() { }
+        public void RefreshData(CalculateOptions options) { }
+
+        // The renderings write this shape's description (see Description.cs) in the asked format.
+        public void ToPdf(string fileName) { using (var f = File.Create(fileName)) ToPdf(f); }
+        public void ToPdf(Stream stream) { Description.Write(stream, SaveFileFormat.PDF, this); }
+        public void ToImage(string fileName, Saving.ImageSaveOptions options) { using (var f = File.Create(fileName)) ToImage(f, options); }
+        public void ToImage(Stream stream, Saving.ImageSaveOptions options) { Description.Write(stream, options == null ? SaveFileFormat.PNG : options.SaveFormat, this); }
+        public void ToHTML(string fileName, Saving.HTMLSaveOptions options) { using (var f = File.Create(fileName)) ToHTML(f, options); }
+        public void ToHTML(Stream stream, Saving.HTMLSaveOptions options) { Description.Write(stream, SaveFileFormat.HTML, this); }
+        public void ToSvg(string fileName, Saving.SVGSaveOptions options) { using (var f = File.Create(fileName)) Description.Write(f, SaveFileFormat.SVG, this); }
+
+        public void ConvertToGroup() { MarkAsGroup(this); }
+        public ConnectorsTypeValue GetConnectorsType() { return connectorsType; }
+        public void SetConnectorsType(ConnectorsTypeValue type) { connectorsType = type; }
+        public void SetConnectorJumpValue(ConLineJumpCodeValue code, ConLineJumpStyleValue style)
+        {
+            Layout.ConLineJumpCode = new ConLineJumpCode(code);
+            Layout.ConLineJumpStyle = new ConLineJumpStyle(style);
+        }
+        public void SetPresetThemeStyleMatrics(PresetStyleMatricsValue style, PresetColorMatricsValue color) { presetStyleMatrics = style; presetColorMatrics = color; }
+
+        // Bits: 1 = this shape contains the other, 2 = the other contains this one, 4 = they intersect.
+        public int GetRelationFlag(Shape other)
+        {
+            return (IsContain(other) ? 1 : 0) | (other.IsContain(this) ? 2 : 0) | (IsIntersect(other) ? 4 : 0);
+        }
+        // The other shapes of the same collection that have some relation to this one.
+        public RelationShapeCollection GetRelationShapeCollection()
+        {
+            var result = new RelationShapeCollection();
+            foreach (var s in Siblings())
+                if (s != this && GetRelationFlag(s) != 0) result.Add(new RelationShape { Shape = s, Flag = (RelationFlag)GetRelationFlag(s) });
+            return result;
+        }
+
+        // Copies the other shape's text, place, size, kind and master onto this one.
+        public void Copy(Shape source)
+        {
+            SetText(source.GetPureText());
+            CopyXForm(source.XForm, XForm);
+            Type = source.Type; Master = source.Master; OneD = source.OneD; TwoD = source.TwoD;
+        }
+
+        // Z-order is the order within the owning collection.
+        public void BringForward() { Reorder(i => i + 1); }
+        public void SendBackward() { Reorder(i => i - 1); }
+        public void BringToFront() { Reorder(i => Owner.Count - 1); }
+        public void SendToBack() { Reorder(i => 0); }
+
+        // The shapes glued to the begin and the end of this connector.
+        public ConnectorRule GetConnectorRule()
+        {
+            var rule = new ConnectorRule();
+            foreach (var c in Connects().Where(c => c.FromSheet == ID))
+            {
+                if (c.FromCell == "BeginX") { rule.StartShapeId = c.ToSheet; rule.StartShapeConnection = c; }
+                if (c.FromCell == "EndX") { rule.EndShapeId = c.ToSheet; rule.EndShapeConnection = c; }
+            }
+            return rule;
+        }
+        // Ids of the shapes at the other end of the connectors glued to this shape (flags and category are not modelled).
+        public long[] ConnectedShapes(ConnectedShapesFlags flags, string category)
+        {
+            var connectors = Connects().Where(c => c.ToSheet == ID).Select(c => c.FromSheet).ToList();
+            return Connects().Where(c => connectors.Contains(c.FromSheet) && c.ToSheet != ID).Select(c => c.ToSheet).Distinct().ToArray();
+        }
+        // Ids of the shapes glued to this shape, either way (flags, category and the third argument are not modelled).
+        public long[] GluedShapes(GluedShapesFlags flags, string category, Shape other)
+        {
+            return Connects().Where(c => c.FromSheet == ID).Select(c => c.ToSheet)
+                .Concat(Connects().Where(c => c.ToSheet == ID).Select(c => c.FromSheet)).Distinct().ToArray();
+        }
+        // The shapes this shape is glued to.
+        public Shape[] DependsOnShapes()
+        {
+            return Connects().Where(c => c.FromSheet == ID).Select(c => FindOnPage(c.ToSheet)).Where(s => s != null).Distinct().ToArray();
+        }
+
+        public bool IsInGroup() { return ParentShape != null; }
+        public bool IsContain(Shape other)
+        {
+            var a = Box(); var b = other.Box();
+            return a.left <= b.left && a.bottom <= b.bottom && a.right >= b.right && a.top >= b.top;
+        }
+        public bool IsIntersect(Shape other)
+        {
+            var a = Box(); var b = other.Box();
+            return a.left <= b.right && b.left <= a.right && a.bottom <= b.top && b.bottom <= a.top;
+        }
+        public bool IsGlued(Shape other)
+        {
+            return Connects().Any(c => (c.FromSheet == ID && c.ToSheet == other.ID) || (c.FromSheet == other.ID && c.ToSheet == ID));
+        }
+        // Glued to each other, or both glued to one connector.
+        public bool IsConnected(Shape other)
+        {
+            if (IsGlued(other)) return true;
+            var mine = Connects().Where(c => c.ToSheet == ID).Select(c => c.FromSheet);
+            return Connects().Any(c => c.ToSheet == other.ID && mine.Contains(c.FromSheet));
+        }
+
+        // Puts the shape in the middle of its page (when the page has a size).
+        public void CenterDrawing()
+        {
+            var size = Page == null ? null : Page.PageSize();
+            if (size == null) return;
+            var b = Box();
+            Move(size.Value.width / 2 - (b.left + b.right) / 2, size.Value.height / 2 - (b.bottom + b.top) / 2);
+        }
+
+        public void SetWidth(double width) { Resize(XForm.Width, XForm.LocPinX, width); }
+        public void SetHeight(double height) { Resize(XForm.Height, XForm.LocPinY, height); }
+        public void SetAngle(double angle) { XForm.Angle.Value = angle; }
+        public void MoveTo(double pinX, double pinY) { Move(pinX - XForm.PinX.Value, pinY - XForm.PinY.Value); }
+        public void Move(double dx, double dy)
+        {
+            XForm.PinX.Value += dx; XForm.PinY.Value += dy;
+            if (OneD) { XForm1D.BeginX.Value += dx; XForm1D.BeginY.Value += dy; XForm1D.EndX.Value += dx; XForm1D.EndY.Value += dy; }
+        }
+
+        // No fields are evaluated here, so the displayed text is the plain text.
+        public string GetDisplayText() { return GetPureText(); }
+        public string GetPureText()
+        {
+            object value = Text.Value;
+            return (value is FormatTxtCollection runs ? runs.Text : (value as Value)?.Val) ?? "";
+        }
+        public void ReplaceText(string oldText, string newText) { SetText(GetPureText().Replace(oldText, newText)); }
+        public void Ungroup() { Owner?.UnGroup(this); }
+
+        internal void SetText(string text)
+        {
+            object value = Text.Value;
+            if (value is FormatTxtCollection runs) runs.SetWholeText(text);
+            else if (value is Value v) v.Val = text;
+        }
+
+        // A copy of this shape and its children, with the same ids, for another page or document.
+        internal Shape CloneTree()
+        {
+            var copy = new Shape { ID = ID, Name = Name, NameU = NameU };
+            copy.Copy(this);
+            foreach (var child in Shapes) copy.Shapes.Add(child.CloneTree());
+            return copy;
+        }
+
+        internal static void MarkAsGroup(Shape shape)
+        {
+            if (System.Enum.TryParse<TypeValue>("Group", out var group)) shape.Type = group;
+        }
+
+        internal static void CopyXForm(XForm from, XForm to)
+        {
+            to.PinX.Value = from.PinX.Value; to.PinY.Value = from.PinY.Value;
+            to.Width.Value = from.Width.Value; to.Height.Value = from.Height.Value;
+            to.LocPinX.Value = from.LocPinX.Value; to.LocPinY.Value = from.LocPinY.Value;
+            to.Angle.Value = from.Angle.Value;
+        }
+
+        // The box around the shape (rotation is not taken into account).
+        internal (double left, double bottom, double right, double top) Box()
+        {
+            double left = XForm.PinX.Value - XForm.LocPinX.Value, bottom = XForm.PinY.Value - XForm.LocPinY.Value;
+            return (left, bottom, left + XForm.Width.Value, bottom + XForm.Height.Value);
+        }
+
+        private static void Resize(DoubleValue size, DoubleValue locPin, double value)
+        {
+            locPin.Value = size.Value == 0 ? value / 2 : locPin.Value * value / size.Value;
+            size.Value = value;
+        }
+
+        private void Reorder(System.Func<int, int> newIndex)
+        {
+            if (Owner == null) return;
+            int to = System.Math.Max(0, System.Math.Min(Owner.Count - 1, newIndex(Owner.IndexOf(this))));
+            Owner.Remove(this);
+            Owner.Insert(to, this);
+            for (int i = 0; i < Owner.Count; i++) Owner[i].ZOrderIndex = i;
+        }
+
+        private System.Collections.Generic.IEnumerable<Shape> Siblings() { return (System.Collections.Generic.IEnumerable<Shape>)Owner ?? new Shape[0]; }
+        private System.Collections.Generic.IEnumerable<Connect> Connects() { return (System.Collections.Generic.IEnumerable<Connect>)Page?.Connects ?? new Connect[0]; }
+        private Shape FindOnPage(long id) { return Page?.Shapes.GetShapeIncludingChild((int)id); }
+
         public long ID { get; set; }
         public System.Guid UniqueID { get; set; }
         public string Name { get; set; }
@@ -58,10 +216,10 @@ namespace Aspose.Diagram
         public Aspose.Diagram.Line Line { get; set; } = new Aspose.Diagram.Line();
         public Aspose.Diagram.Fill Fill { get; set; } = new Aspose.Diagram.Fill();
         public bool HasThemeColor { get; set; }
-        public object InheritChars { get; set; }
+        public Aspose.Diagram.CharCollection InheritChars { get; set; } = new Aspose.Diagram.CharCollection();
         public Aspose.Diagram.Props InheritProps { get; set; } = new Aspose.Diagram.Props();
-        public object InheritFields { get; set; }
-        public object InheritActs { get; set; }
+        public Aspose.Diagram.FieldCollection InheritFields { get; set; } = new Aspose.Diagram.FieldCollection();
+        public Aspose.Diagram.ActCollection InheritActs { get; set; } = new Aspose.Diagram.ActCollection();
         public Aspose.Diagram.Hyperlinks InheritHyperlinks { get; set; } = new Aspose.Diagram.Hyperlinks();
         public Aspose.Diagram.XForm InheritXForm { get; set; } = new Aspose.Diagram.XForm();
         public Aspose.Diagram.XForm1D InheritXForm1D { get; set; } = new Aspose.Diagram.XForm1D();
@@ -71,15 +229,15 @@ namespace Aspose.Diagram
         public Aspose.Diagram.LayerMem InheritLayerMem { get; set; } = new Aspose.Diagram.LayerMem();
         public Aspose.Diagram.Help InheritHelp { get; set; } = new Aspose.Diagram.Help();
         public Aspose.Diagram.Layout InheritLayout { get; set; } = new Aspose.Diagram.Layout();
-        public object InheritControls { get; set; }
+        public Aspose.Diagram.ControlCollection InheritControls { get; set; } = new Aspose.Diagram.ControlCollection();
         public Aspose.Diagram.Connections InheritConnections { get; set; } = new Aspose.Diagram.Connections();
         public Aspose.Diagram.Scratchs InheritScratchs { get; set; } = new Aspose.Diagram.Scratchs();
         public Aspose.Diagram.Group InheritGroup { get; set; } = new Aspose.Diagram.Group();
         public Aspose.Diagram.Users InheritUsers { get; set; } = new Aspose.Diagram.Users();
         public Aspose.Diagram.TextXForm InheritTextXForm { get; set; } = new Aspose.Diagram.TextXForm();
-        public object InheritGeoms { get; set; }
-        public object InheritParas { get; set; }
-        public object InheritTabs { get; set; }
+        public Aspose.Diagram.GeomCollection InheritGeoms { get; set; } = new Aspose.Diagram.GeomCollection();
+        public Aspose.Diagram.ParaCollection InheritParas { get; set; } = new Aspose.Diagram.ParaCollection();
+        public Aspose.Diagram.TabsCollection InheritTabs { get; set; } = new Aspose.Diagram.TabsCollection();
         public Aspose.Diagram.TextBlock InheritTextBlock { get; set; } = new Aspose.Diagram.TextBlock();
         public Aspose.Diagram.Line InheritLine { get; set; } = new Aspose.Diagram.Line();
         public Aspose.Diagram.Fill InheritFill { get; set; } = new Aspose.Diagram.Fill();
@@ -120,8 +278,9 @@ namespace Aspose.Diagram
         public Aspose.Diagram.Master Master { get; set; } = new Aspose.Diagram.Master();
         public Aspose.Diagram.Shape ParentShape { get; set; }
         public Aspose.Diagram.Shape RootShape { get; set; }
-        public Aspose.Diagram.Diagram Diagram { get; set; } = new Aspose.Diagram.Diagram();
-        public Aspose.Diagram.Page Page { get; set; } = new Aspose.Diagram.Page();
+        // Set when the shape is added to a page (a fresh document or page here would not hold the shape).
+        public Aspose.Diagram.Diagram Diagram { get; set; }
+        public Aspose.Diagram.Page Page { get; set; }
         public bool OneD { get; set; }
         public bool TwoD { get; set; }
         public byte[] ControlData { get; set; }

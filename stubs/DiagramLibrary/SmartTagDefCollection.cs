@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class SmartTagDefCollection : Aspose.Diagram.Collection<Aspose.Diagram.SmartTagDef>
     {
-        public new int Add(Aspose.Diagram.SmartTagDef p0) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public new int Add(Aspose.Diagram.SmartTagDef item) { base.Add(item); return Count - 1; }
     }
 }

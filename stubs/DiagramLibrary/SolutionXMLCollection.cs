@@ -3,6 +3,6 @@ namespace Aspose.Diagram
 {
     public class SolutionXMLCollection : Aspose.Diagram.Collection<Aspose.Diagram.SolutionXML>
     {
-        public new int Add(Aspose.Diagram.SolutionXML p0) { throw new System.NotImplementedException(); }
+        public new int Add(Aspose.Diagram.SolutionXML item) { base.Add(item); return Count - 1; }
     }
 }

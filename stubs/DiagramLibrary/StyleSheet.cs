@@ -4,7 +4,7 @@ namespace Aspose.Diagram
     public class StyleSheet
     {
         public StyleSheet() { }
-        public object Clone() { throw new System.NotImplementedException(); }
+        public object Clone() { return MemberwiseClone(); }
         public int ID { get; set; }
         public string Name { get; set; }
         public string NameU { get; set; }

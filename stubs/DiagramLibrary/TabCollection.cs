@@ -3,8 +3,7 @@ namespace Aspose.Diagram
 {
     public class TabCollection : Aspose.Diagram.Collection<Aspose.Diagram.Tab>
     {
-        public new int Add(Aspose.Diagram.Tab p0) { throw new System.NotImplementedException(); }
+        public new int Add(Aspose.Diagram.Tab item) { base.Add(item); return Count - 1; }
         public int IX { get; set; }
-        public new int Capacity { get; set; }
     }
 }

@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class TabsCollection : Aspose.Diagram.Collection<Aspose.Diagram.TabCollection>
     {
-        public new int Add(Aspose.Diagram.TabCollection p0) { throw new System.NotImplementedException(); }
-        public new int Capacity { get; set; }
+        public new int Add(Aspose.Diagram.TabCollection item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,8 +3,8 @@ namespace Aspose.Diagram
 {
     public class UserCollection : Aspose.Diagram.Collection<Aspose.Diagram.User>
     {
-        public Aspose.Diagram.User GetUser(string p0) { throw new System.NotImplementedException(); }
-        public Aspose.Diagram.User GetUser(int p0) { throw new System.NotImplementedException(); }
-        public new int Add(Aspose.Diagram.User p0) { throw new System.NotImplementedException(); }
+        public Aspose.Diagram.User GetUser(string name) { return Find(u => u.Name == name || u.NameU == name); }
+        public Aspose.Diagram.User GetUser(int id) { return Find(u => u.ID == id); }
+        public new int Add(Aspose.Diagram.User item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,9 +3,8 @@ namespace Aspose.Diagram
 {
     public class WindowCollection : Aspose.Diagram.Collection<Aspose.Diagram.Window>
     {
-        public new int Add(Aspose.Diagram.Window p0) { throw new System.NotImplementedException(); }
+        public new int Add(Aspose.Diagram.Window item) { base.Add(item); return Count - 1; }
         public int ClientWidth { get; set; }
         public int ClientHeight { get; set; }
-        public new int Capacity { get; set; }
     }
 }
