@@ -40,19 +40,9 @@ namespace Aspose.Diagram
 
         // Reads one file and saves it as another: in the format named by the target's extension
         // (e.g. ".pdf" gives PDF), otherwise in the source's format.
-        public static void Export(string source, string target)
-        {
-            var d = new Diagram(source);
-            var ext = Path.GetExtension(target).TrimStart('.');
-            d.Save(target, ext.Length > 0 && char.IsLetter(ext[0]) && System.Enum.TryParse(ext, true, out SaveFileFormat f) ? f : d.SourceFormat);
-        }
+        public static void Export(string source, string target) { var d = new Diagram(source); d.Save(target, d.FormatFor(target)); }
         public static void Export(string source, Stream target) { var d = new Diagram(source); d.Save(target, d.SourceFormat); }
-        public static void Export(Stream source, string target)
-        {
-            var d = new Diagram(source);
-            var ext = Path.GetExtension(target).TrimStart('.');
-            d.Save(target, ext.Length > 0 && char.IsLetter(ext[0]) && System.Enum.TryParse(ext, true, out SaveFileFormat f) ? f : d.SourceFormat);
-        }
+        public static void Export(Stream source, string target) { var d = new Diagram(source); d.Save(target, d.FormatFor(target)); }
         public static void Export(Stream source, Stream target) { var d = new Diagram(source); d.Save(target, d.SourceFormat); }
 
         // Copies a master of another document (read from a description, or given) into this one and
@@ -127,6 +117,12 @@ namespace Aspose.Diagram
             CheckInterrupt(options?.InterruptMonitor);
             SourceFormat = Description.Read(stream, this);
             if (Pages.Count > 0) ActivePage = Pages[0];
+        }
+
+        private SaveFileFormat FormatFor(string target)
+        {
+            var ext = Path.GetExtension(target).TrimStart('.');
+            return ext.Length > 0 && char.IsLetter(ext[0]) && System.Enum.TryParse(ext, true, out SaveFileFormat f) ? f : SourceFormat;
         }
 
         private static void CheckInterrupt(AbstractInterruptMonitor monitor)
