@@ -3,6 +3,6 @@ namespace Aspose.Diagram
 {
     public interface IWarningCallback
     {
-        void Warning(Aspose.Diagram.WarningInfo p0);
+        void Warning(Aspose.Diagram.WarningInfo info);
     }
 }

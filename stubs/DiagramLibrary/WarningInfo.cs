@@ -3,8 +3,12 @@ namespace Aspose.Diagram
 {
     public class WarningInfo
     {
-        public WarningInfo(Aspose.Diagram.WarningType p0, string p1) { }
-        public Aspose.Diagram.WarningType /*guess; or int*/ WarningType { get; set; }
-        public string Description { get; set; }
+        public WarningInfo(Aspose.Diagram.WarningType warningType, string description)
+        {
+            WarningType = warningType;
+            Description = description;
+        }
+        public Aspose.Diagram.WarningType WarningType { get; }
+        public string Description { get; }
     }
 }

@@ -3,7 +3,8 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public abstract class ActiveXControlBase
     {
-        public Aspose.Diagram.ActiveXControls.ControlType Type { get; set; }
+        protected ActiveXControlBase(Aspose.Diagram.ActiveXControls.ControlType type) { Type = type; }
+        public Aspose.Diagram.ActiveXControls.ControlType Type { get; }
         public double Width { get; set; }
         public double Height { get; set; }
         public byte[] MouseIcon { get; set; }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ActiveXPersistenceType
     {
+        PropertyBag,
+        Storage,
+        Stream,
+        StreamInit,
     }
 }

@@ -1,8 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.ActiveXControls
 {
-    public class ComboBoxActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControlBase
+    public class ComboBoxActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControl
     {
+        public ComboBoxActiveXControl() : base(ControlType.ComboBox) { }
         public int MaxLength { get; set; }
         public double ListWidth { get; set; }
         public int BoundColumn { get; set; }

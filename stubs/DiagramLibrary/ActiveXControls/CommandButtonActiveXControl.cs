@@ -1,9 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.ActiveXControls
 {
-    public class CommandButtonActiveXControl
+    public class CommandButtonActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControl
     {
-        public Aspose.Diagram.ActiveXControls.ControlType /*guess; or int*/ Type { get; set; }
+        public CommandButtonActiveXControl() : base(ControlType.CommandButton) { }
         public string Caption { get; set; }
         public Aspose.Diagram.ActiveXControls.ControlPicturePositionType PicturePosition { get; set; }
         public byte[] Picture { get; set; }

@@ -3,5 +3,7 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ControlBorderType
     {
+        None,
+        Single,
     }
 }

@@ -3,5 +3,7 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ControlListStyle
     {
+        Plain,
+        Option,
     }
 }

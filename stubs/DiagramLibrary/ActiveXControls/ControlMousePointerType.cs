@@ -3,5 +3,12 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ControlMousePointerType
     {
+        Default,
+        Arrow,
+        Cross,
+        IBeam,
+        Hourglass,
+        Help,
+        Custom,
     }
 }

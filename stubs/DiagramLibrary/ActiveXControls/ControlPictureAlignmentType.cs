@@ -3,5 +3,10 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ControlPictureAlignmentType
     {
+        TopLeft,
+        TopRight,
+        Center,
+        BottomLeft,
+        BottomRight,
     }
 }

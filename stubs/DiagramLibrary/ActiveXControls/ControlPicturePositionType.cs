@@ -3,5 +3,18 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ControlPicturePositionType
     {
+        LeftTop,
+        LeftCenter,
+        LeftBottom,
+        RightTop,
+        RightCenter,
+        RightBottom,
+        AboveLeft,
+        AboveCenter,
+        AboveRight,
+        BelowLeft,
+        BelowCenter,
+        BelowRight,
+        Center,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ControlScrollBarType
     {
+        None,
+        Horizontal,
+        Vertical,
+        BarsBoth,
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ControlScrollOrientation
     {
+        Auto,
+        Vertical,
+        Horizontal,
     }
 }

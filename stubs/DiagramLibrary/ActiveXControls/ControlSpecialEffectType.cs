@@ -3,5 +3,10 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ControlSpecialEffectType
     {
+        Flat,
+        Raised,
+        Sunken,
+        Etched,
+        Bump,
     }
 }

@@ -3,5 +3,17 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ControlType
     {
+        CommandButton,
+        ComboBox,
+        CheckBox,
+        ListBox,
+        TextBox,
+        SpinButton,
+        RadioButton,
+        Label,
+        Image,
+        ToggleButton,
+        ScrollBar,
+        Unknown,
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum DropButtonStyle
     {
+        Plain,
+        Arrow,
+        Ellipsis,
+        Reduce,
     }
 }

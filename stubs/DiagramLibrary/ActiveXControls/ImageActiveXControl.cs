@@ -3,6 +3,7 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public class ImageActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControl
     {
+        public ImageActiveXControl() : base(ControlType.Image) { }
         public int BorderOleColor { get; set; }
         public Aspose.Diagram.ActiveXControls.ControlBorderType BorderStyle { get; set; }
         public Aspose.Diagram.ActiveXControls.ControlPictureSizeMode PictureSizeMode { get; set; }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum InputMethodEditorMode
     {
+        NoControl,
+        On,
+        Off,
+        Disable,
     }
 }

@@ -1,8 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.ActiveXControls
 {
-    public class LabelActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControlBase
+    public class LabelActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControl
     {
+        public LabelActiveXControl() : base(ControlType.Label) { }
         public string Caption { get; set; }
         public Aspose.Diagram.ActiveXControls.ControlPicturePositionType PicturePosition { get; set; }
         public int BorderOleColor { get; set; }

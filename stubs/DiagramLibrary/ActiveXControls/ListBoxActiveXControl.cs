@@ -1,8 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.ActiveXControls
 {
-    public class ListBoxActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControlBase
+    public class ListBoxActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControl
     {
+        public ListBoxActiveXControl() : base(ControlType.ListBox) { }
         public Aspose.Diagram.ActiveXControls.ControlScrollBarType ScrollBars { get; set; }
         public double ListWidth { get; set; }
         public int BoundColumn { get; set; }

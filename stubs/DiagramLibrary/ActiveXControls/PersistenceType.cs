@@ -3,5 +3,9 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum PersistenceType
     {
+        PropertyBag,
+        Storage,
+        Stream,
+        StreamInit,
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Diagram.ActiveXControls
 {
     public enum ShowDropButtonType
     {
+        Never,
+        Focus,
+        Always,
     }
 }

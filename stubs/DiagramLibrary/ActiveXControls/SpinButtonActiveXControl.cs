@@ -1,8 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.ActiveXControls
 {
-    public class SpinButtonActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControlBase
+    public class SpinButtonActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControl
     {
+        public SpinButtonActiveXControl() : base(ControlType.SpinButton) { }
         public int Min { get; set; }
         public int Max { get; set; }
         public int Position { get; set; }

@@ -1,8 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.ActiveXControls
 {
-    public class TextBoxActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControlBase
+    public class TextBoxActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControl
     {
+        public TextBoxActiveXControl() : base(ControlType.TextBox) { }
         public Aspose.Diagram.ActiveXControls.ControlBorderType BorderStyle { get; set; }
         public int BorderOleColor { get; set; }
         public Aspose.Diagram.ActiveXControls.ControlSpecialEffectType SpecialEffect { get; set; }

@@ -1,8 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.ActiveXControls
 {
-    public class ToggleButtonActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControlBase
+    public class ToggleButtonActiveXControl : Aspose.Diagram.ActiveXControls.ActiveXControl
     {
+        public ToggleButtonActiveXControl() : base(ControlType.ToggleButton) { }
         public string Caption { get; set; }
         public Aspose.Diagram.ActiveXControls.ControlPicturePositionType PicturePosition { get; set; }
         public Aspose.Diagram.ActiveXControls.ControlSpecialEffectType SpecialEffect { get; set; }

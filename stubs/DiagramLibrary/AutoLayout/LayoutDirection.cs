@@ -3,5 +3,9 @@ namespace Aspose.Diagram.AutoLayout
 {
     public enum LayoutDirection
     {
+        TopToBottom,
+        BottomToTop,
+        LeftToRight,
+        RightToLeft,
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Diagram.AutoLayout
 {
     public enum LayoutStyle
     {
+        FlowChart,
+        CompactTree,
+        Circular,
     }
 }

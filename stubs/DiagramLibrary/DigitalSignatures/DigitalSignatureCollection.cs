@@ -1,9 +1,8 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.DigitalSignatures
 {
-    public class DigitalSignatureCollection
+    public class DigitalSignatureCollection : Aspose.Diagram.Collection<Aspose.Diagram.DigitalSignatures.DigitalSignature>
     {
         public DigitalSignatureCollection() { }
-        public void Add(Aspose.Diagram.DigitalSignatures.DigitalSignature p0) { throw new System.NotImplementedException(); }
     }
 }

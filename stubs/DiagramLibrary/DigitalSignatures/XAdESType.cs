@@ -3,5 +3,7 @@ namespace Aspose.Diagram.DigitalSignatures
 {
     public enum XAdESType
     {
+        None,
+        XAdES,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram.Manipulation
 {
     public enum ConnectionPointPlace
     {
+        Center,
+        Top,
+        Bottom,
+        Left,
+        Right,
     }
 }

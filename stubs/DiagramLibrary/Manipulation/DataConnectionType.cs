@@ -3,5 +3,8 @@ namespace Aspose.Diagram.Manipulation
 {
     public enum DataConnectionType
     {
+        Xml,
+        Ole,
+        Odbc,
     }
 }

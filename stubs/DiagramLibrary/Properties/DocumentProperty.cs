@@ -3,10 +3,10 @@ namespace Aspose.Diagram.Properties
 {
     public class DocumentProperty
     {
-        public int ToInt() { throw new System.NotImplementedException(); }
-        public double ToDouble() { throw new System.NotImplementedException(); }
-        public System.DateTime ToDateTime() { throw new System.NotImplementedException(); }
-        public bool ToBool() { throw new System.NotImplementedException(); }
+        public int ToInt() { return System.Convert.ToInt32(Value, System.Globalization.CultureInfo.InvariantCulture); }
+        public double ToDouble() { return System.Convert.ToDouble(Value, System.Globalization.CultureInfo.InvariantCulture); }
+        public System.DateTime ToDateTime() { return System.Convert.ToDateTime(Value, System.Globalization.CultureInfo.InvariantCulture); }
+        public bool ToBool() { return System.Convert.ToBoolean(Value, System.Globalization.CultureInfo.InvariantCulture); }
         public string Name { get; set; }
         public object Value { get; set; }
         public bool IsLinkedToContent { get; set; }

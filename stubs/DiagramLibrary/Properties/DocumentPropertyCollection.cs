@@ -1,13 +1,10 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Properties
 {
-    public class DocumentPropertyCollection
+    /// <summary>Document properties, found by name; adding, removing and indexing are the list's.</summary>
+    public class DocumentPropertyCollection : Aspose.Diagram.Collection<Aspose.Diagram.Properties.DocumentProperty>
     {
-        public bool Contains(string p0) { throw new System.NotImplementedException(); }
-        public int IndexOf(string p0) { throw new System.NotImplementedException(); }
-        public void RemoveAt(int p0) { throw new System.NotImplementedException(); }
-        public void Clear() { throw new System.NotImplementedException(); }
-        public int Count { get; set; }
-        public object this[int index] { get { throw new System.NotImplementedException(); } }
+        public bool Contains(string name) { return IndexOf(name) >= 0; }
+        public int IndexOf(string name) { return FindIndex(p => p.Name == name); }
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram.Saving
 {
     public enum CompositingQuality
     {
+        Default,
+        HighSpeed,
+        HighQuality,
+        GammaCorrected,
+        AssumeLinear,
     }
 }

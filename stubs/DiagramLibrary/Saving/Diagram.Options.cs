@@ -3,19 +3,65 @@ namespace Aspose.Diagram
 {
     public partial class Diagram
     {
-        public void Save(string p0, Aspose.Diagram.Saving.SaveOptions p1) { throw new System.NotImplementedException(); }
-        public void Save(System.IO.Stream p0, Aspose.Diagram.Saving.SaveOptions p1) { throw new System.NotImplementedException(); }
-        public void Print(Aspose.Diagram.Saving.PrintSaveOptions p0) { throw new System.NotImplementedException(); }
-        public void Print() { throw new System.NotImplementedException(); }
-        public void Print(string p0) { throw new System.NotImplementedException(); }
-        public void Print(string p0, Aspose.Diagram.Saving.PrintSaveOptions p1) { throw new System.NotImplementedException(); }
-        public void Print(string p0, string p1, Aspose.Diagram.Saving.PrintSaveOptions p2) { throw new System.NotImplementedException(); }
-        public void Print(string p0, string p1) { throw new System.NotImplementedException(); }
-        public void Print(System.Drawing.Printing.PrinterSettings p0, Aspose.Diagram.Saving.PrintSaveOptions p1) { throw new System.NotImplementedException(); }
-        public void Print(System.Drawing.Printing.PrinterSettings p0) { throw new System.NotImplementedException(); }
-        public void Print(System.Drawing.Printing.PrinterSettings p0, string p1, Aspose.Diagram.Saving.PrintSaveOptions p2) { throw new System.NotImplementedException(); }
-        public void Print(System.Drawing.Printing.PrinterSettings p0, string p1) { throw new System.NotImplementedException(); }
-        public void Layout(Aspose.Diagram.AutoLayout.LayoutOptions p0) { throw new System.NotImplementedException(); }
-        public void RemoveMacro() { throw new System.NotImplementedException(); }
+        public void Save(string path, Aspose.Diagram.Saving.SaveOptions options)
+        {
+            using (var stream = System.IO.File.Create(path))
+                Save(stream, options);
+        }
+
+        /// <summary>Calls the options' page-saving callback before and after each page, then writes the document in the options' format.</summary>
+        public void Save(System.IO.Stream stream, Aspose.Diagram.Saving.SaveOptions options)
+        {
+            var callback = (options as Aspose.Diagram.Saving.PdfSaveOptions)?.PageSavingCallback;
+            if (callback != null)
+            {
+                for (int i = 0; i < Pages.Count; i++)
+                {
+                    callback.PageStartSaving(new Aspose.Diagram.Saving.PageStartSavingArgs(i, Pages.Count));
+                    var end = new Aspose.Diagram.Saving.PageEndSavingArgs(i, Pages.Count);
+                    callback.PageEndSaving(end);
+                    if (!end.HasMorePages)
+                        break;
+                }
+            }
+            WriteTo(stream, options.SaveFormat);
+        }
+
+        // A printer is a device: every Print overload hands its arguments to the stand-in printer, which prints nothing.
+        public void Print() { Print(null, null, null, null); }
+        public void Print(Aspose.Diagram.Saving.PrintSaveOptions options) { Print(null, null, null, options); }
+        public void Print(string printerName) { Print(printerName, null, null, null); }
+        public void Print(string printerName, Aspose.Diagram.Saving.PrintSaveOptions options) { Print(printerName, null, null, options); }
+        public void Print(string printerName, string jobName) { Print(printerName, null, jobName, null); }
+        public void Print(string printerName, string jobName, Aspose.Diagram.Saving.PrintSaveOptions options) { Print(printerName, null, jobName, options); }
+        public void Print(System.Drawing.Printing.PrinterSettings settings) { Print(null, settings, null, null); }
+        public void Print(System.Drawing.Printing.PrinterSettings settings, Aspose.Diagram.Saving.PrintSaveOptions options) { Print(null, settings, null, options); }
+        public void Print(System.Drawing.Printing.PrinterSettings settings, string jobName) { Print(null, settings, jobName, null); }
+        public void Print(System.Drawing.Printing.PrinterSettings settings, string jobName, Aspose.Diagram.Saving.PrintSaveOptions options) { Print(null, settings, jobName, options); }
+
+        private void Print(string printerName, System.Drawing.Printing.PrinterSettings settings, string jobName, Aspose.Diagram.Saving.PrintSaveOptions options)
+        {
+            Aspose.Diagram.Printing.StandInPrinter.Print(new Aspose.Diagram.Printing.AsposeDiagramPrintDocument(this)
+            {
+                PrinterName = printerName,
+                PrinterSettings = settings,
+                JobName = jobName,
+                Options = options,
+            });
+        }
+
+        public void Layout(Aspose.Diagram.AutoLayout.LayoutOptions options)
+        {
+            foreach (var page in Pages)
+                page.Layout(options);
+        }
+
+        /// <summary>Empties the VBA project: no modules, no references, no signature.</summary>
+        public void RemoveMacro()
+        {
+            VbaProject.Modules.Clear();
+            VbaProject.References.Clear();
+            VbaProject.Signatures.Clear();
+        }
     }
 }

@@ -3,8 +3,8 @@ namespace Aspose.Diagram.Saving
 {
     public class DiagramSaveOptions : Aspose.Diagram.Saving.SaveOptions
     {
-        public DiagramSaveOptions() { }
-        public DiagramSaveOptions(Aspose.Diagram.SaveFileFormat p0) { }
+        public DiagramSaveOptions() { SaveFormat = FormatNamed("Vsdx"); }
+        public DiagramSaveOptions(Aspose.Diagram.SaveFileFormat format) { SaveFormat = format; }
         public bool AutoFitPageToDrawingContent { get; set; }
     }
 }

@@ -1,9 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Saving
 {
-    public class DrawioSaveOptions
+    public class DrawioSaveOptions : Aspose.Diagram.Saving.SaveOptions
     {
-        public DrawioSaveOptions() { }
+        public DrawioSaveOptions() { SaveFormat = FormatNamed("Drawio"); }
         public bool Compressed { get; set; }
     }
 }

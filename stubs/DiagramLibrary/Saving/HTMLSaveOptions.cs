@@ -1,9 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Saving
 {
-    public class HTMLSaveOptions : Aspose.Diagram.Saving.SaveOptions
+    public class HTMLSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public HTMLSaveOptions() { }
+        public HTMLSaveOptions() { SaveFormat = FormatNamed("Html"); }
         public string Title { get; set; }
         public int PageCount { get; set; }
         public bool SaveToolBar { get; set; }

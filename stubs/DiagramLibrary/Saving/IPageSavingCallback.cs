@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public interface IPageSavingCallback
     {
-        void PageStartSaving(Aspose.Diagram.Saving.PageStartSavingArgs p0);
-        void PageEndSaving(Aspose.Diagram.Saving.PageEndSavingArgs p0);
+        void PageStartSaving(Aspose.Diagram.Saving.PageStartSavingArgs args);
+        void PageEndSaving(Aspose.Diagram.Saving.PageEndSavingArgs args);
     }
 }

@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public interface IStreamProvider
     {
-        void InitStream(Aspose.Diagram.StreamProviderOptions p0);
-        void CloseStream(Aspose.Diagram.StreamProviderOptions p0);
+        void InitStream(Aspose.Diagram.StreamProviderOptions options);
+        void CloseStream(Aspose.Diagram.StreamProviderOptions options);
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Diagram.Saving
 {
     public enum ImageColorMode
     {
+        None,
+        Grayscale,
+        BlackAndWhite,
     }
 }

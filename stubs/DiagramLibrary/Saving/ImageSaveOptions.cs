@@ -1,9 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Saving
 {
-    public class ImageSaveOptions : Aspose.Diagram.Saving.SaveOptions
+    public class ImageSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public ImageSaveOptions(Aspose.Diagram.SaveFileFormat p0) { }
+        public ImageSaveOptions(Aspose.Diagram.SaveFileFormat format) { SaveFormat = format; }
         public float ImageBrightness { get; set; }
         public Aspose.Diagram.Saving.ImageColorMode ImageColorMode { get; set; }
         public float ImageContrast { get; set; }
@@ -12,7 +12,6 @@ namespace Aspose.Diagram.Saving
         public int PageIndex { get; set; }
         public bool ExportHiddenPage { get; set; }
         public float Resolution { get; set; }
-        public Aspose.Diagram.SaveFileFormat SaveFormat { get; set; }
         public float Scale { get; set; }
         public float ContentZoom { get; set; }
         public Aspose.Diagram.Saving.TiffCompression TiffCompression { get; set; }

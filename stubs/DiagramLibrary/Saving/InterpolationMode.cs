@@ -3,5 +3,13 @@ namespace Aspose.Diagram.Saving
 {
     public enum InterpolationMode
     {
+        Default,
+        Low,
+        High,
+        Bilinear,
+        Bicubic,
+        NearestNeighbor,
+        HighQualityBilinear,
+        HighQualityBicubic,
     }
 }

@@ -3,7 +3,8 @@ namespace Aspose.Diagram.Saving
 {
     public class PageSavingArgs
     {
-        public int PageIndex { get; set; }
-        public int PageCount { get; set; }
+        internal PageSavingArgs(int pageIndex, int pageCount) { PageIndex = pageIndex; PageCount = pageCount; }
+        public int PageIndex { get; }
+        public int PageCount { get; }
     }
 }

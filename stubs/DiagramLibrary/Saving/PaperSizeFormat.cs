@@ -3,5 +3,12 @@ namespace Aspose.Diagram.Saving
 {
     public enum PaperSizeFormat
     {
+        Custom,
+        A3,
+        A4,
+        A5,
+        Letter,
+        Legal,
+        Tabloid,
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Diagram.Saving
 {
     public enum PdfCompliance
     {
+        Pdf15,
+        PdfA1a,
+        PdfA1b,
     }
 }

@@ -3,7 +3,14 @@ namespace Aspose.Diagram.Saving
 {
     public class PdfDigitalSignatureDetails
     {
-        public PdfDigitalSignatureDetails(System.Security.Cryptography.X509Certificates.X509Certificate2 p0, string p1, string p2, System.DateTime p3, Aspose.Diagram.Saving.PdfDigitalSignatureHashAlgorithm p4) { }
+        public PdfDigitalSignatureDetails(System.Security.Cryptography.X509Certificates.X509Certificate2 certificate, string reason, string location, System.DateTime signatureDate, Aspose.Diagram.Saving.PdfDigitalSignatureHashAlgorithm hashAlgorithm)
+        {
+            Certificate = certificate;
+            Reason = reason;
+            Location = location;
+            SignatureDate = signatureDate;
+            HashAlgorithm = hashAlgorithm;
+        }
         public System.Security.Cryptography.X509Certificates.X509Certificate2 Certificate { get; set; }
         public string Reason { get; set; }
         public string Location { get; set; }

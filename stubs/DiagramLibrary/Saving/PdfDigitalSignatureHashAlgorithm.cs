@@ -3,5 +3,9 @@ namespace Aspose.Diagram.Saving
 {
     public enum PdfDigitalSignatureHashAlgorithm
     {
+        Sha1,
+        Sha256,
+        Sha384,
+        Sha512,
     }
 }

@@ -3,5 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public enum PdfEncryptionAlgorithm
     {
+        RC4_40,
+        RC4_128,
     }
 }

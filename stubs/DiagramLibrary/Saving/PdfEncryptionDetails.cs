@@ -3,7 +3,12 @@ namespace Aspose.Diagram.Saving
 {
     public class PdfEncryptionDetails
     {
-        public PdfEncryptionDetails(string p0, string p1, Aspose.Diagram.Saving.PdfEncryptionAlgorithm p2) { }
+        public PdfEncryptionDetails(string userPassword, string ownerPassword, Aspose.Diagram.Saving.PdfEncryptionAlgorithm encryptionAlgorithm)
+        {
+            UserPassword = userPassword;
+            OwnerPassword = ownerPassword;
+            EncryptionAlgorithm = encryptionAlgorithm;
+        }
         public string UserPassword { get; set; }
         public string OwnerPassword { get; set; }
         public Aspose.Diagram.Saving.PdfPermissions Permissions { get; set; }

@@ -1,10 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Saving
 {
-    public class PdfSaveOptions : Aspose.Diagram.Saving.SaveOptions
+    public class PdfSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public PdfSaveOptions() { }
-        public Aspose.Diagram.Saving.PdfBookmarkEntry Bookmark { get; set; } = new Aspose.Diagram.Saving.PdfBookmarkEntry();
+        public PdfSaveOptions() { SaveFormat = FormatNamed("Pdf"); }
         public int PageCount { get; set; }
         public int PageIndex { get; set; }
         public bool SaveForegroundPagesOnly { get; set; }

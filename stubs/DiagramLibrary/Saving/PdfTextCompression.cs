@@ -3,5 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public enum PdfTextCompression
     {
+        None,
+        Flate,
     }
 }

@@ -3,5 +3,10 @@ namespace Aspose.Diagram.Saving
 {
     public enum PixelOffsetMode
     {
+        Default,
+        HighSpeed,
+        HighQuality,
+        None,
+        Half,
     }
 }

@@ -1,9 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Saving
 {
-    public class RenderingSaveOptions
+    public abstract class RenderingSaveOptions : Aspose.Diagram.Saving.SaveOptions
     {
-        public Aspose.Diagram.Saving.PageSize PageSize { get; set; }
+        public Aspose.Diagram.Saving.PageSize PageSize { get; set; } = new Aspose.Diagram.Saving.PageSize(Aspose.Diagram.Saving.PaperSizeFormat.Letter);
         public Aspose.Diagram.ShapeCollection Shapes { get; set; } = new Aspose.Diagram.ShapeCollection();
         public System.Drawing.RectangleF Area { get; set; }
         public bool ExportGuideShapes { get; set; }

@@ -1,9 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Saving
 {
-    public class SVGSaveOptions
+    public class SVGSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public SVGSaveOptions() { }
+        public SVGSaveOptions() { SaveFormat = FormatNamed("Svg"); }
         public int PageIndex { get; set; }
         public bool ExportHiddenPage { get; set; }
         public int Quality { get; set; }

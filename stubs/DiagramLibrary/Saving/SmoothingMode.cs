@@ -3,5 +3,10 @@ namespace Aspose.Diagram.Saving
 {
     public enum SmoothingMode
     {
+        Default,
+        HighSpeed,
+        HighQuality,
+        None,
+        AntiAlias,
     }
 }

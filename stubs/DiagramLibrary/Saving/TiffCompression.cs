@@ -3,5 +3,10 @@ namespace Aspose.Diagram.Saving
 {
     public enum TiffCompression
     {
+        None,
+        Rle,
+        Ccitt3,
+        Ccitt4,
+        Lzw,
     }
 }

@@ -1,9 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Saving
 {
-    public class TxtSaveOptions
+    public class TxtSaveOptions : Aspose.Diagram.Saving.SaveOptions
     {
-        public TxtSaveOptions() { }
-        public TxtSaveOptions(Aspose.Diagram.SaveFileFormat p0) { }
+        public TxtSaveOptions() { SaveFormat = FormatNamed("Txt"); }
+        public TxtSaveOptions(Aspose.Diagram.SaveFileFormat format) { SaveFormat = format; }
     }
 }

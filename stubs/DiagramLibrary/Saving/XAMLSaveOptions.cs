@@ -1,9 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Saving
 {
-    public class XAMLSaveOptions : Aspose.Diagram.Saving.SaveOptions
+    public class XAMLSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public XAMLSaveOptions() { }
+        public XAMLSaveOptions() { SaveFormat = FormatNamed("Xaml"); }
         public int PageCount { get; set; }
         public int PageIndex { get; set; }
         public bool SaveForegroundPagesOnly { get; set; }

@@ -1,9 +1,9 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Saving
 {
-    public class XPSSaveOptions : Aspose.Diagram.Saving.SaveOptions
+    public class XPSSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public XPSSaveOptions() { }
+        public XPSSaveOptions() { SaveFormat = FormatNamed("Xps"); }
         public int PageCount { get; set; }
         public int PageIndex { get; set; }
         public bool SaveForegroundPagesOnly { get; set; }

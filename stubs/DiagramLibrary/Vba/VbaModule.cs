@@ -4,7 +4,7 @@ namespace Aspose.Diagram.Vba
     public class VbaModule
     {
         public string Name { get; set; }
-        public Aspose.Diagram.Vba.VbaModuleType /*guess; or int*/ Type { get; set; }
+        public Aspose.Diagram.Vba.VbaModuleType Type { get; set; }
         public string Codes { get; set; }
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Diagram.Vba
 {
     public enum VbaModuleType
     {
+        Procedural,
+        Document,
+        Class,
+        Designer,
     }
 }

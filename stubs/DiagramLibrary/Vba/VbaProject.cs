@@ -3,13 +3,22 @@ namespace Aspose.Diagram.Vba
 {
     public class VbaProject
     {
-        public void Protect(bool p0, string p1) { throw new System.NotImplementedException(); }
-        public void Sign(Aspose.Diagram.DigitalSignatures.DigitalSignature p0) { throw new System.NotImplementedException(); }
-        public bool ValidatePassword(string p0) { throw new System.NotImplementedException(); }
+        private string password = "";
+
+        /// <summary>Protects the project with the password (or, with false, removes the protection and the password).</summary>
+        public void Protect(bool isProtected, string password)
+        {
+            IsProtected = isProtected;
+            this.password = isProtected ? password ?? "" : "";
+        }
+
+        public void Sign(Aspose.Diagram.DigitalSignatures.DigitalSignature signature) { Signatures.Add(signature); }
+        public bool ValidatePassword(string password) { return (password ?? "") == this.password; }
         public string Name { get; set; }
-        public bool IsSigned { get; set; }
-        public bool IsProtected { get; set; }
-        public object Modules { get; set; }
-        public object References { get; set; }
+        public bool IsSigned => Signatures.Count > 0;
+        public bool IsProtected { get; private set; }
+        public Aspose.Diagram.Vba.VbaModuleCollection Modules { get; } = new Aspose.Diagram.Vba.VbaModuleCollection();
+        public Aspose.Diagram.Vba.VbaProjectReferenceCollection References { get; } = new Aspose.Diagram.Vba.VbaProjectReferenceCollection();
+        internal Aspose.Diagram.DigitalSignatures.DigitalSignatureCollection Signatures { get; } = new Aspose.Diagram.DigitalSignatures.DigitalSignatureCollection();
     }
 }

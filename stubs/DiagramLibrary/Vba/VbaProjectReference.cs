@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Vba
 {
     public class VbaProjectReference
     {
-        public Aspose.Diagram.Vba.VbaProjectReferenceType /*guess; or int*/ Type { get; set; }
+        public Aspose.Diagram.Vba.VbaProjectReferenceType Type { get; set; }
         public string Name { get; set; }
         public string Libid { get; set; }
         public string Twiddledlibid { get; set; }

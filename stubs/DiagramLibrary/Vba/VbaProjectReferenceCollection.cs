@@ -1,10 +1,27 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 namespace Aspose.Diagram.Vba
 {
-    public class VbaProjectReferenceCollection
+    public class VbaProjectReferenceCollection : Aspose.Diagram.Collection<Aspose.Diagram.Vba.VbaProjectReference>
     {
-        public int AddRegisteredReference(string p0, string p1) { throw new System.NotImplementedException(); }
-        public int AddControlRefrernce(string p0, string p1, string p2, string p3) { throw new System.NotImplementedException(); }
-        public int AddProjectRefrernce(string p0, string p1, string p2) { throw new System.NotImplementedException(); }
+        public int AddRegisteredReference(string name, string libid)
+        {
+            return AddReference(new VbaProjectReference { Type = VbaProjectReferenceType.Registered, Name = name, Libid = libid });
+        }
+
+        public int AddControlRefrernce(string name, string libid, string twiddledlibid, string extendedLibid)
+        {
+            return AddReference(new VbaProjectReference { Type = VbaProjectReferenceType.Control, Name = name, Libid = libid, Twiddledlibid = twiddledlibid, ExtendedLibid = extendedLibid });
+        }
+
+        public int AddProjectRefrernce(string name, string absoluteLibid, string relativeLibid)
+        {
+            return AddReference(new VbaProjectReference { Type = VbaProjectReferenceType.Project, Name = name, Libid = absoluteLibid, RelativeLibid = relativeLibid });
+        }
+
+        private int AddReference(VbaProjectReference reference)
+        {
+            Add(reference);
+            return Count - 1;
+        }
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Diagram.Vba
 {
     public enum VbaProjectReferenceType
     {
+        Registered,
+        Project,
+        Control,
     }
 }

@@ -3,5 +3,12 @@ namespace Aspose.Diagram.Mermaid.SequenceNew
 {
     public enum BlockType
     {
+        Loop,
+        Alt,
+        Opt,
+        Par,
+        Critical,
+        Break,
+        Rect,
     }
 }
