@@ -6,7 +6,7 @@ namespace Aspose.Diagram
         public LoadOptions() { }
         public LoadOptions(LoadFileFormat loadFormat) { LoadFormat = loadFormat; }
         public LoadFileFormat LoadFormat { get; set; }
-        public PageCollection Pages { get; set; } = new PageCollection();
+        public System.Collections.ArrayList Pages { get; set; } = new System.Collections.ArrayList();
         public LoadFilter LoadFilter { get; set; } = new LoadFilter();
         public AbstractInterruptMonitor InterruptMonitor { get; set; } = new InterruptMonitor();
         public IndividualFontConfigs FontConfigs { get; set; } = new IndividualFontConfigs();

@@ -6,7 +6,7 @@ namespace Aspose.Diagram.Saving
         public PdfBookmarkEntry() { }
         public string Text { get; set; }
         public Aspose.Diagram.Page Destination { get; set; } = new Aspose.Diagram.Page();
-        public System.Collections.Generic.List<Aspose.Diagram.Saving.PdfBookmarkEntry> SubEntry { get; set; } = new System.Collections.Generic.List<Aspose.Diagram.Saving.PdfBookmarkEntry>();
+        public System.Collections.ArrayList SubEntry { get; set; } = new System.Collections.ArrayList();
         public bool IsOpen { get; set; }
         public bool IsCollapse { get; set; }
     }
