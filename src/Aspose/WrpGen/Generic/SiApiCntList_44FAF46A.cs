@@ -123,9 +123,8 @@ public static unsafe int Pop(IntPtr listPtr, int hasIndex, int index, void** arg
 		GCHandle gch = (GCHandle)listPtr;
 		var self = (IList<global::Aspose.Diagram.Annotation>)gch.Target;
 		
-		// An empty list returns FurtherExecute instead of IndexError, which leaves the empty-pop
-		// error to the caller.
-		if(self.Count == 0) return (int)INVOKE_SQ_STATE.FurtherExecute;
+		// An empty list returns ValueError (1), as the sibling lists do; the host raises it.
+		if(self.Count == 0) return (int)PyProtocolResult.ValueError;
 		
 		// With no index given, the last item is popped. A negative index wraps once, so -1 on a
 		// list of 3 becomes 2.

@@ -115,8 +115,8 @@ public static unsafe int Pop(IntPtr listPtr, int hasIndex, int index, void** arg
 		GCHandle gch = (GCHandle)listPtr;
 		var self = (IList<global::Aspose.Diagram.Window>)gch.Target;
 		
-		// Popping from an empty list returns FurtherExecute, not IndexError.
-		if(self.Count == 0) return (int)INVOKE_SQ_STATE.FurtherExecute;
+		// Popping from an empty list returns ValueError (1), as the sibling lists do.
+		if(self.Count == 0) return (int)PyProtocolResult.ValueError;
 		
 		// Defaults to the last item. A negative index wraps once before the range check.
 		if(hasIndex == 0) index = self.Count - 1;

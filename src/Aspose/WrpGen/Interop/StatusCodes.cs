@@ -48,8 +48,7 @@ namespace Aspose.WrpGen.Interop
 	/// Its callers mix two protocols. IndexError and RuntimeError are the list-operation codes.
 	/// Success and FurtherExecute are used by SqInplaceConcat and MpSetItems, whose literal
 	/// siblings return 1 for done and 0 for "not handled here, the host falls back"; those values
-	/// are kept. Pop also returns FurtherExecute for an empty list, where the literal siblings
-	/// return 1.
+	/// are kept.
 	/// </summary>
 	public enum INVOKE_SQ_STATE { FurtherExecute = 0, Success = 1, IndexError = 2, RuntimeError = 3 }
 }
