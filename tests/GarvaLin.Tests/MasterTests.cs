@@ -1,0 +1,75 @@
+using System.IO;
+using Aspose.WrpGen.Interop;
+using GarvaLin.Host;
+using GarvaLin.WrpNs_Diagram;
+using Xunit;
+using static GarvaLin.Tests.DiagramTests;
+
+namespace GarvaLin.Tests
+{
+    /// <summary>Masters: added from a document, a file or a stream, found, and used on a page.</summary>
+    public unsafe class MasterTests : HostTest
+    {
+        [Fact]
+        public void MastersAreAddedFromAFileOrAStreamFoundAndUsedOnAPage()
+        {
+            nint source = WrpCs_Diagram_E655054E.ctor_000_Diagram();
+            AddMaster(source, 1, "Box");
+            AddMaster(source, 2, "Circle");
+            string path = TempPath(".vssx");
+            PyStringArg file = HostTable.Str(path);
+            WrpCs_Diagram_E655054E.call_000_Save(source, &file, 4);
+            var stream = new MemoryStream(File.ReadAllBytes(path));
+            VariantArg streamArg = Stream(stream);
+
+            // Id 1 is taken here, so the copied Box gets the next free id, and that id is returned.
+            nint diagram = WrpCs_Diagram_E655054E.ctor_000_Diagram();
+            AddMaster(diagram, 1, "Local");
+            PyStringArg box = HostTable.Str("Box"), circle = HostTable.Str("Circle"), missing = HostTable.Str("Missing");
+            Assert.Equal(2, WrpCs_Diagram_E655054E.call_003_AddMaster(diagram, &file, &box));
+            Assert.Equal(3, WrpCs_Diagram_E655054E.call_002_AddMaster(diagram, &streamArg, 2));
+            stream.Position = 0;
+            // A master already here by name is used as it is, whatever the source.
+            Assert.Equal(2, WrpCs_Diagram_E655054E.call_001_AddMaster(diagram, &streamArg, &box));
+            Assert.Equal(3, WrpCs_Diagram_E655054E.call_004_AddMaster(diagram, &file, 2));
+            Assert.Equal(2, WrpCs_Diagram_E655054E.call_000_AddMaster(diagram, source, &box));
+            nint masters = WrpCs_Diagram_E655054E.get_Masters(diagram);
+            Assert.Equal(2, WrpCs_Master_6F54DD32.get_ID(WrpCs_MasterCo_71DDFC84.call_000_GetMasterByName(masters, &box)));
+            Assert.Equal("Circle", HostTable.Take(WrpCs_Master_6F54DD32.get_Name(WrpCs_MasterCo_71DDFC84.call_000_GetMaster(masters, 3))));
+            Assert.Null(HostTable.TakeError());
+
+            nint page = Page(WrpCs_Diagram_E655054E.get_Pages(diagram), 0);
+            nint shapes = WrpCs_Page_D86D7C46.get_Shapes(page);
+            long onPage = WrpCs_Page_D86D7C46.call_002_AddShape(page, 2, 3, &box);
+            long onDiagram = WrpCs_Diagram_E655054E.call_002_AddShape(diagram, 5, 3, 2, 1, &circle, 0);
+            Assert.Equal("Box", MasterOf(WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, onPage)));
+            Assert.Equal("Circle", MasterOf(WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, onDiagram)));
+
+            // The shapes keep their masters through a save and a load.
+            var saved = new MemoryStream();
+            VariantArg savedArg = Stream(saved);
+            WrpCs_Diagram_E655054E.call_001_Save(diagram, &savedArg, 0);
+            saved.Position = 0;
+            nint reopened = WrpCs_Page_D86D7C46.get_Shapes(Page(WrpCs_Diagram_E655054E.get_Pages(WrpCs_Diagram_E655054E.ctor_002_Diagram(&savedArg)), 0));
+            Assert.Equal("Circle", MasterOf(WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(reopened, onDiagram)));
+            Assert.Null(HostTable.TakeError());
+
+            Assert.Equal(0, WrpCs_Diagram_E655054E.call_003_AddMaster(diagram, &file, &missing));
+            Assert.Equal("Aspose.Diagram.DiagramException: No master Missing in the source.", HostTable.TakeError());
+            Assert.Equal(0, WrpCs_Page_D86D7C46.call_002_AddShape(page, 1, 1, &missing));
+            Assert.Equal("Aspose.Diagram.DiagramException: No master named 'Missing' in the document.", HostTable.TakeError());
+            File.Delete(path);
+        }
+
+        static void AddMaster(nint diagram, int id, string name)
+        {
+            nint master = WrpCs_Master_6F54DD32.ctor_000_Master();
+            PyStringArg value = HostTable.Str(name);
+            WrpCs_Master_6F54DD32.set_ID(master, id);
+            WrpCs_Master_6F54DD32.set_Name(master, &value);
+            WrpCs_MasterCo_71DDFC84.call_000_Add(WrpCs_Diagram_E655054E.get_Masters(diagram), master);
+        }
+
+        static string MasterOf(nint shape) => (string)HostTable.Take(WrpCs_Master_6F54DD32.get_Name(WrpCs_Shape_242040B0.get_Master(shape)));
+    }
+}
