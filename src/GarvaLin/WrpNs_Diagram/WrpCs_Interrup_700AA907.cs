@@ -73,27 +73,27 @@ namespace GarvaLin.WrpNs_Diagram
 #nullable disable
         
         /// <summary>
-        /// The bool is returned as a single byte (I1), so the native side must read exactly one
-        /// byte, not a 4-byte BOOL.
+        /// The bool is returned as a single byte (1 or 0), so the native side must read exactly one
+        /// byte, not a 4-byte BOOL. An UnmanagedCallersOnly method takes no marshalling, so the byte
+        /// is written out rather than a bool with MarshalAs.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "cs_DGWR_002_Interrup_700AA907", CallConvs = new Type[] { typeof(CallConvStdcall) } )]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool get_IsInterruptionRequested(nint arg_self) {
-            // On any failure false is returned, which looks the same as "no interruption
+        public static byte get_IsInterruptionRequested(nint arg_self) {
+            // On any failure 0 is returned, which looks the same as "no interruption
             // requested".
             try
             {
                 // Reads the live flag of the monitor each time. Nothing is cached on this side.
-                return ((InterruptMonitor)GenericMarshaler.ToObjInstance(arg_self)).IsInterruptionRequested;
+                return ((InterruptMonitor)GenericMarshaler.ToObjInstance(arg_self)).IsInterruptionRequested ? (byte)1 : (byte)0;
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return false;
+                return 0;
             }
         }
 #nullable restore

@@ -1,0 +1,64 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Aspose.WrpGen.Interop;
+using GarvaLin.Host;
+using GarvaLin.WrpNs_Diagram;
+using GarvaLin.WrpNs_Diagram.WrpNs_Internal.WrpNs_Rendering;
+using Xunit;
+using static GarvaLin.Tests.DiagramTests;
+
+namespace GarvaLin.Tests
+{
+    /// <summary>The interrupt monitor, and the country codes' static getters.</summary>
+    public unsafe class MonitorTests : HostTest
+    {
+        [Fact]
+        public void AnInterruptedMonitorStopsASaveAndALoad()
+        {
+            delegate* unmanaged[Stdcall]<nint> create = &WrpCs_Interrup_700AA907.ctor_000_InterruptMonitor;
+            delegate* unmanaged[Stdcall]<nint, void> interrupt = &WrpCs_Interrup_700AA907.call_000_Interrupt;
+            delegate* unmanaged[Stdcall]<nint, byte> requested = &WrpCs_Interrup_700AA907.get_IsInterruptionRequested;
+            nint monitor = create();
+            nint diagram = WrpCs_Diagram_E655054E.ctor_000_Diagram();
+            nint options = WrpCs_LoadOpti_255794EF.ctor_000_LoadOptions();
+            WrpCs_Diagram_E655054E.set_InterruptMonitor(diagram, monitor);
+            WrpCs_LoadOpti_255794EF.set_InterruptMonitor(options, monitor);
+            var saved = new MemoryStream();
+            VariantArg savedArg = Stream(saved);
+            WrpCs_Diagram_E655054E.call_001_Save(diagram, &savedArg, 0);
+            saved.Position = 0;
+            Assert.NotEqual(0, WrpCs_Diagram_E655054E.ctor_006_Diagram(&savedArg, options));
+            Assert.Equal(0, requested(monitor));
+            Assert.Null(HostTable.TakeError());
+
+            interrupt(monitor);
+            Assert.Equal(1, requested(monitor));
+            var stopped = new MemoryStream();
+            VariantArg stoppedArg = Stream(stopped);
+            WrpCs_Diagram_E655054E.call_001_Save(diagram, &stoppedArg, 0);
+            Assert.Equal("Aspose.Diagram.DiagramException: The operation was interrupted.", HostTable.TakeError());
+            Assert.Equal(0, stopped.Length);
+            saved.Position = 0;
+            Assert.Equal(0, WrpCs_Diagram_E655054E.ctor_006_Diagram(&savedArg, options));
+            Assert.Equal("Aspose.Diagram.DiagramException: The operation was interrupted.", HostTable.TakeError());
+
+            // A handle to something else than a monitor is refused with one pending error.
+            int errors = HostTable.ErrorCount;
+            interrupt(diagram);
+            Assert.Equal(errors + 1, HostTable.ErrorCount);
+            Assert.StartsWith("System.InvalidCastException:", HostTable.TakeError());
+        }
+
+        [Fact]
+        public void CountryCodeGettersGiveTheLibraryValues()
+        {
+            var getters = typeof(WrpCs_CountryC_EBDA6239).GetMethods(BindingFlags.Public | BindingFlags.Static).Where(m => m.Name.StartsWith("getsa_")).ToList();
+            Assert.Equal(Enum.GetNames<Aspose.Diagram.CountryCode>().OrderBy(n => n), getters.Select(m => m.Name.Substring(6)).OrderBy(n => n));
+            Assert.All(getters, m => Assert.Equal((int)Enum.Parse<Aspose.Diagram.CountryCode>(m.Name.Substring(6)), (int)m.Invoke(null, null)));
+            Assert.Equal((0, 1, 49), (WrpCs_CountryC_EBDA6239.getsa_Default(), WrpCs_CountryC_EBDA6239.getsa_USA(), WrpCs_CountryC_EBDA6239.getsa_Iran()));
+            Assert.Null(HostTable.TakeError());
+        }
+    }
+}
