@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.Host;
@@ -24,8 +25,11 @@ namespace GarvaLin.Tests
                 WrpCs_FolderFo_C3C6CA2F.ctor_000_FolderFontSource(&folder, false),
                 WrpCs_FileFont_BBF8B85C.ctor_000_FileFontSource(&file),
                 WrpCs_MemoryFo_B42859D1.ctor_000_MemoryFontSource(&data));
+            nint mark = HostTable.Add(null);
             WrpCs_FontConf_7169B890.call_000_SetFontSources(&sources);
             Assert.Equal("Folder:/fonts/one File Memory", Sources(WrpCs_FontConf_7169B890.call_000_GetFontSources()));
+            // The host reference that comes with each sequence item is released again.
+            Assert.DoesNotContain(Enumerable.Range(1, 3), i => HostTable.Holds(mark + i));
 
             // Substitutes are found by the font name in any case; a font never set has none.
             PyStringArg font = HostTable.Str("Test Sans 14"), upper = HostTable.Str("TEST SANS 14"), unset = HostTable.Str("Test Serif 14");

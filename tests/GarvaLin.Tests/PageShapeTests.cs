@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Linq;
+using Aspose.Diagram;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.Host;
@@ -53,6 +56,15 @@ namespace GarvaLin.Tests
             PyStringArg secondName = HostTable.Str("Rectangle.4");
             Assert.True(Same(WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, second), WrpCs_ShapeCol_AA2CEC7C.call_000_GetShape(shapes, &secondName)));
 
+            // Points come as a host list of doubles (x0, y0, x1, y1) or a host sequence of PointF.
+            VariantArg xy = HostTable.ListOf(1.0, 1.0, 5.0, 3.0), points = HostTable.SequenceOf(new PointF(0, 0), new PointF(1, 2), new PointF(2, 0));
+            nint polyline = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, WrpCs_Page_D86D7C46.call_000_DrawPolyline(page, &xy));
+            nint box = WrpCs_Shape_242040B0.get_XForm(polyline);
+            Assert.Equal((3.0, 4.0), (WrpCs_DoubleVa_ADAC8F44.get_Value(WrpCs_XForm_4D66DE85.get_PinX(box)), WrpCs_DoubleVa_ADAC8F44.get_Value(WrpCs_XForm_4D66DE85.get_Width(box))));
+            nint bezier = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, WrpCs_Page_D86D7C46.call_000_DrawBezier(page, 8, 1, 2, 2, &points));
+            var rows = ((GeomCollection)GenericMarshaler.ToObjInstance(WrpCs_Shape_242040B0.get_Geoms(bezier)))[0].CoordinateCol;
+            Assert.Equal(new[] { 0.0, 1.0, 2.0 }, rows.Select(r => r is MoveTo m ? m.X.Value : ((LineTo)r).X.Value));
+
             nint shape = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, rectangle);
             PyStringArg text = HostTable.Str("old text"), from = HostTable.Str("old"), to = HostTable.Str("new"), none = HostTable.Str(null);
             WrpCs_Value_509FB24A.set_Val(WrpCs_Text_9E7FE099.get_Value(WrpCs_Shape_242040B0.get_Text(shape)), &text);
@@ -69,8 +81,8 @@ namespace GarvaLin.Tests
 
             Assert.Equal(1, SiApiCntCollection_242040B0.Remove(shapes, WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, oval)));
             Assert.Equal(0, WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, oval));
-            Assert.Equal(2, SiApiCntList_242040B0.RemoveAt(shapes, 4));
-            Assert.Equal(4, SiApiCntCollection_242040B0.SqLength(shapes));
+            Assert.Equal(2, SiApiCntList_242040B0.RemoveAt(shapes, 6));
+            Assert.Equal(6, SiApiCntCollection_242040B0.SqLength(shapes));
             Assert.Null(HostTable.TakeError());
         }
 
