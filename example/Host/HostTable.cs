@@ -148,7 +148,7 @@ namespace GarvaLin.Host
         }
 
         [UnmanagedCallersOnly]
-        static nint NewString(byte* data, nint length) => Add(Encoding.UTF8.GetString(data, (int)length));
+        static nint NewString(byte* data, nint length) => Add(length == 0 ? "" : Encoding.UTF8.GetString(data, (int)length));
 
         [UnmanagedCallersOnly]
         static nint NewBytes(byte* data, nint length) => Add(new ReadOnlySpan<byte>(data, (int)length).ToArray());

@@ -67,6 +67,7 @@ namespace GarvaLin.Tests
 
             nint shape = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, rectangle);
             PyStringArg text = HostTable.Str("old text"), from = HostTable.Str("old"), to = HostTable.Str("new"), none = HostTable.Str(null);
+            Assert.Equal("", HostTable.Take(WrpCs_Shape_242040B0.call_000_GetPureText(shape)));
             WrpCs_Value_509FB24A.set_Val(WrpCs_Text_9E7FE099.get_Value(WrpCs_Shape_242040B0.get_Text(shape)), &text);
             WrpCs_Shape_242040B0.call_000_ReplaceText(shape, &from, &to);
             Assert.Equal("new text", HostTable.Take(WrpCs_Shape_242040B0.call_000_GetPureText(shape)));
