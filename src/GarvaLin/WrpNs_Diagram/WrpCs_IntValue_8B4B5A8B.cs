@@ -124,25 +124,25 @@ namespace GarvaLin.WrpNs_Diagram
 #nullable disable
         
         /// <summary>
-        /// Returned as a one-byte bool, matching the I1 convention used for every bool in these
-        /// entry points.
+        /// Returned as a one-byte bool (1 or 0), matching the I1 convention used for every bool in
+        /// these entry points. An UnmanagedCallersOnly method takes no marshalling, so the byte is
+        /// written out rather than a bool with MarshalAs.
         /// </summary>
         [Obfuscation(Exclude = false, Feature = "WrapAssistAugmented")]
         [UnmanagedCallersOnly(EntryPoint = "cs_DGWR_012_IntValue_8B4B5A8B", CallConvs = new Type[] { typeof(CallConvStdcall) } )]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool get_IsThemed(nint arg_self) {
+        public static byte get_IsThemed(nint arg_self) {
             try
             {
-                return ((IntValue)GenericMarshaler.ToObjInstance(arg_self)).IsThemed;
+                return ((IntValue)GenericMarshaler.ToObjInstance(arg_self)).IsThemed ? (byte)1 : (byte)0;
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return false;
+                return 0;
             }
         }
 #nullable restore
@@ -154,10 +154,10 @@ namespace GarvaLin.WrpNs_Diagram
         /// </summary>
         [Obfuscation(Exclude = false, Feature = "WrapAssistAugmented")]
         [UnmanagedCallersOnly(EntryPoint = "cs_DGWR_013_IntValue_8B4B5A8B", CallConvs = new Type[] { typeof(CallConvStdcall) } )]
-        public static void set_IsThemed(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
+        public static void set_IsThemed(nint arg_self, byte arg_0) {
             try
             {
-                ((IntValue)GenericMarshaler.ToObjInstance(arg_self)).IsThemed = (arg_0);
+                ((IntValue)GenericMarshaler.ToObjInstance(arg_self)).IsThemed = (arg_0 != 0);
             }
             catch (PyInterruptContextException)
             {
