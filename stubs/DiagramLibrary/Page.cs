@@ -190,10 +190,12 @@ namespace Aspose.Diagram
             Document.Pages.Insert(index, this);
         }
 
-        // A shape named after the control type.
+        // A shape named after the control type, holding a new control of that type.
         public long AddActiveXControl(ActiveXControls.ControlType type, double pinX, double pinY, double width, double height)
         {
-            return NewShape(type.ToString(), pinX, pinY, width, height).ID;
+            var shape = NewShape(type.ToString(), pinX, pinY, width, height);
+            shape.ActiveXControl = ActiveXControls.ActiveXControl.Create(type);
+            return shape.ID;
         }
 
         public void BringForward(long shapeId) { Get(shapeId).BringForward(); }
