@@ -9,15 +9,15 @@ namespace GarvaLin.Tests
 {
     public unsafe class CellTests : HostTest
     {
-        // A document with one page and one rectangle on it, made through the entry points.
+        // A new document, its one page and a rectangle on it, made through the entry points.
         internal static (nint diagram, nint page, nint shape) Drawing()
         {
             nint diagram = WrpCs_Diagram_E655054E.ctor_000_Diagram();
-            nint page = WrpCs_Page_D86D7C46.ctor_000_Page();
-            WrpCs_PageColl_26DDC3A8.call_000_Add(WrpCs_Diagram_E655054E.get_Pages(diagram), page);
-            long id = WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, 1, 2, 2, 1);
-            nint shape = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(WrpCs_Page_D86D7C46.get_Shapes(page), id);
-            return (diagram, page, shape);
+            void* page;
+            SiApiCntList_D86D7C46.SqGetItem(WrpCs_Diagram_E655054E.get_Pages(diagram), 0, &page);
+            long id = WrpCs_Page_D86D7C46.call_001_DrawRectangle((nint)page, 1, 2, 2, 1);
+            nint shape = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(WrpCs_Page_D86D7C46.get_Shapes((nint)page), id);
+            return (diagram, (nint)page, shape);
         }
 
         [Fact]

@@ -11,9 +11,16 @@ namespace Aspose.Diagram.DigitalSignatures
             SignTime = signTime;
         }
 
-        /// <summary>The certificate is read from PKCS#12 (.pfx) data and its password.</summary>
-        public DigitalSignature(byte[] rawData, string password, string comments, System.DateTime signTime)
-            : this(System.Security.Cryptography.X509Certificates.X509CertificateLoader.LoadPkcs12(rawData, password), comments, signTime) { }
+        /// <summary>The certificate is read from its bytes: PKCS#12 (.pfx) without a password, or DER/PEM. The signer's role is not kept.</summary>
+        public DigitalSignature(byte[] certificate, string comments, string role, System.DateTime signTime)
+            : this(Load(certificate), comments, signTime) { }
+
+        private static System.Security.Cryptography.X509Certificates.X509Certificate2 Load(byte[] data)
+        {
+            return System.Security.Cryptography.X509Certificates.X509Certificate2.GetCertContentType(data) == System.Security.Cryptography.X509Certificates.X509ContentType.Pkcs12
+                ? System.Security.Cryptography.X509Certificates.X509CertificateLoader.LoadPkcs12(data, null)
+                : System.Security.Cryptography.X509Certificates.X509CertificateLoader.LoadCertificate(data);
+        }
 
         public System.Security.Cryptography.X509Certificates.X509Certificate2 Certificate { get; set; }
         public string Comments { get; set; }
