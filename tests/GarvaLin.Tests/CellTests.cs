@@ -35,6 +35,11 @@ namespace GarvaLin.Tests
             Assert.Equal(7.5, WrpCs_DoubleVa_ADAC8F44.get_Value(WrpCs_XForm_4D66DE85.get_PinX(WrpCs_Shape_242040B0.get_XForm(shape))));
             Assert.Equal(7.5, ((Shape)GenericMarshaler.ToObjInstance(shape)).XForm.PinX.Value);
 
+            // A new cell object put in place of the shape's width.
+            WrpCs_XForm_4D66DE85.set_Width(WrpCs_Shape_242040B0.get_XForm(shape), WrpCs_DoubleVa_ADAC8F44.ctor_000_DoubleValue(3.25, (int)MeasureConst.Inch));
+            Assert.Equal(3.25, ((Shape)GenericMarshaler.ToObjInstance(shape)).XForm.Width.Value);
+            Assert.Equal(MeasureConst.Inch, ((Shape)GenericMarshaler.ToObjInstance(shape)).XForm.Width.Ufe.Unit);
+
             // Shape format: the fill colour, a string-valued cell.
             nint fill = WrpCs_Shape_242040B0.get_Fill(shape);
             PyStringArg red = HostTable.Str("#ff0000");

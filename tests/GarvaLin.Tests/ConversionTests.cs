@@ -49,5 +49,41 @@ namespace GarvaLin.Tests
             Assert.False(File.Exists(Path.Combine(folder, "never.pdf")));
             Directory.Delete(folder, true);
         }
+
+        [Fact]
+        public void LowCodeOptionsReadAndWriteHostStreams()
+        {
+            var (diagram, _, _) = CellTests.Drawing();
+            var input = new MemoryStream();
+            VariantArg inputArg = HostTable.Obj(GenericMarshaler.FromObjInstance(input));
+            WrpCs_Diagram_E655054E.call_001_Save(diagram, &inputArg, (int)SaveFileFormat.VSDX);
+            nint load = WrpCs_LowCodeL_6348C74D.ctor_000_LowCodeLoadOptions();
+            WrpCs_LowCodeL_6348C74D.set_InputStream(load, &inputArg);
+
+            // PDF options of its own: the PDF converter writes PDF into the output stream.
+            var pdf = new MemoryStream();
+            VariantArg pdfArg = HostTable.Obj(GenericMarshaler.FromObjInstance(pdf));
+            nint pdfSave = WrpCs_LowCodeP_EE649B39.ctor_000_LowCodePdfSaveOptions();
+            WrpCs_LowCodeS_C40B7616.set_OutputStream(pdfSave, &pdfArg);
+            input.Position = 0;
+            WrpCs_PdfConve_4EA17BEA.call_001_Process(load, pdfSave);
+
+            // Plain options: the diagram converter writes the options' format.
+            var svg = new MemoryStream();
+            VariantArg svgArg = HostTable.Obj(GenericMarshaler.FromObjInstance(svg));
+            nint svgSave = WrpCs_LowCodeS_C40B7616.ctor_000_LowCodeSaveOptions();
+            WrpCs_LowCodeS_C40B7616.set_OutputStream(svgSave, &svgArg);
+            WrpCs_LowCodeS_C40B7616.set_SaveFormat(svgSave, (int)SaveFileFormat.SVG);
+            input.Position = 0;
+            WrpCs_DiagramC_E1B54F70.call_001_Process(load, svgSave);
+            Assert.Null(HostTable.TakeError());
+            pdf.Position = svg.Position = 0;
+            Assert.Equal(FileFormatType.PDF, FileFormatUtil.DetectFileFormat(pdf).FileFormatType);
+            Assert.Equal(FileFormatType.SVG, FileFormatUtil.DetectFileFormat(svg).FileFormatType);
+
+            // Load options with neither a file nor a stream: reported.
+            WrpCs_DiagramC_E1B54F70.call_001_Process(WrpCs_LowCodeL_6348C74D.ctor_000_LowCodeLoadOptions(), svgSave);
+            Assert.StartsWith("System.ArgumentNullException: ", HostTable.TakeError());
+        }
     }
 }

@@ -20,6 +20,20 @@ namespace GarvaLin.Tests
             public void PageEndSaving(PageEndSavingArgs args) => Calls.Add($"end {args.PageIndex}/{args.PageCount}");
         }
 
+        // A callback that ends the saving after the first page, or throws there.
+        sealed class StoppingCallback : IPageSavingCallback
+        {
+            public System.Exception Throw;
+            public int Calls;
+            public void PageStartSaving(PageStartSavingArgs args) => Calls++;
+            public void PageEndSaving(PageEndSavingArgs args)
+            {
+                Calls++;
+                args.HasMorePages = false;
+                if (Throw != null) throw Throw;
+            }
+        }
+
         [Fact]
         public void PdfOptionsWithAPageSavingCallbackSaveEachPageBetweenItsTwoCalls()
         {
@@ -56,6 +70,37 @@ namespace GarvaLin.Tests
             Assert.StartsWith("System.InvalidCastException: ", HostTable.TakeError());
             Assert.Same(callback, ((PdfSaveOptions)GenericMarshaler.ToObjInstance(options)).PageSavingCallback);
             File.Delete(path);
+        }
+
+        [Fact]
+        public void CallbackEndsTheSavingOrFailsItWithItsOwnError()
+        {
+            var (diagram, _, _) = CellTests.Drawing();
+            WrpCs_PageColl_26DDC3A8.call_000_Add(WrpCs_Diagram_E655054E.get_Pages(diagram), WrpCs_Page_D86D7C46.ctor_000_Page());
+            nint options = WrpCs_PdfSaveO_D2F6F208.ctor_000_PdfSaveOptions();
+            var callback = new StoppingCallback();
+            VariantArg callbackArg = HostTable.Obj(GenericMarshaler.FromObjInstance(callback));
+            WrpCs_PdfSaveO_D2F6F208.set_PageSavingCallback(options, &callbackArg);
+            VariantArg stream = HostTable.Obj(GenericMarshaler.FromObjInstance(new MemoryStream()));
+
+            // No more pages after the first: two calls, not four, and the document is still written.
+            WrpCs_Diagram_E655054E.call_003_Save(diagram, &stream, options);
+            Assert.Null(HostTable.TakeError());
+            Assert.Equal(2, callback.Calls);
+            Assert.True(((MemoryStream)GenericMarshaler.ToObjInstance(stream.Value)).Length > 0);
+
+            // The callback's own failure reaches the host as one error of its type.
+            callback.Throw = new System.InvalidOperationException("page refused");
+            int errors = HostTable.ErrorCount;
+            WrpCs_Diagram_E655054E.call_003_Save(diagram, &stream, options);
+            Assert.Equal("System.InvalidOperationException: page refused", HostTable.TakeError());
+            Assert.Equal(errors + 1, HostTable.ErrorCount);
+
+            // A host callback whose error is already pending: not reported again.
+            callback.Throw = new PyInterruptContextException();
+            WrpCs_Diagram_E655054E.call_003_Save(diagram, &stream, options);
+            Assert.Null(HostTable.TakeError());
+            Assert.Equal(errors + 1, HostTable.ErrorCount);
         }
     }
 }
