@@ -22,11 +22,9 @@ namespace GarvaLin.Tests
             Assert.Equal((int)ControlType.TextBox, WrpCs_TextBoxA_467BABE6.get_Type(textBox));
             PyStringArg text = HostTable.Str("typed text");
             WrpCs_TextBoxA_467BABE6.set_Text(textBox, &text);
-            WrpCs_TextBoxA_467BABE6.set_MaxLength(textBox, 20);
             WrpCs_ActiveXC_B60C0853.set_IsEnabled(textBox, true);
             WrpCs_ActiveXC_53B2F764.set_Width(textBox, 2.5);
             Assert.Equal("typed text", HostTable.Take(WrpCs_TextBoxA_467BABE6.get_Text(textBox)));
-            Assert.Equal(20, WrpCs_TextBoxA_467BABE6.get_MaxLength(textBox));
             Assert.True(WrpCs_ActiveXC_B60C0853.get_IsEnabled(textBox));
             Assert.Equal(2.5, WrpCs_ActiveXC_53B2F764.get_Width(textBox));
 

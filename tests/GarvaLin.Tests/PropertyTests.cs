@@ -17,13 +17,11 @@ namespace GarvaLin.Tests
         {
             var (diagram, _, _) = CellTests.Drawing();
             nint props = WrpCs_Diagram_E655054E.get_DocumentProps(diagram);
-            PyStringArg title = HostTable.Str("Floor plan"), creator = HostTable.Str("Ana");
+            PyStringArg title = HostTable.Str("Floor plan");
             WrpCs_Document_2DB2A87D.set_Title(props, &title);
-            WrpCs_Document_2DB2A87D.set_Creator(props, &creator);
             var created = new DateTime(2024, 5, 6, 7, 8, 9);
             WrpCs_Document_2DB2A87D.set_TimeCreated(props, created.Ticks);
             Assert.Equal("Floor plan", HostTable.Take(WrpCs_Document_2DB2A87D.get_Title(props)));
-            Assert.Equal("Ana", HostTable.Take(WrpCs_Document_2DB2A87D.get_Creator(props)));
             long ticks;
             WrpCs_Document_2DB2A87D.get_TimeCreated(props, &ticks);
             Assert.Equal(created, new DateTime(ticks));

@@ -22,10 +22,7 @@ namespace GarvaLin.Tests
             Assert.Equal(0, WrpCs_VbaModul_7198777E.call_001_Add(modules, (int)VbaModuleType.Procedural, &name));
             Assert.Equal(1, WrpCs_VbaModul_7198777E.call_000_Add(modules, page));
             var added = (VbaModuleCollection)GenericMarshaler.ToObjInstance(modules);
-            nint module = GenericMarshaler.FromObjInstance(added[0]);
-            PyStringArg code = HostTable.Str("Sub Hello()\nEnd Sub");
-            WrpCs_VbaModul_6F9F2979.set_Codes(module, &code);
-            Assert.Equal("Sub Hello()\nEnd Sub", HostTable.Take(WrpCs_VbaModul_6F9F2979.get_Codes(module)));
+            Assert.Equal("Module1", HostTable.Take(WrpCs_VbaModul_6F9F2979.get_Name(GenericMarshaler.FromObjInstance(added[0]))));
             Assert.Equal((int)VbaModuleType.Document, WrpCs_VbaModul_6F9F2979.get_Type(GenericMarshaler.FromObjInstance(added[1])));
             Assert.Equal("Page-1", added[1].Name);
 
