@@ -12,25 +12,6 @@ namespace GarvaLin.Tests
     /// <summary>A library collection used by the host as a list (job 8).</summary>
     public unsafe class CollectionTests : HostTest
     {
-        /// <summary>A page's shape list with count rectangles, and a handle to each shape.</summary>
-        static nint PageShapes(int count, out nint[] items)
-        {
-            nint page = WrpCs_Page_D86D7C46.ctor_000_Page();
-            for (int i = 0; i < count; i++)
-                WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, i * 3, 2, 2, 1);
-            nint shapes = WrpCs_Page_D86D7C46.get_Shapes(page);
-            items = new nint[count];
-            for (int i = 0; i < count; i++)
-            {
-                void* item;
-                Assert.Equal(0, SiApiCntList_242040B0.SqGetItem(shapes, i, &item));
-                items[i] = (nint)item;
-            }
-            return shapes;
-        }
-
-        static Shape S(nint handle) => (Shape)GenericMarshaler.ToObjInstance(handle);
-
         static Shape[] Items(nint list) => ((IEnumerable<Shape>)GenericMarshaler.ToObjInstance(list)).ToArray();
 
         static Shape[] Of(params nint[] handles) => handles.Select(S).ToArray();

@@ -12,19 +12,6 @@ namespace GarvaLin.Tests
     /// <summary>A host list or sequence handed where the library takes an array (job 9).</summary>
     public unsafe class HostListTests : HostTest
     {
-        /// <summary>A page's shape list with count rectangles, and a handle to each shape.</summary>
-        static nint PageShapes(int count, out nint[] items)
-        {
-            nint page = WrpCs_Page_D86D7C46.ctor_000_Page();
-            items = new nint[count];
-            for (int i = 0; i < count; i++)
-                items[i] = GenericMarshaler.FromObjInstance(((Page)GenericMarshaler.ToObjInstance(page)).Shapes.GetShape(
-                    WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, i * 3, 2, 2, 1)));
-            return WrpCs_Page_D86D7C46.get_Shapes(page);
-        }
-
-        static Shape S(nint handle) => (Shape)GenericMarshaler.ToObjInstance(handle);
-
         static ShapeCollection Shapes(nint handle) => (ShapeCollection)GenericMarshaler.ToObjInstance(handle);
 
         [Fact]

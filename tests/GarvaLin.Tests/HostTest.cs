@@ -1,4 +1,7 @@
+using Aspose.Diagram;
+using Aspose.WrpGen.Interop;
 using GarvaLin.Host;
+using GarvaLin.WrpNs_Diagram;
 using Xunit;
 
 // The host's table and its pending error are process-wide, as in the native host: one test at a time.
@@ -10,7 +13,7 @@ namespace GarvaLin.Tests
     /// Base of the tests that call entry points as the host does: the runtime is started once with
     /// the example host's services, and each test begins with no pending host error.
     /// </summary>
-    public abstract class HostTest
+    public abstract unsafe class HostTest
     {
         static readonly object gate = new object();
         static bool started;
@@ -27,5 +30,18 @@ namespace GarvaLin.Tests
             }
             HostTable.TakeError();
         }
+
+        /// <summary>A page's shape list with count rectangles, and a handle to each shape.</summary>
+        protected static nint PageShapes(int count, out nint[] items)
+        {
+            nint page = WrpCs_Page_D86D7C46.ctor_000_Page();
+            items = new nint[count];
+            for (int i = 0; i < count; i++)
+                items[i] = GenericMarshaler.FromObjInstance(((Page)GenericMarshaler.ToObjInstance(page)).Shapes.GetShape(
+                    WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, i * 3, 2, 2, 1)));
+            return WrpCs_Page_D86D7C46.get_Shapes(page);
+        }
+
+        protected static Shape S(nint handle) => (Shape)GenericMarshaler.ToObjInstance(handle);
     }
 }
