@@ -165,7 +165,7 @@ namespace Aspose.Diagram
 
         internal static void MarkAsGroup(Shape shape)
         {
-            if (System.Enum.TryParse<TypeValue>("Group", out var group)) shape.Type = group;
+            shape.Type = TypeValue.Group;
         }
 
         internal static void CopyXForm(XForm from, XForm to)

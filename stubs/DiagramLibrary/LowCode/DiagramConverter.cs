@@ -4,12 +4,10 @@ namespace Aspose.Diagram.LowCode
     /// <summary>Loads a diagram and saves it again in the target's format.</summary>
     public class DiagramConverter
     {
-        /// <summary>The target's format is read from the output file's extension.</summary>
+        /// <summary>The target's format is read from the output file's extension, as Diagram.Export does.</summary>
         public static void Process(string inputFile, string outputFile)
         {
-            string extension = System.IO.Path.GetExtension(outputFile).TrimStart('.');
-            var format = Aspose.Diagram.Saving.SaveOptions.FormatNamed(extension);
-            new Aspose.Diagram.Diagram(inputFile).Save(outputFile, Aspose.Diagram.Saving.SaveOptions.CreateSaveOptions(format));
+            Aspose.Diagram.Diagram.Export(inputFile, outputFile);
         }
 
         public static void Process(Aspose.Diagram.LowCode.LowCodeLoadOptions loadOptions, Aspose.Diagram.LowCode.LowCodeSaveOptions saveOptions)

@@ -3,7 +3,7 @@ namespace Aspose.Diagram.LowCode
 {
     public class LowCodePdfSaveOptions : Aspose.Diagram.LowCode.LowCodeSaveOptions
     {
-        public LowCodePdfSaveOptions() { SaveFormat = Aspose.Diagram.Saving.SaveOptions.FormatNamed("Pdf"); }
+        public LowCodePdfSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.PDF; }
         public Aspose.Diagram.Saving.PdfSaveOptions PdfOptions { get; set; } = new Aspose.Diagram.Saving.PdfSaveOptions();
     }
 }

@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public class DiagramSaveOptions : Aspose.Diagram.Saving.SaveOptions
     {
-        public DiagramSaveOptions() { SaveFormat = FormatNamed("Vsdx"); }
+        public DiagramSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.VSDX; }
         public DiagramSaveOptions(Aspose.Diagram.SaveFileFormat format) { SaveFormat = format; }
         public bool AutoFitPageToDrawingContent { get; set; }
     }

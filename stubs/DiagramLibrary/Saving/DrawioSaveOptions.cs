@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public class DrawioSaveOptions : Aspose.Diagram.Saving.SaveOptions
     {
-        public DrawioSaveOptions() { SaveFormat = FormatNamed("Drawio"); }
+        public DrawioSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.DRAWIO; }
         public bool Compressed { get; set; }
     }
 }

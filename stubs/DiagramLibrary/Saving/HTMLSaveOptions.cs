@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public class HTMLSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public HTMLSaveOptions() { SaveFormat = FormatNamed("Html"); }
+        public HTMLSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.HTML; }
         public string Title { get; set; }
         public int PageCount { get; set; }
         public bool SaveToolBar { get; set; }

@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public class PdfSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public PdfSaveOptions() { SaveFormat = FormatNamed("Pdf"); }
+        public PdfSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.PDF; }
         public int PageCount { get; set; }
         public int PageIndex { get; set; }
         public bool SaveForegroundPagesOnly { get; set; }

@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public class SVGSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public SVGSaveOptions() { SaveFormat = FormatNamed("Svg"); }
+        public SVGSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.SVG; }
         public int PageIndex { get; set; }
         public bool ExportHiddenPage { get; set; }
         public int Quality { get; set; }

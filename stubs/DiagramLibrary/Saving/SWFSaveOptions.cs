@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public class SWFSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public SWFSaveOptions() { SaveFormat = FormatNamed("Swf"); }
+        public SWFSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.SWF; }
         public int PageCount { get; set; }
         public int PageIndex { get; set; }
         public bool SaveForegroundPagesOnly { get; set; }

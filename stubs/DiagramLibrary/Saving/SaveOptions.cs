@@ -11,28 +11,23 @@ namespace Aspose.Diagram.Saving
         public static Aspose.Diagram.Saving.SaveOptions CreateSaveOptions(Aspose.Diagram.SaveFileFormat format)
         {
             SaveOptions options;
-            switch (format.ToString().ToUpperInvariant())
+            switch (format)
             {
-                case "PDF": options = new PdfSaveOptions(); break;
-                case "HTML": options = new HTMLSaveOptions(); break;
-                case "SVG": options = new SVGSaveOptions(); break;
-                case "XPS": options = new XPSSaveOptions(); break;
-                case "XAML": options = new XAMLSaveOptions(); break;
-                case "SWF": options = new SWFSaveOptions(); break;
-                case "TXT": options = new TxtSaveOptions(); break;
-                case "DRAWIO": options = new DrawioSaveOptions(); break;
-                case "PNG": case "JPEG": case "JPG": case "GIF": case "BMP": case "TIFF": case "TIF": case "EMF":
+                case Aspose.Diagram.SaveFileFormat.PDF: options = new PdfSaveOptions(); break;
+                case Aspose.Diagram.SaveFileFormat.HTML: options = new HTMLSaveOptions(); break;
+                case Aspose.Diagram.SaveFileFormat.SVG: options = new SVGSaveOptions(); break;
+                case Aspose.Diagram.SaveFileFormat.XPS: options = new XPSSaveOptions(); break;
+                case Aspose.Diagram.SaveFileFormat.XAML: options = new XAMLSaveOptions(); break;
+                case Aspose.Diagram.SaveFileFormat.SWF: options = new SWFSaveOptions(); break;
+                case Aspose.Diagram.SaveFileFormat.TXT: options = new TxtSaveOptions(); break;
+                case Aspose.Diagram.SaveFileFormat.DRAWIO: options = new DrawioSaveOptions(); break;
+                case Aspose.Diagram.SaveFileFormat.PNG: case Aspose.Diagram.SaveFileFormat.JPEG: case Aspose.Diagram.SaveFileFormat.GIF:
+                case Aspose.Diagram.SaveFileFormat.BMP: case Aspose.Diagram.SaveFileFormat.TIFF: case Aspose.Diagram.SaveFileFormat.EMF:
                     options = new ImageSaveOptions(format); break;
                 default: options = new DiagramSaveOptions(format); break;
             }
             options.SaveFormat = format;
             return options;
-        }
-
-        // The format member with this name (any case), or the enum's default when there is none.
-        internal static Aspose.Diagram.SaveFileFormat FormatNamed(string name)
-        {
-            return System.Enum.TryParse(name, true, out Aspose.Diagram.SaveFileFormat format) ? format : default;
         }
     }
 }

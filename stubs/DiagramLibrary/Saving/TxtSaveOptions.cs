@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public class TxtSaveOptions : Aspose.Diagram.Saving.SaveOptions
     {
-        public TxtSaveOptions() { SaveFormat = FormatNamed("Txt"); }
+        public TxtSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.TXT; }
         public TxtSaveOptions(Aspose.Diagram.SaveFileFormat format) { SaveFormat = format; }
     }
 }

@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public class XAMLSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public XAMLSaveOptions() { SaveFormat = FormatNamed("Xaml"); }
+        public XAMLSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.XAML; }
         public int PageCount { get; set; }
         public int PageIndex { get; set; }
         public bool SaveForegroundPagesOnly { get; set; }

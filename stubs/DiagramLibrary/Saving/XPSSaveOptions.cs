@@ -3,7 +3,7 @@ namespace Aspose.Diagram.Saving
 {
     public class XPSSaveOptions : Aspose.Diagram.Saving.RenderingSaveOptions
     {
-        public XPSSaveOptions() { SaveFormat = FormatNamed("Xps"); }
+        public XPSSaveOptions() { SaveFormat = Aspose.Diagram.SaveFileFormat.XPS; }
         public int PageCount { get; set; }
         public int PageIndex { get; set; }
         public bool SaveForegroundPagesOnly { get; set; }
