@@ -93,7 +93,7 @@ namespace Aspose.Diagram
         public void GlueShapeToConnectorBeginX(long shapeId, string cell, long connectorId) { Glue(Get(connectorId), "BeginX", Get(shapeId), cell); }
         public void GlueShapeToConnectorEndX(long shapeId, string cell, long connectorId) { Glue(Get(connectorId), "EndX", Get(shapeId), cell); }
 
-        // Comments go to the page sheet's annotations when those are an annotation list.
+        // Comments go to the page sheet's annotations.
         public void AddComment(long shapeId, string comment) { AddComment(Get(shapeId), comment); }
         public void AddComment(Shape shape, string comment) { AddAnnotation((int)shape.ID, shape.XForm.PinX.Value, shape.XForm.PinY.Value, comment); }
         public void AddComment(double x, double y, string comment) { AddAnnotation(0, x, y, comment); }
@@ -348,7 +348,7 @@ namespace Aspose.Diagram
 
         private void AddAnnotation(int shapeId, double x, double y, string comment)
         {
-            if (!((object)PageSheet.Annotations is AnnotationCollection annotations)) return;
+            var annotations = PageSheet.Annotations;
             var a = new Annotation { ShapeID = shapeId, IX = annotations.Count, Comment = new StrValue(comment) };
             a.X.Value = x; a.Y.Value = y;
             annotations.Add(a);

@@ -74,6 +74,9 @@ namespace GarvaLin.Tests
             WrpCs_Shape_242040B0.call_000_ReplaceText(shape, &none, &to);
             Assert.StartsWith("System.ArgumentNullException:", HostTable.TakeError());
             Assert.Equal("new text", Text(shape));
+            WrpCs_Page_D86D7C46.call_000_AddComment(page, rectangle, &text);
+            var comment = ((Page)GenericMarshaler.ToObjInstance(page)).PageSheet.Annotations.Single();
+            Assert.Equal((rectangle, "old text"), ((long)comment.ShapeID, comment.Comment.Value));
 
             nint xform = WrpCs_Shape_242040B0.get_XForm(shape);
             WrpCs_DoubleVa_ADAC8F44.set_Value(WrpCs_XForm_4D66DE85.get_PinX(xform), 5);
