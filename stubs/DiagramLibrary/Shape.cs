@@ -28,7 +28,7 @@ namespace Aspose.Diagram
         public void ToHTML(Stream stream, Saving.HTMLSaveOptions options) { Description.Write(stream, SaveFileFormat.HTML, this); }
         public void ToSvg(string fileName, Saving.SVGSaveOptions options) { using (var f = File.Create(fileName)) Description.Write(f, SaveFileFormat.SVG, this); }
 
-        public void ConvertToGroup() { MarkAsGroup(this); }
+        public void ConvertToGroup() { Type = TypeValue.Group; }
         public ConnectorsTypeValue GetConnectorsType() { return connectorsType; }
         public void SetConnectorsType(ConnectorsTypeValue type) { connectorsType = type; }
         public void SetConnectorJumpValue(ConLineJumpCodeValue code, ConLineJumpStyleValue style)
@@ -48,7 +48,10 @@ namespace Aspose.Diagram
         {
             var result = new RelationShapeCollection();
             foreach (var s in Siblings())
-                if (s != this && GetRelationFlag(s) != 0) result.Add(new RelationShape { Shape = s, Flag = (RelationFlag)GetRelationFlag(s) });
+            {
+                int flag = s == this ? 0 : GetRelationFlag(s);
+                if (flag != 0) result.Add(new RelationShape { Shape = s, Flag = (RelationFlag)flag });
+            }
             return result;
         }
 
@@ -139,20 +142,11 @@ namespace Aspose.Diagram
 
         // No fields are evaluated here, so the displayed text is the plain text.
         public string GetDisplayText() { return GetPureText(); }
-        public string GetPureText()
-        {
-            object value = Text.Value;
-            return (value is FormatTxtCollection runs ? runs.Text : (value as Value)?.Val) ?? "";
-        }
+        public string GetPureText() { return Text.Value?.Val ?? ""; }
         public void ReplaceText(string oldText, string newText) { SetText(GetPureText().Replace(oldText, newText)); }
         public void Ungroup() { Owner?.UnGroup(this); }
 
-        internal void SetText(string text)
-        {
-            object value = Text.Value;
-            if (value is FormatTxtCollection runs) runs.SetWholeText(text);
-            else if (value is Value v) v.Val = text;
-        }
+        internal void SetText(string text) { Text.Value?.Val = text; }
 
         // A copy of this shape and its children, with the same ids, for another page or document.
         internal Shape CloneTree()
@@ -161,11 +155,6 @@ namespace Aspose.Diagram
             copy.Copy(this);
             foreach (var child in Shapes) copy.Shapes.Add(child.CloneTree());
             return copy;
-        }
-
-        internal static void MarkAsGroup(Shape shape)
-        {
-            shape.Type = TypeValue.Group;
         }
 
         internal static void CopyXForm(XForm from, XForm to)

@@ -60,7 +60,7 @@ namespace Aspose.Diagram
         public Shape Group(Shape[] shapes)
         {
             var group = new Shape();
-            Shape.MarkAsGroup(group);
+            group.Type = TypeValue.Group;
             Add(group);
             group.Name = UniqueName("Group", group.ID);
             foreach (var s in shapes)
