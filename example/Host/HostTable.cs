@@ -169,13 +169,18 @@ namespace GarvaLin.Host
             return -1;
         }
 
-        /// <summary>The item at index, or a pending IndexError and -1.</summary>
-        static bool Item(nint id, int index, out object item)
+        /// <summary>
+        /// The item at index, or a pending IndexError. A sequence item (reference not null) also
+        /// comes with a new host reference to it, which the runtime releases.
+        /// </summary>
+        static bool Item(nint id, int index, void** reference, out object item)
         {
             item = null;
             if (Get(id) is IList items && index >= 0 && index < items.Count)
             {
                 item = items[index];
+                if (reference != null)
+                    *reference = (void*)Add(item);
                 return true;
             }
             PendingError = "IndexError: list index out of range";
@@ -184,87 +189,61 @@ namespace GarvaLin.Host
         }
 
         // Object items are managed object handles (nint), handed over as they are.
-        [UnmanagedCallersOnly]
-        static int ListObject(nint id, int index, void** result)
+        static int ObjectItem(nint id, int index, void** reference, void** result)
         {
-            if (!Item(id, index, out object item))
+            if (!Item(id, index, reference, out object item))
                 return -1;
             *result = (void*)(nint)item;
             return 0;
         }
 
-        [UnmanagedCallersOnly]
-        static int ListDouble(nint id, int index, double* result)
+        static int DoubleItem(nint id, int index, void** reference, double* result)
         {
-            if (!Item(id, index, out object item))
+            if (!Item(id, index, reference, out object item))
                 return -1;
             *result = Convert.ToDouble(item);
             return 0;
         }
 
-        [UnmanagedCallersOnly]
-        static int ListString(nint id, int index, PyStringArg* result)
+        static int StringItem(nint id, int index, void** reference, PyStringArg* result)
         {
-            if (!Item(id, index, out object item))
+            if (!Item(id, index, reference, out object item))
                 return -1;
             *result = Str((string)item);
             return 0;
         }
 
-        [UnmanagedCallersOnly]
-        static int ListPoint(nint id, int index, ShlPointFObject* result)
+        static int PointItem(nint id, int index, void** reference, ShlPointFObject* result)
         {
-            if (!Item(id, index, out object item))
+            if (!Item(id, index, reference, out object item))
                 return -1;
             var point = (PointF)item;
             *result = new ShlPointFObject { X = point.X, Y = point.Y };
             return 0;
         }
 
-        // A sequence item also comes with a new host reference to it, which the runtime releases.
-        static bool SeqItem(nint id, int index, void** reference, out object item)
-        {
-            if (!Item(id, index, out item))
-                return false;
-            *reference = (void*)Add(item);
-            return true;
-        }
+        [UnmanagedCallersOnly]
+        static int ListObject(nint id, int index, void** result) => ObjectItem(id, index, null, result);
 
         [UnmanagedCallersOnly]
-        static int SeqObject(nint id, int index, void** reference, void** result)
-        {
-            if (!SeqItem(id, index, reference, out object item))
-                return -1;
-            *result = (void*)(nint)item;
-            return 0;
-        }
+        static int ListDouble(nint id, int index, double* result) => DoubleItem(id, index, null, result);
 
         [UnmanagedCallersOnly]
-        static int SeqDouble(nint id, int index, void** reference, double* result)
-        {
-            if (!SeqItem(id, index, reference, out object item))
-                return -1;
-            *result = Convert.ToDouble(item);
-            return 0;
-        }
+        static int ListString(nint id, int index, PyStringArg* result) => StringItem(id, index, null, result);
 
         [UnmanagedCallersOnly]
-        static int SeqString(nint id, int index, void** reference, PyStringArg* result)
-        {
-            if (!SeqItem(id, index, reference, out object item))
-                return -1;
-            *result = Str((string)item);
-            return 0;
-        }
+        static int ListPoint(nint id, int index, ShlPointFObject* result) => PointItem(id, index, null, result);
 
         [UnmanagedCallersOnly]
-        static int SeqPoint(nint id, int index, void** reference, ShlPointFObject* result)
-        {
-            if (!SeqItem(id, index, reference, out object item))
-                return -1;
-            var point = (PointF)item;
-            *result = new ShlPointFObject { X = point.X, Y = point.Y };
-            return 0;
-        }
+        static int SeqObject(nint id, int index, void** reference, void** result) => ObjectItem(id, index, reference, result);
+
+        [UnmanagedCallersOnly]
+        static int SeqDouble(nint id, int index, void** reference, double* result) => DoubleItem(id, index, reference, result);
+
+        [UnmanagedCallersOnly]
+        static int SeqString(nint id, int index, void** reference, PyStringArg* result) => StringItem(id, index, reference, result);
+
+        [UnmanagedCallersOnly]
+        static int SeqPoint(nint id, int index, void** reference, ShlPointFObject* result) => PointItem(id, index, reference, result);
     }
 }
