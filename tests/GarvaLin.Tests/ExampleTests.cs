@@ -1,6 +1,7 @@
 using System.IO;
 using GarvaLin.Host;
 using Xunit;
+using static GarvaLin.Tests.DiagramTests;
 
 namespace GarvaLin.Tests
 {
@@ -9,7 +10,7 @@ namespace GarvaLin.Tests
         [Fact]
         public void ExampleRunReadsBackItsPagesAndShapesAndTheLicenceRefusal()
         {
-            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".vsdx");
+            string path = TempPath(".vsdx");
             var output = new StringWriter();
             Program.Run(path, output);
             string text = output.ToString();

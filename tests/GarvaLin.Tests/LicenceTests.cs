@@ -3,6 +3,7 @@ using Aspose.WrpGen.Interop;
 using GarvaLin.Host;
 using GarvaLin.WrpNs_Diagram;
 using Xunit;
+using static GarvaLin.Tests.DiagramTests;
 
 namespace GarvaLin.Tests
 {
@@ -16,7 +17,7 @@ namespace GarvaLin.Tests
             PyStringArg path = HostTable.Str(Path.Combine(Path.GetTempPath(), "missing.lic"));
             WrpCs_License_3821FFF8.call_000_SetLicense(license, &path);
             Assert.Equal("Aspose.Diagram.DiagramException: The licence was refused: this stand-in accepts no licence.", HostTable.TakeError());
-            VariantArg stream = HostTable.Obj(GenericMarshaler.FromObjInstance(new MemoryStream(new byte[] { 60, 76, 62 })));
+            VariantArg stream = Stream(new MemoryStream(new byte[] { 60, 76, 62 }));
             WrpCs_License_3821FFF8.call_001_SetLicense(license, &stream);
             Assert.Equal("Aspose.Diagram.DiagramException: The licence was refused: this stand-in accepts no licence.", HostTable.TakeError());
 

@@ -7,6 +7,7 @@ using GarvaLin.Host;
 using GarvaLin.WrpNs_Diagram;
 using GarvaLin.WrpNs_Diagram.WrpNs_Saving;
 using Xunit;
+using static GarvaLin.Tests.DiagramTests;
 
 namespace GarvaLin.Tests
 {
@@ -44,7 +45,7 @@ namespace GarvaLin.Tests
             VariantArg callbackArg = HostTable.Obj(GenericMarshaler.FromObjInstance(callback));
             WrpCs_PdfSaveO_D2F6F208.set_PageSavingCallback(options, &callbackArg);
 
-            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pdf");
+            string path = TempPath(".pdf");
             PyStringArg file = HostTable.Str(path);
             WrpCs_Diagram_E655054E.call_002_Save(diagram, &file, options);
             Assert.Null(HostTable.TakeError());
@@ -68,7 +69,7 @@ namespace GarvaLin.Tests
             var callback = new StoppingCallback();
             VariantArg callbackArg = HostTable.Obj(GenericMarshaler.FromObjInstance(callback));
             WrpCs_PdfSaveO_D2F6F208.set_PageSavingCallback(options, &callbackArg);
-            VariantArg stream = HostTable.Obj(GenericMarshaler.FromObjInstance(new MemoryStream()));
+            VariantArg stream = Stream(new MemoryStream());
 
             // No more pages after the first: two calls, not four, and the document is still written.
             WrpCs_Diagram_E655054E.call_003_Save(diagram, &stream, options);
