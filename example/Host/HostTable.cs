@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using Aspose.WrpGen.Interop;
@@ -9,8 +10,8 @@ using Aspose.WrpGen.Interop;
 namespace GarvaLin.Host
 {
     /// <summary>
-    /// The host's side: its own values (strings, bytes, lists, sequences) kept in a table under
-    /// reference ids, the services the runtime calls on the host, and the start.
+    /// The host's side: its own values (strings, bytes, lists, sequences, streams) kept in a table
+    /// under reference ids, the services the runtime calls on the host, and the start.
     /// </summary>
     public static unsafe class HostTable
     {
@@ -38,8 +39,13 @@ namespace GarvaLin.Host
                 NewBytes = &NewBytes,
                 InternString = &InternString,
                 XDecRef = &XDecRef,
+                NewRef = &NewRef,
                 ListLength = &Length,
                 SequenceLength = &Length,
+                StreamRead = &StreamRead,
+                StreamWrite = &StreamWrite,
+                StreamSeek = &StreamSeek,
+                StreamFlush = &StreamFlush,
                 ItemAccessors = (nint*)NativeMemory.AllocZeroed(122, (nuint)sizeof(nint)),
             };
             // Slots 0..60 read host lists and 61..121 host sequences, one slot per element type in
@@ -127,6 +133,9 @@ namespace GarvaLin.Host
 
         public static VariantArg SequenceOf(params object[] items) => new VariantArg { Kind = 3, Value = Add(new Sequence(items)) };
 
+        /// <summary>A host stream (kind 4): the stream, a MemoryStream say, kept in the table as the host's file-like object.</summary>
+        public static VariantArg StreamOf(Stream stream) => new VariantArg { Kind = 4, Value = Add(stream) };
+
         /// <summary>The managed object behind a handle, and the handle released.</summary>
         public static object Free(nint handle)
         {
@@ -158,6 +167,36 @@ namespace GarvaLin.Host
 
         [UnmanagedCallersOnly]
         static void XDecRef(nint id) => Take(id);
+
+        [UnmanagedCallersOnly]
+        static nint NewRef(nint id) => Add(Get(id));
+
+        [UnmanagedCallersOnly]
+        static int StreamRead(nint id, byte* buffer, int count) => (int)OnStream(id, stream => stream.Read(new Span<byte>(buffer, count)));
+
+        [UnmanagedCallersOnly]
+        static int StreamWrite(nint id, byte* data, int count) => (int)OnStream(id, stream => { stream.Write(new ReadOnlySpan<byte>(data, count)); return 0; });
+
+        [UnmanagedCallersOnly]
+        static long StreamSeek(nint id, long offset, int whence) => OnStream(id, stream => stream.Seek(offset, (SeekOrigin)whence));
+
+        [UnmanagedCallersOnly]
+        static int StreamFlush(nint id) => (int)OnStream(id, stream => { stream.Flush(); return 0; });
+
+        /// <summary>A call on a host stream; any failure (a closed stream, say) becomes a pending OSError and -1.</summary>
+        static long OnStream(nint id, Func<Stream, long> call)
+        {
+            try
+            {
+                return call((Stream)Get(id));
+            }
+            catch (Exception e)
+            {
+                PendingError = "OSError: " + e.Message;
+                ErrorCount++;
+                return -1;
+            }
+        }
 
         [UnmanagedCallersOnly]
         static int Length(nint id)

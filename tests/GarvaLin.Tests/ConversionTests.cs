@@ -5,6 +5,7 @@ using GarvaLin.Host;
 using GarvaLin.WrpNs_Diagram;
 using GarvaLin.WrpNs_Diagram.WrpNs_LowCode;
 using Xunit;
+using static GarvaLin.Tests.DiagramTests;
 
 namespace GarvaLin.Tests
 {
@@ -55,22 +56,26 @@ namespace GarvaLin.Tests
         {
             var (diagram, _, _) = CellTests.Drawing();
             var input = new MemoryStream();
-            VariantArg inputArg = HostTable.Obj(GenericMarshaler.FromObjInstance(input));
+            VariantArg inputArg = Stream(input);
             WrpCs_Diagram_E655054E.call_001_Save(diagram, &inputArg, (int)SaveFileFormat.VSDX);
             nint load = WrpCs_LowCodeL_6348C74D.ctor_000_LowCodeLoadOptions();
             WrpCs_LowCodeL_6348C74D.set_InputStream(load, &inputArg);
 
             // PDF options of its own: the PDF converter writes PDF into the output stream.
             var pdf = new MemoryStream();
-            VariantArg pdfArg = HostTable.Obj(GenericMarshaler.FromObjInstance(pdf));
+            VariantArg pdfArg = Stream(pdf);
             nint pdfSave = WrpCs_LowCodeP_EE649B39.ctor_000_LowCodePdfSaveOptions();
             WrpCs_LowCodeS_C40B7616.set_OutputStream(pdfSave, &pdfArg);
+            PyCollectionArg back;
+            WrpCs_LowCodeS_C40B7616.get_OutputStream(pdfSave, &back);
+            Assert.Equal(4, back.Kind);
+            Assert.Same(pdf, HostTable.Take(back.Value));
             input.Position = 0;
             WrpCs_PdfConve_4EA17BEA.call_001_Process(load, pdfSave);
 
             // Plain options: the diagram converter writes the options' format.
             var svg = new MemoryStream();
-            VariantArg svgArg = HostTable.Obj(GenericMarshaler.FromObjInstance(svg));
+            VariantArg svgArg = Stream(svg);
             nint svgSave = WrpCs_LowCodeS_C40B7616.ctor_000_LowCodeSaveOptions();
             WrpCs_LowCodeS_C40B7616.set_OutputStream(svgSave, &svgArg);
             WrpCs_LowCodeS_C40B7616.set_SaveFormat(svgSave, (int)SaveFileFormat.SVG);

@@ -80,6 +80,13 @@ namespace GarvaLin.Tests
             File.Delete(path);
             Assert.Equal(0, WrpCs_Diagram_E655054E.ctor_003_Diagram(&file, Vsdm));
             Assert.StartsWith("System.IO.FileNotFoundException:", HostTable.TakeError());
+
+            // A host stream whose read fails: the host's own error is the only one.
+            stream.Dispose();
+            int errors = HostTable.ErrorCount;
+            Assert.Equal(0, WrpCs_Diagram_E655054E.ctor_002_Diagram(&source));
+            Assert.Equal(errors + 1, HostTable.ErrorCount);
+            Assert.Equal("OSError: Cannot access a closed Stream.", HostTable.TakeError());
         }
 
         [Fact]
@@ -161,8 +168,8 @@ namespace GarvaLin.Tests
 
         internal static string TempPath(string extension) => Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + extension);
 
-        /// <summary>A .NET stream as the host passes it: a variant holding the stream's handle.</summary>
-        internal static VariantArg Stream(Stream stream) => HostTable.Obj(GenericMarshaler.FromObjInstance(stream));
+        /// <summary>A host stream object as the host passes it (kind 4): the stream kept in the host table.</summary>
+        internal static VariantArg Stream(Stream stream) => HostTable.StreamOf(stream);
 
         internal static string FormatIn(byte[] description) => new StreamReader(new MemoryStream(description)).ReadToEnd().Split('\n')[1].Split('\t')[1];
 

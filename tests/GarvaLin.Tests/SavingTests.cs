@@ -69,7 +69,8 @@ namespace GarvaLin.Tests
             var callback = new StoppingCallback();
             VariantArg callbackArg = HostTable.Obj(GenericMarshaler.FromObjInstance(callback));
             WrpCs_PdfSaveO_D2F6F208.set_PageSavingCallback(options, &callbackArg);
-            VariantArg stream = Stream(new MemoryStream());
+            // A .NET stream's handle (kind 0) passes as it is.
+            VariantArg stream = HostTable.Obj(GenericMarshaler.FromObjInstance(new MemoryStream()));
 
             // No more pages after the first: two calls, not four, and the document is still written.
             WrpCs_Diagram_E655054E.call_003_Save(diagram, &stream, options);

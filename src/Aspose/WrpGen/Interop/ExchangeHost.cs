@@ -22,10 +22,20 @@ namespace Aspose.WrpGen.Interop
 		public delegate* unmanaged<byte*, nint> InternString;
 		/// <summary>(host object) → releases one reference; never called with 0.</summary>
 		public delegate* unmanaged<nint, void> XDecRef;
+		/// <summary>(host object) → a new reference to the same object; never called with 0.</summary>
+		public delegate* unmanaged<nint, nint> NewRef;
 		/// <summary>(host list) → its length; negative = failed, host error pending.</summary>
 		public delegate* unmanaged<nint, int> ListLength;
 		/// <summary>(host sequence) → its length; negative = failed, host error pending.</summary>
 		public delegate* unmanaged<nint, int> SequenceLength;
+		/// <summary>(host stream, buffer, count; null when the count is 0) → bytes read into the buffer, 0 at the end; negative = failed, host error pending.</summary>
+		public delegate* unmanaged<nint, byte*, int, int> StreamRead;
+		/// <summary>(host stream, bytes, count; null when the count is 0) → 0 when all were written; negative = failed, host error pending.</summary>
+		public delegate* unmanaged<nint, byte*, int, int> StreamWrite;
+		/// <summary>(host stream, offset, whence: 0 from the start, 1 from the position, 2 from the end) → the new position; negative = failed, host error pending.</summary>
+		public delegate* unmanaged<nint, long, int, long> StreamSeek;
+		/// <summary>(host stream) → 0 when its buffered bytes were written; negative = failed, host error pending.</summary>
+		public delegate* unmanaged<nint, int> StreamFlush;
 		/// <summary>The item-accessor slot table: 122 StdCall GetItem callbacks, slots 0..121 (list accessors 0..60, sequence accessors 61..121).</summary>
 		public nint* ItemAccessors;
 	}
@@ -136,6 +146,16 @@ namespace Aspose.WrpGen.Interop
 			fixed (byte* p = value)
 				return services.NewBytes(p, value.Length);
 		}
+
+		internal static unsafe nint NewRef(nint obj) => Host.NewRef(obj);
+
+		internal static unsafe int StreamRead(nint obj, byte* buffer, int count) => Host.StreamRead(obj, buffer, count);
+
+		internal static unsafe int StreamWrite(nint obj, byte* data, int count) => Host.StreamWrite(obj, data, count);
+
+		internal static unsafe long StreamSeek(nint obj, long offset, int whence) => Host.StreamSeek(obj, offset, whence);
+
+		internal static unsafe int StreamFlush(nint obj) => Host.StreamFlush(obj);
 
 		internal static unsafe int ListLength(nint obj) => Host.ListLength(obj);
 

@@ -52,11 +52,13 @@ namespace Aspose.WrpGen.Interop
 	public static class WrpStream
 	{
 		/// <summary>
-		/// A host stream arrives as a handle to a .NET Stream (kind 0). whenNull is returned for a
-		/// null value.
+		/// A host stream object (kind 4) is wrapped in a HostStream; a handle to a .NET Stream
+		/// (kind 0) passes as it is. whenNull is returned for a null value.
 		/// </summary>
 		public static unsafe Stream ToProtoStream(VariantArg* arg, Stream whenNull)
 		{
+			if (arg->Kind == VariantArgKind.Stream)
+				return new HostStream(arg->Value);
 			return (Stream)GenericMarshaler.ToVarInstance(arg) ?? whenNull;
 		}
 	}
@@ -80,11 +82,17 @@ namespace Aspose.WrpGen.Interop
 	public static class ProtoObjectMarshaler
 	{
 		/// <summary>
-		/// Writes an object that may stand for a host implementation (a stream) into the slot as a
-		/// managed object handle.
+		/// Writes an object into the slot: a HostStream as a new host reference to the host's own
+		/// stream object (kind 4), anything else as a managed object handle (kind 0).
 		/// </summary>
 		public static unsafe void FromProtoImplInstance(object value, PyCollectionArg* result)
 		{
+			if (value is HostStream stream)
+			{
+				result->Value = stream.NewReference();
+				result->Kind = VariantArgKind.Stream;
+				return;
+			}
 			result->Value = GenericMarshaler.FromObjInstance(value);
 			result->Kind = VariantArgKind.Host;
 		}

@@ -4,7 +4,8 @@ namespace Aspose.WrpGen.Interop
 {
 	/// <summary>
 	/// A tagged value from the host. Kind 0: Value is a GCHandle to a managed object (0 = null).
-	/// Kind 2: Value is a host list. Kind 3: Value is a host sequence. Any other kind (the host
+	/// Kind 2: Value is a host list. Kind 3: Value is a host sequence. Kind 4: Value is a host
+	/// stream object, which a stream parameter wraps in a HostStream. Any other kind (the host
 	/// writes 1): Value is a GCHandle to an ISiApiStruct box whose Target is the value.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
@@ -32,6 +33,7 @@ namespace Aspose.WrpGen.Interop
 		public const int PyListPtr = List;
 		public const int Sequence = 3;
 		public const int PySequencePtr = Sequence;
+		public const int Stream = 4;
 	}
 
 	public static class VariantKind
@@ -82,7 +84,8 @@ namespace Aspose.WrpGen.Interop
 
 	/// <summary>
 	/// A collection or stream result slot, provided by the host and written by the runtime, laid
-	/// out like PyObjectOutArg.
+	/// out like PyObjectOutArg. A HostStream comes back as kind 4 and a new host reference to the
+	/// host's own stream object.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
 	public struct PyCollectionArg
