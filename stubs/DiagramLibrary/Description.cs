@@ -1,5 +1,6 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -12,9 +13,11 @@ namespace Aspose.Diagram
     //   format  <SaveFileFormat name>
     //   master  <id>  <name>                          (masters come first)
     //   page    <id>  <name>
-    //   shape   <depth>  <id>  <master id>  <name>  <text>
+    //   shape   <depth>  <id>  <master id>  <name>  <text>  <pin x>  <pin y>  <width>  <height>
     // A shape line belongs to the last master or page line before it; depth 0 is a top shape and
-    // depth n+1 a child of the last shape of depth n. An empty name or master id means none.
+    // depth n+1 a child of the last shape of depth n. An empty name or master id means none. Older
+    // descriptions end a shape line at the text: such a shape is read without place and size. A shape
+    // read with a size gets its local pin in the middle, as a drawn shape has it.
     // In a field, backslash, tab, line feed and carriage return are written \\ \t \n \r.
     internal static class Description
     {
@@ -89,6 +92,13 @@ namespace Aspose.Diagram
                     var shape = new Shape { ID = long.Parse(f[2]), Name = NullIfEmpty(f[4]) };
                     if (f[3] != "") shape.Master = diagram.Masters.GetMaster(int.Parse(f[3]));
                     if (f[5] != "") shape.SetText(f[5]);
+                    if (f.Length > 6)
+                    {
+                        var x = shape.XForm;
+                        x.PinX.Value = Number(f[6]); x.PinY.Value = Number(f[7]);
+                        x.Width.Value = Number(f[8]); x.Height.Value = Number(f[9]);
+                        x.LocPinX.Value = x.Width.Value / 2; x.LocPinY.Value = x.Height.Value / 2;
+                    }
                     (depth == 0 ? top : last[depth - 1].Shapes).Add(shape);
                     last.RemoveRange(depth, last.Count - depth);
                     last.Add(shape);
@@ -118,7 +128,9 @@ namespace Aspose.Diagram
         private static void WriteShape(TextWriter w, Shape s, int depth, Diagram diagram)
         {
             bool known = diagram != null && s.Master != null && diagram.Masters.Contains(s.Master);
-            w.WriteLine(Line("shape", depth, s.ID, known ? (object)s.Master.ID : "", s.Name, s.GetPureText()));
+            var x = s.XForm;
+            w.WriteLine(Line("shape", depth, s.ID, known ? (object)s.Master.ID : "", s.Name, s.GetPureText(),
+                Number(x.PinX.Value), Number(x.PinY.Value), Number(x.Width.Value), Number(x.Height.Value)));
             foreach (var child in s.Shapes) WriteShape(w, child, depth + 1, diagram);
         }
 
@@ -142,5 +154,8 @@ namespace Aspose.Diagram
         }
 
         private static string NullIfEmpty(string s) { return s == "" ? null : s; }
+
+        private static string Number(double d) { return d.ToString("R", CultureInfo.InvariantCulture); }
+        private static double Number(string s) { return double.Parse(s, CultureInfo.InvariantCulture); }
     }
 }

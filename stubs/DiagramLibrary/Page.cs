@@ -186,15 +186,17 @@ namespace Aspose.Diagram
         public void MoveTo(int index)
         {
             if (Document == null) throw new DiagramException("The page is not in a document.");
+            if (index < 0 || index >= Document.Pages.Count) throw new System.ArgumentOutOfRangeException(nameof(index));
             Document.Pages.Remove(this);
             Document.Pages.Insert(index, this);
         }
 
-        // A shape named after the control type, holding a new control of that type.
+        // A shape named after the control type, holding a new control of that type and size.
         public long AddActiveXControl(ActiveXControls.ControlType type, double pinX, double pinY, double width, double height)
         {
             var shape = NewShape(type.ToString(), pinX, pinY, width, height);
             shape.ActiveXControl = ActiveXControls.ActiveXControl.Create(type);
+            shape.ActiveXControl.Width = width; shape.ActiveXControl.Height = height;
             return shape.ID;
         }
 

@@ -80,17 +80,25 @@ namespace Aspose.Diagram
             }
             return rule;
         }
-        // Ids of the shapes at the other end of the connectors glued to this shape (flags and category are not modelled).
+        // Ids of the shapes at the other end of the connectors glued to this shape: Outgoing follows the
+        // connectors that begin here, Incoming those that end here, All both. A category (here and in
+        // GluedShapes) keeps only the shapes of the master of that name.
         public long[] ConnectedShapes(ConnectedShapesFlags flags, string category)
         {
-            var connectors = Connects().Where(c => c.ToSheet == ID).Select(c => c.FromSheet).ToList();
-            return Connects().Where(c => connectors.Contains(c.FromSheet) && c.ToSheet != ID).Select(c => c.ToSheet).Distinct().ToArray();
+            string here = flags == ConnectedShapesFlags.Outgoing ? "BeginX" : flags == ConnectedShapesFlags.Incoming ? "EndX" : null;
+            var connectors = Connects().Where(c => c.ToSheet == ID && (here == null || c.FromCell == here)).Select(c => c.FromSheet).ToList();
+            return Pick(Connects().Where(c => connectors.Contains(c.FromSheet) && c.ToSheet != ID && c.FromCell != here).Select(c => c.ToSheet), category, s => true);
         }
-        // Ids of the shapes glued to this shape, either way (flags, category and the third argument are not modelled).
+        // Ids of the 1-D or 2-D shapes glued to this shape (Incoming) or that it is glued to (Outgoing); All: either
+        // way, any kind. With another shape, only those also glued to that one.
         public long[] GluedShapes(GluedShapesFlags flags, string category, Shape other)
         {
-            return Connects().Where(c => c.FromSheet == ID).Select(c => c.ToSheet)
-                .Concat(Connects().Where(c => c.ToSheet == ID).Select(c => c.FromSheet)).Distinct().ToArray();
+            var outgoing = Connects().Where(c => c.FromSheet == ID).Select(c => c.ToSheet);
+            var incoming = Connects().Where(c => c.ToSheet == ID).Select(c => c.FromSheet);
+            var ids = flags == GluedShapesFlags.All ? outgoing.Concat(incoming)
+                : flags == GluedShapesFlags.Incoming1D || flags == GluedShapesFlags.Incoming2D ? incoming : outgoing;
+            bool oneD = flags == GluedShapesFlags.Incoming1D || flags == GluedShapesFlags.Outgoing1D;
+            return Pick(ids, category, s => (flags == GluedShapesFlags.All || s.OneD == oneD) && (other == null || s.IsGlued(other)));
         }
         // The shapes this shape is glued to.
         public Shape[] DependsOnShapes()
@@ -190,6 +198,11 @@ namespace Aspose.Diagram
         private System.Collections.Generic.IEnumerable<Shape> Siblings() { return (System.Collections.Generic.IEnumerable<Shape>)Owner ?? new Shape[0]; }
         private System.Collections.Generic.IEnumerable<Connect> Connects() { return (System.Collections.Generic.IEnumerable<Connect>)Page?.Connects ?? new Connect[0]; }
         private Shape FindOnPage(long id) { return Page?.Shapes.GetShapeIncludingChild((int)id); }
+        // The shapes of these ids that pass the test and, unless the category is empty, come from the master of that name.
+        private long[] Pick(System.Collections.Generic.IEnumerable<long> ids, string category, System.Func<Shape, bool> keep)
+        {
+            return ids.Distinct().Select(FindOnPage).Where(s => s != null && keep(s) && (string.IsNullOrEmpty(category) || s.Master?.Name == category)).Select(s => s.ID).ToArray();
+        }
 
         public long ID { get; set; }
         public System.Guid UniqueID { get; set; }
@@ -264,7 +277,7 @@ namespace Aspose.Diagram
         public string ClippingPath { get; set; }
         public Aspose.Diagram.ForeignData ForeignData { get; set; } = new Aspose.Diagram.ForeignData();
         public Aspose.Diagram.Shape MasterShape { get; set; }
-        public Aspose.Diagram.Master Master { get; set; } = new Aspose.Diagram.Master();
+        public Aspose.Diagram.Master Master { get; set; }
         public Aspose.Diagram.Shape ParentShape { get; set; }
         public Aspose.Diagram.Shape RootShape { get; set; }
         // Set when the shape is added to a page (a fresh document or page here would not hold the shape).

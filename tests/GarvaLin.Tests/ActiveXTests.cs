@@ -20,6 +20,7 @@ namespace GarvaLin.Tests
                 WrpCs_Page_D86D7C46.call_000_AddActiveXControl(page, (int)ControlType.CheckBox, 4, 6, 2, 0.5)));
 
             Assert.Equal((int)ControlType.TextBox, WrpCs_TextBoxA_467BABE6.get_Type(textBox));
+            Assert.Equal((2, 0.5), (WrpCs_ActiveXC_53B2F764.get_Width(textBox), WrpCs_ActiveXC_53B2F764.get_Height(textBox)));
             PyStringArg text = HostTable.Str("typed text");
             WrpCs_TextBoxA_467BABE6.set_Text(textBox, &text);
             WrpCs_ActiveXC_B60C0853.set_IsEnabled(textBox, true);

@@ -16,6 +16,8 @@ namespace GarvaLin.Tests
             var (diagram, page, first) = CellTests.Drawing();
             long second = WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, 9, 9, 1, 1);
             long third = WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, 0, 5, 3, 1);
+            long connector = WrpCs_Page_D86D7C46.call_000_DrawLine(page, 2, 2, 8, 9);
+            WrpCs_Page_D86D7C46.call_001_ConnectShapesViaConnector(page, S(first).ID, 4, second, 3, connector);
             nint options = WrpCs_LayoutOp_523D4C15.ctor_000_LayoutOptions();
             WrpCs_LayoutOp_523D4C15.set_LayoutStyle(options, (int)LayoutStyle.FlowChart);
             WrpCs_LayoutOp_523D4C15.set_Direction(options, (int)LayoutDirection.LeftToRight);
@@ -29,6 +31,9 @@ namespace GarvaLin.Tests
             Assert.Equal((1.0, 2.0), Pin(shapes.GetShape(((Shape)GenericMarshaler.ToObjInstance(first)).ID)));
             Assert.Equal((3.0, 2.0), Pin(shapes.GetShape(second)));
             Assert.Equal((5.5, 2.0), Pin(shapes.GetShape(third)));
+            // The connector's end, glued to the second shape's pin, went along with it.
+            var ends = shapes.GetShape(connector).XForm1D;
+            Assert.Equal((3.0, 2.0), (ends.EndX.Value, ends.EndY.Value));
 
             // The page's own entry point, downwards.
             WrpCs_LayoutOp_523D4C15.set_Direction(options, (int)LayoutDirection.TopToBottom);

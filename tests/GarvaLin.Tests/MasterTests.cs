@@ -44,14 +44,21 @@ namespace GarvaLin.Tests
             long onDiagram = WrpCs_Diagram_E655054E.call_002_AddShape(diagram, 5, 3, 2, 1, &circle, 0);
             Assert.Equal("Box", MasterOf(WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, onPage)));
             Assert.Equal("Circle", MasterOf(WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, onDiagram)));
+            // The size of the master's shape, read from the file; a drawn shape has no master.
+            var fromFile = S(WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, onPage)).XForm;
+            Assert.Equal((2.5, 0.75), (fromFile.Width.Value, fromFile.Height.Value));
+            Assert.Equal(0, WrpCs_Shape_242040B0.get_Master(WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, 1, 1, 1, 1))));
 
-            // The shapes keep their masters through a save and a load.
+            // The shapes keep their masters, places and sizes through a save and a load.
             var saved = new MemoryStream();
             VariantArg savedArg = Stream(saved);
             WrpCs_Diagram_E655054E.call_001_Save(diagram, &savedArg, 0);
             saved.Position = 0;
             nint reopened = WrpCs_Page_D86D7C46.get_Shapes(Page(WrpCs_Diagram_E655054E.get_Pages(WrpCs_Diagram_E655054E.ctor_002_Diagram(&savedArg)), 0));
-            Assert.Equal("Circle", MasterOf(WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(reopened, onDiagram)));
+            nint again = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(reopened, onDiagram);
+            Assert.Equal("Circle", MasterOf(again));
+            var kept = S(again).XForm;
+            Assert.Equal((5.0, 3.0, 2.0, 1.0), (kept.PinX.Value, kept.PinY.Value, kept.Width.Value, kept.Height.Value));
             Assert.Null(HostTable.TakeError());
 
             Assert.Equal(0, WrpCs_Diagram_E655054E.call_003_AddMaster(diagram, &file, &missing));
@@ -68,6 +75,11 @@ namespace GarvaLin.Tests
             WrpCs_Master_6F54DD32.set_ID(master, id);
             WrpCs_Master_6F54DD32.set_Name(master, &value);
             WrpCs_MasterCo_71DDFC84.call_000_Add(WrpCs_Diagram_E655054E.get_Masters(diagram), master);
+            nint shape = WrpCs_Shape_242040B0.ctor_000_Shape();
+            nint xform = WrpCs_Shape_242040B0.get_XForm(shape);
+            WrpCs_DoubleVa_ADAC8F44.set_Value(WrpCs_XForm_4D66DE85.get_Width(xform), 2.5);
+            WrpCs_DoubleVa_ADAC8F44.set_Value(WrpCs_XForm_4D66DE85.get_Height(xform), 0.75);
+            WrpCs_ShapeCol_AA2CEC7C.call_000_Add(WrpCs_Master_6F54DD32.get_Shapes(master), shape);
         }
 
         static string MasterOf(nint shape) => (string)HostTable.Take(WrpCs_Master_6F54DD32.get_Name(WrpCs_Shape_242040B0.get_Master(shape)));

@@ -31,6 +31,10 @@ namespace GarvaLin.Tests
             Assert.True(Same(b, WrpCs_PageColl_26DDC3A8.call_001_GetPage(pages, &nameU)));
             Assert.Equal(1.5, WrpCs_Page_D86D7C46.get_ViewScale(WrpCs_PageColl_26DDC3A8.call_000_GetPage(pages, 7)));
             Assert.Equal((0, 0), (WrpCs_PageColl_26DDC3A8.call_001_GetPage(pages, &missing), WrpCs_PageColl_26DDC3A8.call_000_GetPage(pages, 99)));
+            // Moving past the end is refused and the page stays.
+            WrpCs_Page_D86D7C46.call_000_MoveTo(a, 9);
+            Assert.StartsWith("System.ArgumentOutOfRangeException:", HostTable.TakeError());
+            Assert.True(Same(a, Page(pages, 1)));
 
             Assert.Equal(1, SiApiCntCollection_D86D7C46.Remove(pages, a));
             Assert.Equal(0, SiApiCntCollection_D86D7C46.Remove(pages, a));
@@ -103,6 +107,16 @@ namespace GarvaLin.Tests
             Assert.False(WrpCs_Shape_242040B0.call_000_IsConnected(ha, hb));
             WrpCs_Page_D86D7C46.call_001_ConnectShapesViaConnector(page, a, Right, b, Left, connector);
             Assert.True(WrpCs_Shape_242040B0.call_000_IsConnected(ha, hb));
+            // The connector goes out of a into b; a category names the master the shapes come from.
+            PyStringArg any = HostTable.Str(""), tank = HostTable.Str("Tank");
+            Assert.Equal(new[] { b }, Ids(WrpCs_Shape_242040B0.call_000_ConnectedShapes(ha, (int)ConnectedShapesFlags.Outgoing, &any)));
+            Assert.Empty(Ids(WrpCs_Shape_242040B0.call_000_ConnectedShapes(ha, (int)ConnectedShapesFlags.Incoming, &any)));
+            Assert.Empty(Ids(WrpCs_Shape_242040B0.call_000_ConnectedShapes(ha, (int)ConnectedShapesFlags.All, &tank)));
+            nint hc = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, connector);
+            // Glued to a: the connector, which is also glued to b but not to itself.
+            Assert.Equal(new[] { connector }, Ids(WrpCs_Shape_242040B0.call_000_GluedShapes(ha, (int)GluedShapesFlags.Incoming1D, &any, hb)));
+            Assert.Empty(Ids(WrpCs_Shape_242040B0.call_000_GluedShapes(ha, (int)GluedShapesFlags.Incoming1D, &any, hc)));
+            Assert.Empty(Ids(WrpCs_Shape_242040B0.call_000_GluedShapes(ha, (int)GluedShapesFlags.Incoming2D, &any, 0)));
             WrpCs_Page_D86D7C46.call_001_ConnectShapesViaConnector(page, a, Right, 99, Left, connector);
             Assert.Equal("Aspose.Diagram.DiagramException: No shape with id 99 on the page.", HostTable.TakeError());
 
@@ -137,6 +151,8 @@ namespace GarvaLin.Tests
             WrpCs_Page_D86D7C46.set_Name(page, &value);
             return page;
         }
+
+        static long[] Ids(nint array) => (long[])GenericMarshaler.ToObjInstance(array);
 
         internal static bool Same(nint x, nint y) => x != 0 && ReferenceEquals(GenericMarshaler.ToObjInstance(x), GenericMarshaler.ToObjInstance(y));
     }
