@@ -20,7 +20,8 @@ namespace Aspose.Diagram
     {
         internal const string Header = "diagram-description 1";
 
-        internal static void Write(Stream stream, SaveFileFormat format, Diagram diagram)
+        // All the document's pages, or only the given ones.
+        internal static void Write(Stream stream, SaveFileFormat format, Diagram diagram, IEnumerable<Page> pages = null)
         {
             using (var w = Begin(stream, format))
             {
@@ -29,7 +30,7 @@ namespace Aspose.Diagram
                     w.WriteLine(Line("master", m.ID, m.Name));
                     foreach (var s in m.Shapes) WriteShape(w, s, 0, diagram);
                 }
-                foreach (var p in diagram.Pages)
+                foreach (var p in pages ?? diagram.Pages)
                 {
                     w.WriteLine(Line("page", p.ID, p.Name));
                     foreach (var s in p.Shapes) WriteShape(w, s, 0, diagram);

@@ -28,14 +28,16 @@ namespace Aspose.Diagram
         }
         public Diagram(Stream stream, LoadOptions options) { Load(stream, options); }
 
-        public void Save(string fileName, SaveFileFormat format) { using (var f = File.Create(fileName)) WriteTo(f, format); }
+        // An interrupted save leaves the file as it was.
+        public void Save(string fileName, SaveFileFormat format) { CheckInterrupt(InterruptMonitor); using (var f = File.Create(fileName)) WriteTo(f, format); }
         public void Save(Stream stream, SaveFileFormat format) { WriteTo(stream, format); }
 
-        // Writes the document's description (see Description.cs) in the given format; the stream stays open.
-        internal void WriteTo(Stream stream, SaveFileFormat format)
+        // Writes the document's description (see Description.cs) in the given format, with all its pages
+        // or only the given ones; the stream stays open.
+        internal void WriteTo(Stream stream, SaveFileFormat format, IEnumerable<Page> pages = null)
         {
             CheckInterrupt(InterruptMonitor);
-            Description.Write(stream, format, this);
+            Description.Write(stream, format, this, pages);
         }
 
         // Reads one file and saves it as another: in the format named by the target's extension
@@ -104,11 +106,11 @@ namespace Aspose.Diagram
             return StyleSheets.Where(st => !used.Contains(st.ID)).ToArray();
         }
 
-        // The first font folder set in FontConfigs, else the system font folder.
-        public string GetDefaultFontDir()
+        // A list of one folder: the first font folder set in FontConfigs, else the system font folder.
+        public System.Collections.ArrayList GetDefaultFontDir()
         {
             var folder = FontConfigs.GetFontSources().OfType<FolderFontSource>().FirstOrDefault();
-            return folder != null ? folder.FolderPath : System.Environment.GetFolderPath(System.Environment.SpecialFolder.Fonts);
+            return new System.Collections.ArrayList { folder != null ? folder.FolderPath : System.Environment.GetFolderPath(System.Environment.SpecialFolder.Fonts) };
         }
 
         private void Load(Stream stream, LoadOptions options)

@@ -30,6 +30,11 @@ namespace GarvaLin.Tests
             Assert.Equal("Folder:/fonts/one File Memory", Sources(WrpCs_FontConf_7169B890.call_000_GetFontSources()));
             // The host reference that comes with each sequence item is released again.
             Assert.DoesNotContain(Enumerable.Range(1, 3), i => HostTable.Holds(mark + i));
+            // A document's default font folder is the first folder source, handed back as a list.
+            PyCollectionArg dirs;
+            WrpCs_Diagram_E655054E.call_000_GetDefaultFontDir(WrpCs_Diagram_E655054E.ctor_000_Diagram(), &dirs);
+            Assert.Null(HostTable.TakeError());
+            Assert.Equal(new object[] { "/fonts/one" }, ((System.Collections.ArrayList)GenericMarshaler.ToObjInstance(dirs.Value)).ToArray());
 
             // Substitutes are found by the font name in any case; a font never set has none.
             PyStringArg font = HostTable.Str("Test Sans 14"), upper = HostTable.Str("TEST SANS 14"), unset = HostTable.Str("Test Serif 14");

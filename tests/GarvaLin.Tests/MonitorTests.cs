@@ -5,6 +5,7 @@ using System.Reflection;
 using Aspose.WrpGen.Interop;
 using GarvaLin.Host;
 using GarvaLin.WrpNs_Diagram;
+using GarvaLin.WrpNs_Diagram.WrpNs_Saving;
 using GarvaLin.WrpNs_Diagram.WrpNs_Internal.WrpNs_Rendering;
 using Xunit;
 using static GarvaLin.Tests.DiagramTests;
@@ -40,6 +41,16 @@ namespace GarvaLin.Tests
             WrpCs_Diagram_E655054E.call_001_Save(diagram, &stoppedArg, 0);
             Assert.Equal("Aspose.Diagram.DiagramException: The operation was interrupted.", HostTable.TakeError());
             Assert.Equal(0, stopped.Length);
+            // A file already at the path is left as it was, with a format or with options.
+            string path = TempPath(".vsdx");
+            File.WriteAllText(path, "kept");
+            PyStringArg file = HostTable.Str(path);
+            WrpCs_Diagram_E655054E.call_000_Save(diagram, &file, 0);
+            Assert.Equal("Aspose.Diagram.DiagramException: The operation was interrupted.", HostTable.TakeError());
+            WrpCs_Diagram_E655054E.call_002_Save(diagram, &file, WrpCs_PdfSaveO_D2F6F208.ctor_000_PdfSaveOptions());
+            Assert.Equal("Aspose.Diagram.DiagramException: The operation was interrupted.", HostTable.TakeError());
+            Assert.Equal("kept", File.ReadAllText(path));
+            File.Delete(path);
             saved.Position = 0;
             Assert.Equal(0, WrpCs_Diagram_E655054E.ctor_006_Diagram(&savedArg, options));
             Assert.Equal("Aspose.Diagram.DiagramException: The operation was interrupted.", HostTable.TakeError());

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Aspose.Diagram;
 using Aspose.Diagram.Saving;
 using Aspose.WrpGen.Interop;
@@ -51,6 +52,19 @@ namespace GarvaLin.Tests
             Assert.Null(HostTable.TakeError());
             Assert.Equal(new[] { "start 0/2", "end 0/2", "start 1/2", "end 1/2" }, callback.Calls);
             Assert.Equal(FileFormatType.PDF, FileFormatUtil.DetectFileFormat(path).FileFormatType);
+
+            // PageIndex and PageCount select the pages written and called back; PageCount 0 goes to the last page.
+            string Pages() => string.Join(" ", File.ReadAllLines(path).Where(l => l.StartsWith("page\t")).Select(l => l.Split('\t')[1]));
+            Assert.Equal("0 1", Pages());
+            callback.Calls.Clear();
+            WrpCs_PdfSaveO_D2F6F208.set_PageIndex(options, 1);
+            WrpCs_Diagram_E655054E.call_002_Save(diagram, &file, options);
+            Assert.Equal("1", Pages());
+            Assert.Equal(new[] { "start 1/2", "end 1/2" }, callback.Calls);
+            WrpCs_PdfSaveO_D2F6F208.set_PageIndex(options, 0);
+            WrpCs_PdfSaveO_D2F6F208.set_PageCount(options, 1);
+            WrpCs_Diagram_E655054E.call_002_Save(diagram, &file, options);
+            Assert.Equal("0", Pages());
 
             // Something that is no callback: reported, and the callback set before stays.
             VariantArg wrong = HostTable.Obj(options);

@@ -28,14 +28,20 @@ namespace GarvaLin.Tests
             PyBytesArg der = HostTable.Bytes(certificate.RawData);
             PyBytesArg pfx = HostTable.Bytes(certificate.Export(X509ContentType.Pkcs12));
             PyStringArg comments = HostTable.Str("approved"), role = HostTable.Str("reviewer");
-            nint signature = WrpCs_DigitalS_569D20EE.ctor_000_DigitalSignature(&der, &comments, DateTime.Now.Ticks);
+            // The sign time crosses as UTC ticks: an hour after the certificate starts.
+            nint signature = WrpCs_DigitalS_569D20EE.ctor_000_DigitalSignature(&der, &comments, certificate.NotBefore.ToUniversalTime().AddHours(1).Ticks);
             // The overload with the signer's role takes the bytes as they are, here with the private key.
             nint fromPfx = WrpCs_DigitalS_569D20EE.ctor_001_DigitalSignature(&pfx, &comments, &role, DateTime.Now.AddYears(2).Ticks);
             Assert.Null(HostTable.TakeError());
 
             Assert.Equal(certificate.RawData, (byte[])HostTable.Take(WrpCs_DigitalS_569D20EE.get_Certificate(signature)));
             Assert.Equal("approved", HostTable.Take(WrpCs_DigitalS_569D20EE.get_Comments(signature)));
-            Assert.True(WrpCs_DigitalS_569D20EE.get_IsValid(signature));
+            // Valid in a local zone other than UTC too (9 hours ahead of it).
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+            TimeZoneInfo.ClearCachedData();
+            try { Assert.True(WrpCs_DigitalS_569D20EE.get_IsValid(signature)); }
+            finally { Environment.SetEnvironmentVariable("TZ", zone); TimeZoneInfo.ClearCachedData(); }
             Assert.True(((DigitalSignature)GenericMarshaler.ToObjInstance(fromPfx)).Certificate.HasPrivateKey);
             Assert.Equal("approved", HostTable.Take(WrpCs_DigitalS_569D20EE.get_Comments(fromPfx)));
             Assert.False(WrpCs_DigitalS_569D20EE.get_IsValid(fromPfx)); // signed after the certificate ends

@@ -29,8 +29,8 @@ namespace Aspose.Diagram.DigitalSignatures
         public string Text { get; set; }
         public byte[] Image { get; set; }
         public System.Guid ProviderId { get; set; }
-        /// <summary>True when there is a certificate and the sign time lies in its validity period.</summary>
-        public bool IsValid => Certificate != null && SignTime >= Certificate.NotBefore && SignTime <= Certificate.NotAfter;
+        /// <summary>True when there is a certificate and the sign time (UTC) lies in its validity period.</summary>
+        public bool IsValid => Certificate != null && SignTime >= Certificate.NotBefore.ToUniversalTime() && SignTime <= Certificate.NotAfter.ToUniversalTime();
         public Aspose.Diagram.DigitalSignatures.XAdESType XAdESType { get; set; }
     }
 }

@@ -1,21 +1,26 @@
 // Stand-in for the wrapped diagram library: plain code written from the wrappers' calls (see README).
+using System.Linq;
+
 namespace Aspose.Diagram
 {
     public partial class Diagram
     {
         public void Save(string path, Aspose.Diagram.Saving.SaveOptions options)
         {
+            CheckInterrupt(InterruptMonitor);
             using (var stream = System.IO.File.Create(path))
                 Save(stream, options);
         }
 
-        /// <summary>Calls the options' page-saving callback before and after each page, then writes the document in the options' format.</summary>
+        /// <summary>Calls the options' page-saving callback before and after each page the options select, then writes the document with those pages in the options' format.</summary>
         public void Save(System.IO.Stream stream, Aspose.Diagram.Saving.SaveOptions options)
         {
+            var (index, count) = PageRange(options);
+            var pages = Pages.Skip(index).Take(count > 0 ? count : Pages.Count).ToList();
             var callback = (options as Aspose.Diagram.Saving.PdfSaveOptions)?.PageSavingCallback;
             if (callback != null)
             {
-                for (int i = 0; i < Pages.Count; i++)
+                for (int i = index; i < index + pages.Count; i++)
                 {
                     callback.PageStartSaving(new Aspose.Diagram.Saving.PageStartSavingArgs(i, Pages.Count));
                     var end = new Aspose.Diagram.Saving.PageEndSavingArgs(i, Pages.Count);
@@ -24,7 +29,24 @@ namespace Aspose.Diagram
                         break;
                 }
             }
-            WriteTo(stream, options.SaveFormat);
+            WriteTo(stream, options.SaveFormat, pages);
+        }
+
+        // The options' PageIndex (0 = the first page) and PageCount (0 = to the last page); options without them select every page.
+        private static (int, int) PageRange(Aspose.Diagram.Saving.SaveOptions options)
+        {
+            switch (options)
+            {
+                case Aspose.Diagram.Saving.PdfSaveOptions o: return (o.PageIndex, o.PageCount);
+                case Aspose.Diagram.Saving.ImageSaveOptions o: return (o.PageIndex, o.PageCount);
+                case Aspose.Diagram.Saving.HTMLSaveOptions o: return (o.PageIndex, o.PageCount);
+                case Aspose.Diagram.Saving.XPSSaveOptions o: return (o.PageIndex, o.PageCount);
+                case Aspose.Diagram.Saving.SWFSaveOptions o: return (o.PageIndex, o.PageCount);
+                case Aspose.Diagram.Saving.XAMLSaveOptions o: return (o.PageIndex, o.PageCount);
+                case Aspose.Diagram.Saving.SVGSaveOptions o: return (o.PageIndex, 0);
+                case Aspose.Diagram.Saving.PrintSaveOptions o: return (0, o.PageCount);
+                default: return (0, 0);
+            }
         }
 
         // A printer is a device: every Print overload hands its arguments to the stand-in printer, which prints nothing.
