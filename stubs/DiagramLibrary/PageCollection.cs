@@ -8,16 +8,27 @@ namespace Aspose.Diagram
         internal Diagram Owner;  // set by Diagram
 
         public Page GetPage(int id) { return Find(p => p.ID == id); }
-        public Page GetPage(string name) { return Find(p => p.Name == name || p.NameU == name); }
+        public Page GetPage(string name) { return name == null ? null : Find(p => p.Name == name || p.NameU == name); }
 
-        // Adds the page, gives it a free id if its id is taken, and links it and its shapes to the document.
         public new int Add(Page page)
         {
-            if (this.Any(p => p != page && p.ID == page.ID)) page.ID = this.Max(p => p.ID) + 1;
             base.Add(page);
+            Link(page);
+            return Count - 1;
+        }
+
+        // Gives the page a free id if its id is taken, and links it and its shapes to the document.
+        protected override void Link(Page page)
+        {
+            if (this.Any(p => p != page && p.ID == page.ID)) page.ID = this.Max(p => p.ID) + 1;
             page.Document = Owner;
             foreach (var s in page.Shapes.All()) s.Diagram = Owner;
-            return Count - 1;
+        }
+
+        protected override void Unlink(Page page)
+        {
+            page.Document = null;
+            foreach (var s in page.Shapes.All()) s.Diagram = null;
         }
     }
 }

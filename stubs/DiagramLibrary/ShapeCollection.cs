@@ -11,20 +11,20 @@ namespace Aspose.Diagram
         internal Page OwnerPage;    // set by Page
         internal Shape OwnerShape;  // set by Shape (a group's children)
 
-        public Shape GetShape(string name) { return Find(s => s.Name == name || s.NameU == name); }
+        public Shape GetShape(string name) { return name == null ? null : Find(s => s.Name == name || s.NameU == name); }
         public Shape GetShape(long id) { return Find(s => s.ID == id); }
-        public Shape GetShapeIncludingChild(string name) { return All().FirstOrDefault(s => s.Name == name || s.NameU == name); }
+        public Shape GetShapeIncludingChild(string name) { return name == null ? null : All().FirstOrDefault(s => s.Name == name || s.NameU == name); }
         public Shape GetShapeIncludingChild(int id) { return All().FirstOrDefault(s => s.ID == id); }
 
         // Adds the shape, gives it a free id if it has none or its id is taken, and links it to its page and parent.
         public new int Add(Shape shape)
         {
             base.Add(shape);
-            Attach(shape);
+            Link(shape);
             return Count - 1;
         }
 
-        internal void Attach(Shape shape)
+        protected override void Link(Shape shape)
         {
             if (shape.ID <= 0 || Root().All().Any(s => s != shape && s.ID == shape.ID)) shape.ID = NextId();
             shape.Owner = this;
@@ -32,6 +32,15 @@ namespace Aspose.Diagram
             shape.RootShape = OwnerShape == null ? null : (OwnerShape.RootShape ?? OwnerShape);
             var page = OwnerPage ?? OwnerShape?.Page;
             foreach (var s in new[] { shape }.Concat(shape.Shapes.All())) { s.Page = page; s.Diagram = page?.Document; }
+        }
+
+        // Drops the page's glue records that name the shape or its children, and unlinks them.
+        protected override void Unlink(Shape shape)
+        {
+            var tree = new[] { shape }.Concat(shape.Shapes.All()).ToList();
+            shape.Page?.Connects.RemoveAll(c => tree.Any(s => s.ID == c.FromSheet || s.ID == c.ToSheet));
+            shape.Owner = null; shape.ParentShape = null; shape.RootShape = null;
+            foreach (var s in tree) { s.Page = null; s.Diagram = null; }
         }
 
         // Removes the page's glue records that start at this shape.
@@ -52,7 +61,7 @@ namespace Aspose.Diagram
             foreach (var child in children)
             {
                 Insert(index++, child);
-                Attach(child);
+                Link(child);
             }
         }
 
@@ -86,7 +95,12 @@ namespace Aspose.Diagram
         // The page's or master's collection this one belongs to.
         internal ShapeCollection Root() { return OwnerShape?.Owner?.Root() ?? this; }
 
-        internal long NextId() { return Root().All().Select(s => s.ID).DefaultIfEmpty(0).Max() + 1; }
+        // Past every id of the shapes and of the page's glue records.
+        internal long NextId()
+        {
+            var glue = Root().OwnerPage?.Connects.SelectMany(c => new[] { c.FromSheet, c.ToSheet }) ?? new long[0];
+            return Root().All().Select(s => s.ID).Concat(glue).DefaultIfEmpty(0).Max() + 1;
+        }
 
         // The base name, or "base.id" when the base name is already used.
         internal string UniqueName(string baseName, long id)

@@ -1,4 +1,5 @@
 using System.IO;
+using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.Host;
 using GarvaLin.WrpNs_Diagram;
@@ -58,6 +59,18 @@ namespace GarvaLin.Tests
             Assert.Equal("Aspose.Diagram.DiagramException: No master Missing in the source.", HostTable.TakeError());
             Assert.Equal(0, WrpCs_Page_D86D7C46.call_002_AddShape(page, 1, 1, &missing));
             Assert.Equal("Aspose.Diagram.DiagramException: No master named 'Missing' in the document.", HostTable.TakeError());
+
+            // A page appended through the list is in the document, and a removed one is not; a null
+            // name finds no master.
+            nint pages = WrpCs_Diagram_E655054E.get_Pages(diagram), added = WrpCs_Page_D86D7C46.ctor_000_Page();
+            PyStringArg none = HostTable.Str(null);
+            SiApiCntCollection_D86D7C46.Add(pages, added);
+            Assert.NotEqual(0, WrpCs_Page_D86D7C46.call_002_AddShape(added, 1, 1, &box));
+            Assert.Equal(0, WrpCs_Page_D86D7C46.call_002_AddShape(added, 1, 1, &none));
+            Assert.StartsWith("Aspose.Diagram.DiagramException: No master named", HostTable.TakeError());
+            Assert.Equal(1, SiApiCntCollection_D86D7C46.Remove(pages, added));
+            Assert.Equal(0, WrpCs_Page_D86D7C46.call_002_AddShape(added, 1, 1, &box));
+            Assert.StartsWith("Aspose.Diagram.DiagramException: No master named 'Box'", HostTable.TakeError());
             File.Delete(path);
         }
 

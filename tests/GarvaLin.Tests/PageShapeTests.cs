@@ -24,13 +24,13 @@ namespace GarvaLin.Tests
             Assert.Equal((1, 2), (WrpCs_PageColl_26DDC3A8.call_000_Add(pages, a), WrpCs_PageColl_26DDC3A8.call_000_Add(pages, b)));
             Assert.Equal((1, 7), (WrpCs_Page_D86D7C46.get_ID(a), WrpCs_Page_D86D7C46.get_ID(b)));
 
-            PyStringArg nameA = HostTable.Str("A"), nameU = HostTable.Str("Second"), missing = HostTable.Str("Missing");
+            PyStringArg nameA = HostTable.Str("A"), nameU = HostTable.Str("Second"), missing = HostTable.Str("Missing"), none = HostTable.Str(null);
             WrpCs_Page_D86D7C46.set_NameU(b, &nameU);
             WrpCs_Page_D86D7C46.set_ViewScale(b, 1.5);
             Assert.True(Same(a, WrpCs_PageColl_26DDC3A8.call_001_GetPage(pages, &nameA)));
             Assert.True(Same(b, WrpCs_PageColl_26DDC3A8.call_001_GetPage(pages, &nameU)));
             Assert.Equal(1.5, WrpCs_Page_D86D7C46.get_ViewScale(WrpCs_PageColl_26DDC3A8.call_000_GetPage(pages, 7)));
-            Assert.Equal((0, 0), (WrpCs_PageColl_26DDC3A8.call_001_GetPage(pages, &missing), WrpCs_PageColl_26DDC3A8.call_000_GetPage(pages, 99)));
+            Assert.Equal((0, 0, 0), (WrpCs_PageColl_26DDC3A8.call_001_GetPage(pages, &missing), WrpCs_PageColl_26DDC3A8.call_000_GetPage(pages, 99), WrpCs_PageColl_26DDC3A8.call_001_GetPage(pages, &none)));
 
             Assert.Equal(1, SiApiCntCollection_D86D7C46.Remove(pages, a));
             Assert.Equal(0, SiApiCntCollection_D86D7C46.Remove(pages, a));
@@ -38,6 +38,10 @@ namespace GarvaLin.Tests
             Assert.Equal(0, SiApiCntList_D86D7C46.RemoveAt(pages, 0));
             Assert.Equal(1, SiApiCntCollection_D86D7C46.SqLength(pages));
             Assert.True(Same(b, Page(pages, 0)));
+            // Inserted through the list, a page gets a free id too.
+            nint c = NewPage(7, "C");
+            SiApiCntList_D86D7C46.Insert(pages, 0, c);
+            Assert.Equal(8, WrpCs_Page_D86D7C46.get_ID(c));
             Assert.Null(HostTable.TakeError());
         }
 
@@ -73,6 +77,7 @@ namespace GarvaLin.Tests
             Assert.Equal("new text", HostTable.Take(WrpCs_Shape_242040B0.call_000_GetPureText(shape)));
             WrpCs_Shape_242040B0.call_000_ReplaceText(shape, &none, &to);
             Assert.StartsWith("System.ArgumentNullException:", HostTable.TakeError());
+            Assert.Equal((0, 0), (WrpCs_ShapeCol_AA2CEC7C.call_000_GetShape(shapes, &none), WrpCs_ShapeCol_AA2CEC7C.call_000_GetShapeIncludingChild(shapes, &none)));
             Assert.Equal("new text", Text(shape));
             WrpCs_Page_D86D7C46.call_000_AddComment(page, rectangle, &text);
             var comment = ((Page)GenericMarshaler.ToObjInstance(page)).PageSheet.Annotations.Single();
@@ -87,6 +92,10 @@ namespace GarvaLin.Tests
             Assert.Equal(0, WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, oval));
             Assert.Equal(2, SiApiCntList_242040B0.RemoveAt(shapes, 6));
             Assert.Equal(6, SiApiCntCollection_242040B0.SqLength(shapes));
+            // Appended through the list, a shape gets a free id and the page.
+            SiApiCntCollection_242040B0.Add(shapes, added = WrpCs_Shape_242040B0.ctor_000_Shape());
+            Assert.Equal(8, WrpCs_Shape_242040B0.get_ID(added));
+            Assert.True(Same(page, WrpCs_Shape_242040B0.get_Page(added)));
             Assert.Null(HostTable.TakeError());
         }
 
@@ -128,6 +137,14 @@ namespace GarvaLin.Tests
             Assert.Equal(0, WrpCs_ShapeCol_AA2CEC7C.call_000_Group(shapes, &wrong));
             Assert.StartsWith("System.InvalidCastException:", HostTable.TakeError());
             Assert.Equal(3, SiApiCntCollection_242040B0.SqLength(shapes));
+
+            // Replaced in the list, the connector (first since the groups) keeps its glue, so its id 3
+            // is not handed out again; removed through the list, a shape takes its glue along.
+            nint fresh = WrpCs_Shape_242040B0.ctor_000_Shape();
+            Assert.Equal(0, SiApiCntList_242040B0.SqSetItem(shapes, 0, fresh));
+            Assert.Equal(4, WrpCs_Shape_242040B0.get_ID(fresh));
+            Assert.Equal(1, SiApiCntCollection_242040B0.Remove(shapes, hb));
+            Assert.False(WrpCs_Shape_242040B0.call_000_IsConnected(ha, hb));
         }
 
         static unsafe nint NewPage(int id, string name)
