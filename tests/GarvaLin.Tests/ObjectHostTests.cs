@@ -27,6 +27,16 @@ namespace GarvaLin.Tests
 
         static object Box(void** slot) => Pointer.Box(slot, typeof(void**));
 
+        /// <summary>A value-type box as the host hands it over: Target is the value.</summary>
+        sealed class ValueBox : Aspose.PyGC.WrpValueTypes.ISiApiStruct
+        {
+            public object Target => 1.5;
+            public string ToStringOf() => "1.5";
+            public Type GetTypeOf() => typeof(double);
+            public int GetHashCodeOf() => Target.GetHashCode();
+            public bool EqualsOf(object other) => Target.Equals(other);
+        }
+
         [Fact]
         public void TypeNameTypeAndExactTypeMatchOfAHandleAndANullObjectIsReported()
         {
@@ -44,6 +54,9 @@ namespace GarvaLin.Tests
             Assert.Equal(1, Call("ObjectHost", "GetObjType", diagram, Box(&result)));
             nint type = (nint)result;
             Assert.Same(typeof(Aspose.Diagram.Diagram), GenericMarshaler.ToObjInstance(type));
+            // A box's type is the type of the value it holds.
+            Assert.Equal(1, Call("ObjectHost", "GetStcType", GenericMarshaler.FromObjInstance(new ValueBox()), Box(&result)));
+            Assert.Same(typeof(double), HostTable.Free((nint)result));
 
             // Only the exact type matches; a base type, a null object and a non-Type are no match.
             nint objectType = GenericMarshaler.FromObjInstance(typeof(object));

@@ -2,13 +2,14 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Runtime.Loader;
+using Aspose.WrpGen.Interop;
 using GarvaLin.Host;
 using GarvaLin.WrpNs_Diagram;
 using Xunit;
 
 namespace GarvaLin.Tests
 {
-    public class StartTests : HostTest
+    public unsafe class StartTests : HostTest
     {
         /// <summary>Loads the wrapper assembly and its dependencies anew, so its runtime has not been started.</summary>
         sealed class FreshContext : AssemblyLoadContext
@@ -40,6 +41,17 @@ namespace GarvaLin.Tests
                 var notStarted = Assert.IsType<InvalidOperationException>(error.InnerException);
                 Assert.IsType<InvalidOperationException>(notStarted.InnerException);
                 Assert.Contains("ExchangeHost.Start", notStarted.Message);
+
+                // A host list before the start fails the same way, and leaves host lists working once
+                // this load's own host table has started it.
+                Type table = context.LoadFromAssemblyName(new AssemblyName("Host")).GetType("GarvaLin.Host.HostTable", true);
+                Type page = metered.Assembly.GetType("GarvaLin.WrpNs_Diagram.WrpCs_Page_D86D7C46", true);
+                var xy = new VariantArg { Kind = 2, Value = (nint)table.GetMethod("Add").Invoke(null, new object[] { new[] { 0.0, 1.0, 4.0, 3.0 } }) };
+                object[] args = { page.GetMethod("ctor_000_Page").Invoke(null, null), Pointer.Box(&xy, metered.Assembly.GetType("Aspose.WrpGen.Interop.VariantArg", true).MakePointerType()) };
+                MethodInfo draw = page.GetMethod("call_000_DrawPolyline");
+                Assert.IsType<InvalidOperationException>(Assert.Throws<TargetInvocationException>(() => draw.Invoke(null, args)).InnerException);
+                table.GetMethod("Start").Invoke(null, null);
+                Assert.NotEqual(0L, draw.Invoke(null, args));
             }
             finally
             {

@@ -49,9 +49,10 @@ namespace Aspose.WrpGen.Interop
 		/// <summary>
 		/// Before Start there is no host: every member that needs the table throws
 		/// InvalidOperationException. An entry point reports that like any other failure, and
-		/// ReportException, which has no host to report to, throws it to the caller instead. The
-		/// lazy callback lookups (GetPyGenericCallback, PyApiUcol) cache that exception, so an
-		/// accessor first used before Start keeps failing afterwards.
+		/// ReportException, which has no host to report to, throws it to the caller instead. Each
+		/// caller of GetPyGenericCallback keeps its item accessor in a Lazy, which would cache that
+		/// exception; but each reads an item only after the host's length, which throws before
+		/// Start, so no item accessor is looked up before it.
 		/// </summary>
 		static ref readonly HostServices Host
 		{
@@ -140,8 +141,6 @@ namespace Aspose.WrpGen.Interop
 		internal static unsafe int ListLength(nint obj) => Host.ListLength(obj);
 
 		internal static unsafe int SequenceLength(nint obj) => Host.SequenceLength(obj);
-
-		internal static void EnsureStarted() => _ = Host;
 
 		static byte[] Utf8Z(string value)
 		{

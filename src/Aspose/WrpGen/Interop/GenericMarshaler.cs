@@ -35,11 +35,11 @@ namespace Aspose.WrpGen.Interop
 		}
 
 		/// <summary>
-		/// The handle of an ISiApiStruct box; the box itself is returned.
+		/// The handle of an ISiApiStruct box; the value it holds (its Target) is returned.
 		/// </summary>
 		public static object ToStcInstance(nint handle)
 		{
-			return ToNotNullInstance(handle);
+			return ((ISiApiStruct)ToNotNullInstance(handle)).Target;
 		}
 
 		/// <summary>
@@ -60,19 +60,9 @@ namespace Aspose.WrpGen.Interop
 			}
 		}
 
-		public static unsafe object ToDualGensInstance(VariantArg* arg)
-		{
-			return ToVarInstance(arg);
-		}
-
 		public static unsafe object ToVarNotNullInstance(VariantArg* arg)
 		{
 			return ToVarInstance(arg) ?? throw new ArgumentNullException(nameof(arg));
-		}
-
-		public static unsafe object ToDualGensNotNullInstance(VariantArg* arg)
-		{
-			return ToVarNotNullInstance(arg);
 		}
 
 		/// <summary>

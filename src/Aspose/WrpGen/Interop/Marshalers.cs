@@ -36,17 +36,9 @@ namespace Aspose.WrpGen.Interop
 	{
 		public delegate int PyLengthDelegate(nint obj);
 
-		public static readonly Lazy<PyLengthDelegate> SequenceLength = new Lazy<PyLengthDelegate>(() =>
-		{
-			ExchangeHost.EnsureStarted();
-			return ExchangeHost.SequenceLength;
-		}, true);
+		public static readonly Lazy<PyLengthDelegate> SequenceLength = new Lazy<PyLengthDelegate>(() => ExchangeHost.SequenceLength, true);
 
-		public static readonly Lazy<PyLengthDelegate> ListLength = new Lazy<PyLengthDelegate>(() =>
-		{
-			ExchangeHost.EnsureStarted();
-			return ExchangeHost.ListLength;
-		}, true);
+		public static readonly Lazy<PyLengthDelegate> ListLength = new Lazy<PyLengthDelegate>(() => ExchangeHost.ListLength, true);
 	}
 
 	public static class WrpStream
