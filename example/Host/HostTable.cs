@@ -188,10 +188,21 @@ namespace GarvaLin.Host
             return false;
         }
 
+        /// <summary>False with a pending TypeError when the item is not of the reader's type.</summary>
+        static bool Typed(bool ok)
+        {
+            if (!ok)
+            {
+                PendingError = "TypeError: list item has the wrong type";
+                ErrorCount++;
+            }
+            return ok;
+        }
+
         // Object items are managed object handles (nint), handed over as they are.
         static int ObjectItem(nint id, int index, void** reference, void** result)
         {
-            if (!Item(id, index, reference, out object item))
+            if (!Item(id, index, reference, out object item) || !Typed(item is nint))
                 return -1;
             *result = (void*)(nint)item;
             return 0;
@@ -199,7 +210,7 @@ namespace GarvaLin.Host
 
         static int DoubleItem(nint id, int index, void** reference, double* result)
         {
-            if (!Item(id, index, reference, out object item))
+            if (!Item(id, index, reference, out object item) || !Typed(Type.GetTypeCode(item?.GetType()) is >= TypeCode.SByte and <= TypeCode.Decimal))
                 return -1;
             *result = Convert.ToDouble(item);
             return 0;
@@ -207,7 +218,7 @@ namespace GarvaLin.Host
 
         static int StringItem(nint id, int index, void** reference, PyStringArg* result)
         {
-            if (!Item(id, index, reference, out object item))
+            if (!Item(id, index, reference, out object item) || !Typed(item is string or null))
                 return -1;
             *result = Str((string)item);
             return 0;
@@ -215,7 +226,7 @@ namespace GarvaLin.Host
 
         static int PointItem(nint id, int index, void** reference, ShlPointFObject* result)
         {
-            if (!Item(id, index, reference, out object item))
+            if (!Item(id, index, reference, out object item) || !Typed(item is PointF))
                 return -1;
             var point = (PointF)item;
             *result = new ShlPointFObject { X = point.X, Y = point.Y };

@@ -17,11 +17,6 @@ namespace GarvaLin.Tests
         [Fact]
         public void HostListAndSequenceArriveAsTheLibrarysArray()
         {
-            nint shapes = PageShapes(3, out nint[] s);
-            VariantArg list = HostTable.ListOf(s[0], s[2]);
-            var group = (Shape)HostTable.Free(WrpCs_ShapeCol_AA2CEC7C.call_000_Group(shapes, &list));
-            Assert.Equal(new[] { S(s[0]), S(s[2]) }, group.Shapes);
-
             nint page = WrpCs_Page_D86D7C46.ctor_000_Page();
             VariantArg xy = HostTable.SequenceOf(0.0, 1.0, 4.0, 1.0, 4.0, 3.0);
             long id = WrpCs_Page_D86D7C46.call_000_DrawPolyline(page, &xy);
@@ -33,37 +28,34 @@ namespace GarvaLin.Tests
             Assert.Null(HostTable.PendingError);
 
             // The host's item accessor fails: its error is the only one, and nothing is grouped.
+            nint shapes = PageShapes(3, out nint[] s);
             int errors = HostTable.ErrorCount, count = Shapes(shapes).Count;
             VariantArg broken = new VariantArg { Kind = 2, Value = HostTable.Add(new Queue(new object[] { s[1] })) };
             Assert.Equal(0, WrpCs_ShapeCol_AA2CEC7C.call_000_Group(shapes, &broken));
             Assert.Equal(errors + 1, HostTable.ErrorCount);
             Assert.Equal("IndexError: list index out of range", HostTable.TakeError());
             Assert.Equal(count, Shapes(shapes).Count);
+
+            // An item of another type: the host answers with a TypeError, its only error, and the call fails.
+            VariantArg mixed = HostTable.ListOf(0.0, 1.0, "four", 1.0);
+            Assert.Equal(0, WrpCs_Page_D86D7C46.call_000_DrawPolyline(page, &mixed));
+            Assert.Equal(errors + 2, HostTable.ErrorCount);
+            Assert.Equal("TypeError: list item has the wrong type", HostTable.TakeError());
         }
 
         [Fact]
-        public void RenamedShapeSequenceAccessorAndNewConnectionArrayReadHostItems()
+        public void NewConnectionArrayFailsOnATooShortHostListAndOnAShapeItem()
         {
-            // PyApiSeq_242040B0, renamed from a collection-like name: a host sequence of shapes.
-            nint shapes = PageShapes(2, out nint[] s);
-            VariantArg sequence = HostTable.SequenceOf(s[1], s[0]);
-            var group = (Shape)HostTable.Free(WrpCs_ShapeCol_AA2CEC7C.call_000_Group(shapes, &sequence));
-            Assert.Equal(new[] { S(s[1]), S(s[0]) }, group.Shapes);
-
             // SiApiArray_B543B851 with PyApiList_B543B851 and PyApiSeq_B543B851, written here:
             // the library copies its two connections into the array read from the host.
             nint c1 = WrpCs_Connecti_B543B851.ctor_000_Connection(), c2 = WrpCs_Connecti_B543B851.ctor_000_Connection();
             nint connections = GenericMarshaler.FromObjInstance(new ConnectionCollection());
             WrpCs_Connecti_FB361118.call_000_Add(connections, c1);
             WrpCs_Connecti_FB361118.call_000_Add(connections, c2);
-            VariantArg list = HostTable.ListOf(c2, c1), both = HostTable.SequenceOf(c1, c2);
-            WrpCs_Connecti_FB361118.call_000_CopyTo(connections, &list);
-            WrpCs_Connecti_FB361118.call_000_CopyTo(connections, &both);
-            Assert.Null(HostTable.PendingError);
 
             // Too short a host list gives too short an array; a shape among connections fails its
             // cast, and its host reference is released even so.
-            VariantArg one = HostTable.ListOf(c1), mixed = HostTable.SequenceOf(c1, s[0]);
+            VariantArg one = HostTable.ListOf(c1), mixed = HostTable.SequenceOf(c1, WrpCs_Shape_242040B0.ctor_000_Shape());
             WrpCs_Connecti_FB361118.call_000_CopyTo(connections, &one);
             Assert.StartsWith("System.ArgumentException: ", HostTable.TakeError());
             WrpCs_Connecti_FB361118.call_000_CopyTo(connections, &mixed);

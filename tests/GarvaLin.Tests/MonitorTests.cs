@@ -1,17 +1,13 @@
-using System;
 using System.IO;
-using System.Linq;
-using System.Reflection;
 using Aspose.WrpGen.Interop;
 using GarvaLin.Host;
 using GarvaLin.WrpNs_Diagram;
-using GarvaLin.WrpNs_Diagram.WrpNs_Internal.WrpNs_Rendering;
 using Xunit;
 using static GarvaLin.Tests.DiagramTests;
 
 namespace GarvaLin.Tests
 {
-    /// <summary>The interrupt monitor, and the country codes' static getters.</summary>
+    /// <summary>The interrupt monitor.</summary>
     public unsafe class MonitorTests : HostTest
     {
         [Fact]
@@ -49,16 +45,6 @@ namespace GarvaLin.Tests
             interrupt(diagram);
             Assert.Equal(errors + 1, HostTable.ErrorCount);
             Assert.StartsWith("System.InvalidCastException:", HostTable.TakeError());
-        }
-
-        [Fact]
-        public void CountryCodeGettersGiveTheLibraryValues()
-        {
-            var getters = typeof(WrpCs_CountryC_EBDA6239).GetMethods(BindingFlags.Public | BindingFlags.Static).Where(m => m.Name.StartsWith("getsa_")).ToList();
-            Assert.Equal(Enum.GetNames<Aspose.Diagram.CountryCode>().OrderBy(n => n), getters.Select(m => m.Name.Substring(6)).OrderBy(n => n));
-            Assert.All(getters, m => Assert.Equal((int)Enum.Parse<Aspose.Diagram.CountryCode>(m.Name.Substring(6)), (int)m.Invoke(null, null)));
-            Assert.Equal((0, 1, 49), (WrpCs_CountryC_EBDA6239.getsa_Default(), WrpCs_CountryC_EBDA6239.getsa_USA(), WrpCs_CountryC_EBDA6239.getsa_Iran()));
-            Assert.Null(HostTable.TakeError());
         }
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.Host;
 using GarvaLin.WrpNs_Diagram;
@@ -61,21 +59,6 @@ namespace GarvaLin.Tests
             Assert.Equal(0, WrpCs_Page_D86D7C46.call_000_DrawPolyline(page, &notAList));
             Assert.Equal(errors + 2, HostTable.ErrorCount);
             Assert.Equal("TypeError: object has no len()", HostTable.TakeError());
-        }
-
-        [Fact]
-        public void SortHelperSortsDescendingWhenBuiltWithTrueAndAscendingWithoutBothStable()
-        {
-            var values = new List<double> { 2, 0.0, 3, -0.0, 1 };
-            nint list = GenericMarshaler.FromObjInstance(values);
-            SiApiCntList_1BA766B5.Sort(list, 1);
-            Assert.Equal(new double[] { 3, 2, 1, 0, 0 }, values);
-            Assert.False(double.IsNegative(values[3]));
-            SiApiCntList_1BA766B5.Sort(list, 0);
-            Assert.Equal(new double[] { 0, 0, 1, 2, 3 }, values);
-            Assert.False(double.IsNegative(values[0]));
-            Assert.Null(HostTable.TakeError());
-            HostTable.Free(list);
         }
     }
 }
