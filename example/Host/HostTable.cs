@@ -152,8 +152,15 @@ namespace GarvaLin.Host
         [UnmanagedCallersOnly]
         static void SetError(byte* type, byte* message)
         {
-            PendingError = Utf8Z(type) + ": " + Utf8Z(message);
+            Raise(Utf8Z(type) + ": " + Utf8Z(message));
+        }
+
+        /// <summary>Makes error ("type: message") the pending host error; -1 for a service to return.</summary>
+        static int Raise(string error)
+        {
+            PendingError = error;
             ErrorCount++;
+            return -1;
         }
 
         [UnmanagedCallersOnly]
@@ -192,9 +199,7 @@ namespace GarvaLin.Host
             }
             catch (Exception e)
             {
-                PendingError = "OSError: " + e.Message;
-                ErrorCount++;
-                return -1;
+                return Raise("OSError: " + e.Message);
             }
         }
 
@@ -203,9 +208,7 @@ namespace GarvaLin.Host
         {
             if (Get(id) is ICollection items)
                 return items.Count;
-            PendingError = "TypeError: object has no len()";
-            ErrorCount++;
-            return -1;
+            return Raise("TypeError: object has no len()");
         }
 
         /// <summary>
@@ -222,8 +225,7 @@ namespace GarvaLin.Host
                     *reference = (void*)Add(item);
                 return true;
             }
-            PendingError = "IndexError: list index out of range";
-            ErrorCount++;
+            Raise("IndexError: list index out of range");
             return false;
         }
 
@@ -231,10 +233,7 @@ namespace GarvaLin.Host
         static bool Typed(bool ok)
         {
             if (!ok)
-            {
-                PendingError = "TypeError: list item has the wrong type";
-                ErrorCount++;
-            }
+                Raise("TypeError: list item has the wrong type");
             return ok;
         }
 
