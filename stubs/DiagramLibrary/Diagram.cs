@@ -110,7 +110,8 @@ namespace Aspose.Diagram
         public System.Collections.ArrayList GetDefaultFontDir()
         {
             var folder = FontConfigs.GetFontSources().OfType<FolderFontSource>().FirstOrDefault();
-            return new System.Collections.ArrayList { folder != null ? folder.FolderPath : System.Environment.GetFolderPath(System.Environment.SpecialFolder.Fonts) };
+            var system = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Fonts);
+            return new System.Collections.ArrayList { folder != null ? folder.FolderPath : system.Length > 0 ? system : "/usr/share/fonts" };
         }
 
         private void Load(Stream stream, LoadOptions options)
