@@ -56,7 +56,7 @@ namespace Aspose.WrpGen.Interop
 				case VariantArgKind.Sequence:
 					throw new NotSupportedException("A host list or sequence cannot be taken as a single object.");
 				default:
-					return ((ISiApiStruct)ToNotNullInstance(arg->Value)).Target;
+					return ToStcInstance(arg->Value);
 			}
 		}
 
