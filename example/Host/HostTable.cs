@@ -23,12 +23,6 @@ namespace GarvaLin.Host
 
         public static int ErrorCount { get; private set; }
 
-        /// <summary>A host list: the runtime reads it through the list slots (kind 2).</summary>
-        public sealed class List : ArrayList { public List(ICollection items) : base(items) { } }
-
-        /// <summary>A host sequence: the runtime reads it through the sequence slots (kind 3).</summary>
-        public sealed class Sequence : ArrayList { public Sequence(ICollection items) : base(items) { } }
-
         /// <summary>Builds the service table and hands it to the runtime through its start entry point.</summary>
         public static void Start()
         {
@@ -129,9 +123,9 @@ namespace GarvaLin.Host
         public static VariantArg Obj(nint handle) => new VariantArg { Kind = 0, Value = handle };
 
         /// <summary>A host list (kind 2) or sequence (kind 3) kept in the table.</summary>
-        public static VariantArg ListOf(params object[] items) => new VariantArg { Kind = 2, Value = Add(new List(items)) };
+        public static VariantArg ListOf(params object[] items) => new VariantArg { Kind = 2, Value = Add(new ArrayList(items)) };
 
-        public static VariantArg SequenceOf(params object[] items) => new VariantArg { Kind = 3, Value = Add(new Sequence(items)) };
+        public static VariantArg SequenceOf(params object[] items) => new VariantArg { Kind = 3, Value = Add(new ArrayList(items)) };
 
         /// <summary>A host stream (kind 4): the stream, a MemoryStream say, kept in the table as the host's file-like object.</summary>
         public static VariantArg StreamOf(Stream stream) => new VariantArg { Kind = 4, Value = Add(stream) };

@@ -13,11 +13,10 @@ namespace GarvaLin.Tests
         internal static (nint diagram, nint page, nint shape) Drawing()
         {
             nint diagram = WrpCs_Diagram_E655054E.ctor_000_Diagram();
-            void* page;
-            SiApiCntList_D86D7C46.SqGetItem(WrpCs_Diagram_E655054E.get_Pages(diagram), 0, &page);
-            long id = WrpCs_Page_D86D7C46.call_001_DrawRectangle((nint)page, 1, 2, 2, 1);
-            nint shape = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(WrpCs_Page_D86D7C46.get_Shapes((nint)page), id);
-            return (diagram, (nint)page, shape);
+            nint page = DiagramTests.Page(WrpCs_Diagram_E655054E.get_Pages(diagram), 0);
+            long id = WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, 1, 2, 2, 1);
+            nint shape = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(WrpCs_Page_D86D7C46.get_Shapes(page), id);
+            return (diagram, page, shape);
         }
 
         [Fact]
@@ -33,12 +32,12 @@ namespace GarvaLin.Tests
             nint sameCode = WrpCs_Layout_816DAB9F.get_ShapeFixedCode(WrpCs_Shape_242040B0.get_Layout(shape));
             Assert.Equal((int)ShapeFixedCodeValue.NoMove, WrpCs_ShapeFix_FF05DD86.get_Value(sameCode));
             Assert.Equal(7.5, WrpCs_DoubleVa_ADAC8F44.get_Value(WrpCs_XForm_4D66DE85.get_PinX(WrpCs_Shape_242040B0.get_XForm(shape))));
-            Assert.Equal(7.5, ((Shape)GenericMarshaler.ToObjInstance(shape)).XForm.PinX.Value);
+            Assert.Equal(7.5, S(shape).XForm.PinX.Value);
 
             // A new cell object put in place of the shape's width.
             WrpCs_XForm_4D66DE85.set_Width(WrpCs_Shape_242040B0.get_XForm(shape), WrpCs_DoubleVa_ADAC8F44.ctor_000_DoubleValue(3.25, (int)MeasureConst.Inch));
-            Assert.Equal(3.25, ((Shape)GenericMarshaler.ToObjInstance(shape)).XForm.Width.Value);
-            Assert.Equal(MeasureConst.Inch, ((Shape)GenericMarshaler.ToObjInstance(shape)).XForm.Width.Ufe.Unit);
+            Assert.Equal(3.25, S(shape).XForm.Width.Value);
+            Assert.Equal(MeasureConst.Inch, S(shape).XForm.Width.Ufe.Unit);
 
             // Shape format: the fill colour, a string-valued cell.
             nint fill = WrpCs_Shape_242040B0.get_Fill(shape);

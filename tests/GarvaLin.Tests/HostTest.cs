@@ -15,31 +15,19 @@ namespace GarvaLin.Tests
     /// </summary>
     public abstract unsafe class HostTest
     {
-        static readonly object gate = new object();
-        static bool started;
+        static HostTest() => HostTable.Start();
 
-        protected HostTest()
-        {
-            lock (gate)
-            {
-                if (!started)
-                {
-                    HostTable.Start();
-                    started = true;
-                }
-            }
-            HostTable.TakeError();
-        }
+        protected HostTest() => HostTable.TakeError();
 
         /// <summary>A page's shape list with count rectangles, and a handle to each shape.</summary>
         protected static nint PageShapes(int count, out nint[] items)
         {
             nint page = WrpCs_Page_D86D7C46.ctor_000_Page();
+            nint shapes = WrpCs_Page_D86D7C46.get_Shapes(page);
             items = new nint[count];
             for (int i = 0; i < count; i++)
-                items[i] = GenericMarshaler.FromObjInstance(((Page)GenericMarshaler.ToObjInstance(page)).Shapes.GetShape(
-                    WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, i * 3, 2, 2, 1)));
-            return WrpCs_Page_D86D7C46.get_Shapes(page);
+                items[i] = WrpCs_ShapeCol_AA2CEC7C.call_001_GetShape(shapes, WrpCs_Page_D86D7C46.call_001_DrawRectangle(page, i * 3, 2, 2, 1));
+            return shapes;
         }
 
         protected static Shape S(nint handle) => (Shape)GenericMarshaler.ToObjInstance(handle);

@@ -28,7 +28,7 @@ namespace GarvaLin.Tests
 
             // In one row from the first shape (pin 1,2, width 2): each the widths' halves and the space apart.
             var shapes = ((Page)GenericMarshaler.ToObjInstance(page)).Shapes;
-            Assert.Equal((1.0, 2.0), Pin(shapes.GetShape(((Shape)GenericMarshaler.ToObjInstance(first)).ID)));
+            Assert.Equal((1.0, 2.0), Pin(shapes.GetShape(S(first).ID)));
             Assert.Equal((3.0, 2.0), Pin(shapes.GetShape(second)));
             Assert.Equal((5.5, 2.0), Pin(shapes.GetShape(third)));
             // The connector's end, glued to the second shape's pin, went along with it.
