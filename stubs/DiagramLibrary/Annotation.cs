@@ -13,18 +13,5 @@ namespace Aspose.Diagram
         public DateValue EditDate { get; set; } = new DateValue();
         public StrValue Comment { get; set; } = new StrValue();
         public IntValue LangID { get; set; } = new IntValue();
-        internal Annotation Copy()
-        {
-            var c = (Annotation)MemberwiseClone();
-            c.X = X?.Copy();
-            c.Y = Y?.Copy();
-            c.ReviewerID = ReviewerID?.Copy();
-            c.MarkerIndex = MarkerIndex?.Copy();
-            c.Date = Date?.Copy();
-            c.EditDate = EditDate?.Copy();
-            c.Comment = Comment?.Copy();
-            c.LangID = LangID?.Copy();
-            return c;
-        }
     }
 }

@@ -5,12 +5,5 @@ namespace Aspose.Diagram
     {
         public DoubleValue Width { get; set; } = new DoubleValue();
         public DoubleValue Height { get; set; } = new DoubleValue();
-        internal Bevel Copy()
-        {
-            var c = (Bevel)MemberwiseClone();
-            c.Width = Width?.Copy();
-            c.Height = Height?.Copy();
-            return c;
-        }
     }
 }

@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal BevelLightingType() { }
         public BevelLightingTypeValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal BevelLightingType Copy() { var c = (BevelLightingType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal BevelMaterialType() { }
         public BevelMaterialTypeValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal BevelMaterialType Copy() { var c = (BevelMaterialType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal BevelType() { }
         public BevelTypeValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal BevelType Copy() { var c = (BevelType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

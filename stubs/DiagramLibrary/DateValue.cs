@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal DateValue() { }
         public System.DateTime Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal DateValue Copy() { var c = (DateValue)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal DisplayMode() { }
         public DisplayModeValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal DisplayMode Copy() { var c = (DisplayMode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

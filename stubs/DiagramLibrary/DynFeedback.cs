@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal DynFeedback() { }
         public DynFeedbackValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal DynFeedback Copy() { var c = (DynFeedback)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal GlueType() { }
         public GlueTypeValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal GlueType Copy() { var c = (GlueType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -9,16 +9,5 @@ namespace Aspose.Diagram
         public BoolValue IsSnapTarget { get; set; } = new BoolValue();
         public BoolValue IsTextEditTarget { get; set; } = new BoolValue();
         public BoolValue DontMoveChildren { get; set; } = new BoolValue();
-        internal Group Copy()
-        {
-            var c = (Group)MemberwiseClone();
-            c.SelectMode = SelectMode?.Copy();
-            c.DisplayMode = DisplayMode?.Copy();
-            c.IsDropTarget = IsDropTarget?.Copy();
-            c.IsSnapTarget = IsSnapTarget?.Copy();
-            c.IsTextEditTarget = IsTextEditTarget?.Copy();
-            c.DontMoveChildren = DontMoveChildren?.Copy();
-            return c;
-        }
     }
 }

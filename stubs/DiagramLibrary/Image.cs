@@ -10,17 +10,5 @@ namespace Aspose.Diagram
         public DoubleValue Blur { get; set; } = new DoubleValue();
         public DoubleValue Denoise { get; set; } = new DoubleValue();
         public DoubleValue Transparency { get; set; } = new DoubleValue();
-        internal Image Copy()
-        {
-            var c = (Image)MemberwiseClone();
-            c.Gamma = Gamma?.Copy();
-            c.Contrast = Contrast?.Copy();
-            c.Brightness = Brightness?.Copy();
-            c.Sharpen = Sharpen?.Copy();
-            c.Blur = Blur?.Copy();
-            c.Denoise = Denoise?.Copy();
-            c.Transparency = Transparency?.Copy();
-            return c;
-        }
     }
 }

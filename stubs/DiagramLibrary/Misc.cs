@@ -24,31 +24,5 @@ namespace Aspose.Diagram
         public IntValue LangID { get; set; } = new IntValue();
         public StrValue ShapeKeywords { get; set; } = new StrValue();
         public BoolValue DropOnPageScale { get; set; } = new BoolValue();
-        internal Misc Copy()
-        {
-            var c = (Misc)MemberwiseClone();
-            c.NoObjHandles = NoObjHandles?.Copy();
-            c.NonPrinting = NonPrinting?.Copy();
-            c.NoCtlHandles = NoCtlHandles?.Copy();
-            c.NoAlignBox = NoAlignBox?.Copy();
-            c.UpdateAlignBox = UpdateAlignBox?.Copy();
-            c.HideText = HideText?.Copy();
-            c.DynFeedback = DynFeedback?.Copy();
-            c.GlueType = GlueType?.Copy();
-            c.WalkPreference = WalkPreference?.Copy();
-            c.BegTrigger = BegTrigger?.Copy();
-            c.EndTrigger = EndTrigger?.Copy();
-            c.ObjType = ObjType?.Copy();
-            c.Comment = Comment?.Copy();
-            c.IsDropSource = IsDropSource?.Copy();
-            c.IsReplaceLockShapeData = IsReplaceLockShapeData?.Copy();
-            c.NoLiveDynamics = NoLiveDynamics?.Copy();
-            c.LocalizeMerge = LocalizeMerge?.Copy();
-            c.Calendar = Calendar?.Copy();
-            c.LangID = LangID?.Copy();
-            c.ShapeKeywords = ShapeKeywords?.Copy();
-            c.DropOnPageScale = DropOnPageScale?.Copy();
-            return c;
-        }
     }
 }

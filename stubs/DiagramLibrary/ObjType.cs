@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal ObjType() { }
         public ObjTypeValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal ObjType Copy() { var c = (ObjType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

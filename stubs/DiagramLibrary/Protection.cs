@@ -23,30 +23,5 @@ namespace Aspose.Diagram
         public BoolValue LockFromGroupFormat { get; set; } = new BoolValue();
         public BoolValue LockThemeColors { get; set; } = new BoolValue();
         public BoolValue LockThemeEffects { get; set; } = new BoolValue();
-        internal Protection Copy()
-        {
-            var c = (Protection)MemberwiseClone();
-            c.LockWidth = LockWidth?.Copy();
-            c.LockHeight = LockHeight?.Copy();
-            c.LockMoveX = LockMoveX?.Copy();
-            c.LockMoveY = LockMoveY?.Copy();
-            c.LockAspect = LockAspect?.Copy();
-            c.LockDelete = LockDelete?.Copy();
-            c.LockBegin = LockBegin?.Copy();
-            c.LockEnd = LockEnd?.Copy();
-            c.LockRotate = LockRotate?.Copy();
-            c.LockCrop = LockCrop?.Copy();
-            c.LockVtxEdit = LockVtxEdit?.Copy();
-            c.LockTextEdit = LockTextEdit?.Copy();
-            c.LockFormat = LockFormat?.Copy();
-            c.LockGroup = LockGroup?.Copy();
-            c.LockCalcWH = LockCalcWH?.Copy();
-            c.LockSelect = LockSelect?.Copy();
-            c.LockCustProp = LockCustProp?.Copy();
-            c.LockFromGroupFormat = LockFromGroupFormat?.Copy();
-            c.LockThemeColors = LockThemeColors?.Copy();
-            c.LockThemeEffects = LockThemeEffects?.Copy();
-            return c;
-        }
     }
 }

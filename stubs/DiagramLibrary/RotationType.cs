@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal RotationType() { }
         public RotationTypeValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal RotationType Copy() { var c = (RotationType)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal SelectMode() { }
         public SelectModeValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal SelectMode Copy() { var c = (SelectMode)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

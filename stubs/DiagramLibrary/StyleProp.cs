@@ -7,14 +7,5 @@ namespace Aspose.Diagram
         public BoolValue EnableFillProps { get; set; } = new BoolValue();
         public BoolValue EnableTextProps { get; set; } = new BoolValue();
         public BoolValue HideForApply { get; set; } = new BoolValue();
-        internal StyleProp Copy()
-        {
-            var c = (StyleProp)MemberwiseClone();
-            c.EnableLineProps = EnableLineProps?.Copy();
-            c.EnableFillProps = EnableFillProps?.Copy();
-            c.EnableTextProps = EnableTextProps?.Copy();
-            c.HideForApply = HideForApply?.Copy();
-            return c;
-        }
     }
 }

@@ -23,30 +23,5 @@ namespace Aspose.Diagram
         public DoubleValue RotationYAngle { get; set; } = new DoubleValue();
         public DoubleValue RotationZAngle { get; set; } = new DoubleValue();
         public BoolValue KeepTextFlat { get; set; } = new BoolValue();
-        internal ThreeDFormat Copy()
-        {
-            var c = (ThreeDFormat)MemberwiseClone();
-            c.BevelBottomHeight = BevelBottomHeight?.Copy();
-            c.BevelBottomType = BevelBottomType?.Copy();
-            c.BevelBottomWidth = BevelBottomWidth?.Copy();
-            c.BevelContourColor = BevelContourColor?.Copy();
-            c.BevelContourSize = BevelContourSize?.Copy();
-            c.BevelDepthColor = BevelDepthColor?.Copy();
-            c.BevelDepthSize = BevelDepthSize?.Copy();
-            c.BevelLightingAngle = BevelLightingAngle?.Copy();
-            c.BevelLightingType = BevelLightingType?.Copy();
-            c.BevelMaterialType = BevelMaterialType?.Copy();
-            c.BevelTopHeight = BevelTopHeight?.Copy();
-            c.BevelTopWidth = BevelTopWidth?.Copy();
-            c.BevelTopType = BevelTopType?.Copy();
-            c.DistanceFromGround = DistanceFromGround?.Copy();
-            c.Perspective = Perspective?.Copy();
-            c.RotationType = RotationType?.Copy();
-            c.RotationXAngle = RotationXAngle?.Copy();
-            c.RotationYAngle = RotationYAngle?.Copy();
-            c.RotationZAngle = RotationZAngle?.Copy();
-            c.KeepTextFlat = KeepTextFlat?.Copy();
-            return c;
-        }
     }
 }

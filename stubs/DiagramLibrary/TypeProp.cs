@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal TypeProp() { }
         public TypePropValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal TypeProp Copy() { var c = (TypeProp)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }

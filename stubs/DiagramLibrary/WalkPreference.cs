@@ -7,6 +7,5 @@ namespace Aspose.Diagram
         internal WalkPreference() { }
         public WalkPreferenceValue Value { get; set; }
         public UnitFormulaErr Ufe { get; set; } = new UnitFormulaErr();
-        internal WalkPreference Copy() { var c = (WalkPreference)MemberwiseClone(); c.Ufe = Ufe?.Copy(); return c; }
     }
 }
