@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class ActCollection : Aspose.Diagram.Collection<Aspose.Diagram.Act>
     {
-        public new int Add(Aspose.Diagram.Act item) { base.Add(item); return Count - 1; }
         public Aspose.Diagram.Act GetAct(int id) { return Find(a => a.ID == id); }
     }
 }

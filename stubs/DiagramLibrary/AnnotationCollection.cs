@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class AnnotationCollection : Aspose.Diagram.Collection<Aspose.Diagram.Annotation>
     {
-        public new int Add(Aspose.Diagram.Annotation item) { base.Add(item); return Count - 1; }
     }
 }

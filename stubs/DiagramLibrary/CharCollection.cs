@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class CharCollection : Aspose.Diagram.Collection<Aspose.Diagram.Char>
     {
-        public new int Add(Aspose.Diagram.Char item) { base.Add(item); return Count - 1; }
         public Aspose.Diagram.Char GetChar(int ix) { return Find(c => c.IX == ix); }
     }
 }

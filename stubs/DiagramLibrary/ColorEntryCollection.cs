@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class ColorEntryCollection : Aspose.Diagram.Collection<Aspose.Diagram.ColorEntry>
     {
-        public new int Add(Aspose.Diagram.ColorEntry item) { base.Add(item); return Count - 1; }
     }
 }

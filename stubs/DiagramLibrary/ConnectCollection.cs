@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class ConnectCollection : Aspose.Diagram.Collection<Aspose.Diagram.Connect>
     {
-        public new int Add(Aspose.Diagram.Connect item) { base.Add(item); return Count - 1; }
     }
 }

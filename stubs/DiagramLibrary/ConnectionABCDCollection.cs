@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class ConnectionABCDCollection : Aspose.Diagram.Collection<Aspose.Diagram.ConnectionABCD>
     {
-        public new int Add(Aspose.Diagram.ConnectionABCD item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class ConnectionCollection : Aspose.Diagram.Collection<Aspose.Diagram.Connection>
     {
-        public new int Add(Aspose.Diagram.Connection item) { base.Add(item); return Count - 1; }
     }
 }

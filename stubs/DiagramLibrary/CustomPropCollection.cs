@@ -4,6 +4,5 @@ namespace Aspose.Diagram
     public class CustomPropCollection : Aspose.Diagram.Collection<Aspose.Diagram.CustomProp>
     {
         public CustomPropCollection() { }
-        public new int Add(Aspose.Diagram.CustomProp item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class DataConnectionCollection : Aspose.Diagram.Collection<Aspose.Diagram.DataConnection>
     {
-        public new int Add(Aspose.Diagram.DataConnection item) { base.Add(item); return Count - 1; }
         public Aspose.Diagram.DataConnection GetDataConnection(uint id) { return Find(c => c.ID == id); }
         public uint NextID { get; set; }
     }

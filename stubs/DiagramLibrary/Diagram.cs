@@ -91,11 +91,15 @@ namespace Aspose.Diagram
 
         // Hidden information, as bits of RemoveHiddenInformation: 1 = author data in the document
         // properties (Creator, Manager, Company), 2 = masters no shape uses, 4 = style sheets no shape uses.
-        public bool HasHiddenInfo() { return HiddenInfo() != 0; }
+        public bool HasHiddenInfo()
+        {
+            return !string.IsNullOrEmpty(DocumentProps.Creator) || !string.IsNullOrEmpty(DocumentProps.Manager) || !string.IsNullOrEmpty(DocumentProps.Company)
+                || Masters.Any(IsUnused) || GetUnusedStyles().Length > 0;
+        }
         public void RemoveHiddenInformation(int items)
         {
             if ((items & 1) != 0) { DocumentProps.Creator = null; DocumentProps.Manager = null; DocumentProps.Company = null; }
-            if ((items & 2) != 0) Masters.RemoveAll(m => !AllShapes().Any(s => s.Master == m));
+            if ((items & 2) != 0) Masters.RemoveAll(IsUnused);
             if ((items & 4) != 0) foreach (var s in GetUnusedStyles()) StyleSheets.Remove(s);
         }
 
@@ -133,14 +137,7 @@ namespace Aspose.Diagram
             if (monitor != null && monitor.IsInterruptionRequested) throw new DiagramException("The operation was interrupted.");
         }
 
-        private int HiddenInfo()
-        {
-            int items = 0;
-            if (!string.IsNullOrEmpty(DocumentProps.Creator) || !string.IsNullOrEmpty(DocumentProps.Manager) || !string.IsNullOrEmpty(DocumentProps.Company)) items |= 1;
-            if (Masters.Any(m => !AllShapes().Any(s => s.Master == m))) items |= 2;
-            if (GetUnusedStyles().Length > 0) items |= 4;
-            return items;
-        }
+        private bool IsUnused(Master m) { return !AllShapes().Any(s => s.Master == m); }
 
         private IEnumerable<Shape> AllShapes() { return Pages.SelectMany(p => p.Shapes.All()); }
 

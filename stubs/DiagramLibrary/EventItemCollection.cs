@@ -4,6 +4,5 @@ namespace Aspose.Diagram
     public class EventItemCollection : Aspose.Diagram.Collection<Aspose.Diagram.EventItem>
     {
         public EventItemCollection() { }
-        public new int Add(Aspose.Diagram.EventItem item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class FieldCollection : Aspose.Diagram.Collection<Aspose.Diagram.Field>
     {
-        public new int Add(Aspose.Diagram.Field item) { base.Add(item); return Count - 1; }
     }
 }

@@ -4,6 +4,5 @@ namespace Aspose.Diagram
     public class FloatPointNumCollection : Aspose.Diagram.Collection<double>
     {
         public FloatPointNumCollection() { }
-        public new int Add(double item) { base.Add(item); return Count - 1; }
     }
 }

@@ -4,7 +4,6 @@ namespace Aspose.Diagram
     public class FontCollection : Aspose.Diagram.Collection<Aspose.Diagram.Font>
     {
         public FontCollection() { }
-        public new int Add(Aspose.Diagram.Font item) { base.Add(item); return Count - 1; }
         public Aspose.Diagram.Font GetFont(int id) { return Find(f => f.ID == id); }
     }
 }

@@ -5,7 +5,6 @@ namespace Aspose.Diagram
 {
     public class FormatTxtCollection : Aspose.Diagram.Collection<Aspose.Diagram.FormatTxt>
     {
-        public new int Add(Aspose.Diagram.FormatTxt item) { base.Add(item); return Count - 1; }
         // Replaces the runs by one Txt run holding the whole text.
         public void SetWholeText(string text) { Clear(); Add(new Aspose.Diagram.Txt(text)); }
         // The text of all runs, in order (a Txt run gives its own Value).

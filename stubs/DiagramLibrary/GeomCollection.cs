@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class GeomCollection : Aspose.Diagram.Collection<Aspose.Diagram.Geom>
     {
-        public new int Add(Aspose.Diagram.Geom item) { base.Add(item); return Count - 1; }
     }
 }

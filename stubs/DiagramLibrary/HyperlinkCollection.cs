@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class HyperlinkCollection : Aspose.Diagram.Collection<Aspose.Diagram.Hyperlink>
     {
-        public new int Add(Aspose.Diagram.Hyperlink item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class IssueCollection : Aspose.Diagram.Collection<Aspose.Diagram.Issue>
     {
-        public new int Add(Aspose.Diagram.Issue item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class LayerCollection : Aspose.Diagram.Collection<Aspose.Diagram.Layer>
     {
-        public new int Add(Aspose.Diagram.Layer item) { base.Add(item); return Count - 1; }
     }
 }

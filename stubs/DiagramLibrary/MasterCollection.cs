@@ -6,12 +6,6 @@ namespace Aspose.Diagram
     // Masters are found by id or by name. Their relationship ids are "rId1".."rIdN" in list order.
     public class MasterCollection : Aspose.Diagram.Collection<Aspose.Diagram.Master>
     {
-        public new int Add(Master master)
-        {
-            base.Add(master);
-            Link(master);
-            return Count - 1;
-        }
         // Gives the master a free id if its id is taken.
         protected override void Link(Master master)
         {

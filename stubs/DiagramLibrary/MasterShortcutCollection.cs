@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class MasterShortcutCollection : Aspose.Diagram.Collection<Aspose.Diagram.MasterShortcut>
     {
-        public new int Add(Aspose.Diagram.MasterShortcut item) { base.Add(item); return Count - 1; }
     }
 }

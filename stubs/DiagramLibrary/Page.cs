@@ -123,7 +123,8 @@ namespace Aspose.Diagram
             shape.OneD = true;
             shape.XForm1D.BeginX.Value = beginX; shape.XForm1D.BeginY.Value = beginY;
             shape.XForm1D.EndX.Value = endX; shape.XForm1D.EndY.Value = endY;
-            AddGeometry(shape, new[] { (beginX, beginY), (endX, endY) }.Select(p => (p.Item1 - shape.Box().left, p.Item2 - shape.Box().bottom)));
+            var box = shape.Box();
+            AddGeometry(shape, new[] { (beginX, beginY), (endX, endY) }.Select(p => (p.Item1 - box.left, p.Item2 - box.bottom)));
             return shape.ID;
         }
         public long DrawLine(double pinX, double pinY, double width, double height, double[] xy) { return Draw("Line", pinX, pinY, width, height, Pairs(xy)); }

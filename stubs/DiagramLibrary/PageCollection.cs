@@ -10,13 +10,6 @@ namespace Aspose.Diagram
         public Page GetPage(int id) { return Find(p => p.ID == id); }
         public Page GetPage(string name) { return name == null ? null : Find(p => p.Name == name || p.NameU == name); }
 
-        public new int Add(Page page)
-        {
-            base.Add(page);
-            Link(page);
-            return Count - 1;
-        }
-
         // Gives the page a free id if its id is taken, and links it and its shapes to the document.
         protected override void Link(Page page)
         {

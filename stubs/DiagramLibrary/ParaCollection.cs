@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class ParaCollection : Aspose.Diagram.Collection<Aspose.Diagram.Para>
     {
-        public new int Add(Aspose.Diagram.Para item) { base.Add(item); return Count - 1; }
         public Aspose.Diagram.Para GetPara(int ix) { return Find(p => p.IX == ix); }
     }
 }

@@ -5,6 +5,5 @@ namespace Aspose.Diagram
     {
         public Aspose.Diagram.Prop GetProp(int id) { return Find(p => p.ID == id); }
         public Aspose.Diagram.Prop GetProp(string name) { return Find(p => p.Name == name || p.NameU == name); }
-        public new int Add(Aspose.Diagram.Prop item) { base.Add(item); return Count - 1; }
     }
 }

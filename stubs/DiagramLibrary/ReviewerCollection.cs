@@ -5,6 +5,5 @@ namespace Aspose.Diagram
     {
         public Aspose.Diagram.Reviewer GetReviewer(int ix) { return Find(r => r.IX == ix); }
         public Aspose.Diagram.Reviewer GetReviewer(string name) { return Find(r => r.Name == name); }
-        public new int Add(Aspose.Diagram.Reviewer item) { base.Add(item); return Count - 1; }
     }
 }

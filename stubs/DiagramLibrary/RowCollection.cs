@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class RowCollection : Aspose.Diagram.Collection<Aspose.Diagram.Row>
     {
-        public new int Add(Aspose.Diagram.Row item) { base.Add(item); return Count - 1; }
     }
 }

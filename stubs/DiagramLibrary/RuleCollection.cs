@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class RuleCollection : Aspose.Diagram.Collection<Aspose.Diagram.Rule>
     {
-        public new int Add(Aspose.Diagram.Rule item) { base.Add(item); return Count - 1; }
     }
 }

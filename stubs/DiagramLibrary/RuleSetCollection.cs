@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class RuleSetCollection : Aspose.Diagram.Collection<Aspose.Diagram.RuleSet>
     {
-        public new int Add(Aspose.Diagram.RuleSet item) { base.Add(item); return Count - 1; }
     }
 }

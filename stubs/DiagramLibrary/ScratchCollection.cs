@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class ScratchCollection : Aspose.Diagram.Collection<Aspose.Diagram.Scratch>
     {
-        public new int Add(Aspose.Diagram.Scratch item) { base.Add(item); return Count - 1; }
     }
 }

@@ -16,14 +16,7 @@ namespace Aspose.Diagram
         public Shape GetShapeIncludingChild(string name) { return name == null ? null : All().FirstOrDefault(s => s.Name == name || s.NameU == name); }
         public Shape GetShapeIncludingChild(int id) { return All().FirstOrDefault(s => s.ID == id); }
 
-        // Adds the shape, gives it a free id if it has none or its id is taken, and links it to its page and parent.
-        public new int Add(Shape shape)
-        {
-            base.Add(shape);
-            Link(shape);
-            return Count - 1;
-        }
-
+        // Gives an added shape a free id if it has none or its id is taken, and links it to its page and parent.
         protected override void Link(Shape shape)
         {
             if (shape.ID <= 0 || Root().All().Any(s => s != shape && s.ID == shape.ID)) shape.ID = NextId();

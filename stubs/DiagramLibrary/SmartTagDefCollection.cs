@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class SmartTagDefCollection : Aspose.Diagram.Collection<Aspose.Diagram.SmartTagDef>
     {
-        public new int Add(Aspose.Diagram.SmartTagDef item) { base.Add(item); return Count - 1; }
     }
 }

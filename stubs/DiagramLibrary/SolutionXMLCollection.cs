@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class SolutionXMLCollection : Aspose.Diagram.Collection<Aspose.Diagram.SolutionXML>
     {
-        public new int Add(Aspose.Diagram.SolutionXML item) { base.Add(item); return Count - 1; }
     }
 }

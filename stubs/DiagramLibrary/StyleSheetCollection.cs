@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class StyleSheetCollection : Aspose.Diagram.Collection<Aspose.Diagram.StyleSheet>
     {
-        public new int Add(Aspose.Diagram.StyleSheet item) { base.Add(item); return Count - 1; }
         public Aspose.Diagram.StyleSheet GetStyleSheet(int id) { return Find(s => s.ID == id); }
     }
 }

@@ -3,7 +3,6 @@ namespace Aspose.Diagram
 {
     public class TabCollection : Aspose.Diagram.Collection<Aspose.Diagram.Tab>
     {
-        public new int Add(Aspose.Diagram.Tab item) { base.Add(item); return Count - 1; }
         public int IX { get; set; }
     }
 }

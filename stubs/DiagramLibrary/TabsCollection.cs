@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class TabsCollection : Aspose.Diagram.Collection<Aspose.Diagram.TabCollection>
     {
-        public new int Add(Aspose.Diagram.TabCollection item) { base.Add(item); return Count - 1; }
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Diagram
 {
     public class TextCollection : Aspose.Diagram.Collection<Aspose.Diagram.Text>
     {
-        public new int Add(Aspose.Diagram.Text item) { base.Add(item); return Count - 1; }
     }
 }

@@ -5,6 +5,5 @@ namespace Aspose.Diagram
     {
         public Aspose.Diagram.User GetUser(string name) { return Find(u => u.Name == name || u.NameU == name); }
         public Aspose.Diagram.User GetUser(int id) { return Find(u => u.ID == id); }
-        public new int Add(Aspose.Diagram.User item) { base.Add(item); return Count - 1; }
     }
 }

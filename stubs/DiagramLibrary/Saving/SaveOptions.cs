@@ -26,7 +26,6 @@ namespace Aspose.Diagram.Saving
                     options = new ImageSaveOptions(format); break;
                 default: options = new DiagramSaveOptions(format); break;
             }
-            options.SaveFormat = format;
             return options;
         }
     }
