@@ -334,8 +334,8 @@ namespace Aspose.WrpGen.Generic
                 // -9 becomes 0.
                 if (start < 0) { start += target.Count; if (start < 0) start = 0; }
                 if (hasEnd == 0) end = target.Count;
-                // A negative end has Count+1 added. With Count 5, an end of -1 becomes 5.
-                if (end < 0) end += target.Count + 1;
+                // A negative end has Count added. With Count 5, an end of -1 becomes 4.
+                if (end < 0) end += target.Count;
                 if (end > target.Count) end = target.Count;
                 var value = (Aspose.Diagram.Connection)GenericMarshaler.ToObjInstance(iarg_0);;
                 // When the range is the whole list, IList.IndexOf does the search instead of the
