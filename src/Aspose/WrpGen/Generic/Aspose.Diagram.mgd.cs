@@ -408,8 +408,8 @@ namespace Aspose.WrpGen.Generic
                 // becomes 3 and start -9 becomes 0.
                 if(start < 0) { start += list.Count; if(start < 0) start = 0; }
                 if(hasEnd == 0) end = list.Count;
-                // A negative end has Count + 1 added to it. With Count 5, end -1 becomes 5.
-                if(end < 0) { end += list.Count + 1; }
+                // A negative end has Count added to it. With Count 5, end -1 becomes 4.
+                if(end < 0) { end += list.Count; }
                 if(end > list.Count) end = list.Count;
                 global::Aspose.Diagram.Ellipse value = (global::Aspose.Diagram.Ellipse)Interop.GenericMarshaler.ToObjInstance(arg_0);
                 // When the range covers the whole list, the list's own IndexOf is used instead of
@@ -791,8 +791,8 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<global::Aspose.Diagram.Coordinate>)hnd.Target;
                 if(start < 0) { start += list.Count; if(start < 0) start = 0; }
                 if(hasEnd == 0) end = list.Count;
-                // A negative end has Count + 1 added to it. With Count 5, end -1 becomes 5.
-                if(end < 0) { end += list.Count + 1; }
+                // A negative end has Count added to it. With Count 5, end -1 becomes 4.
+                if(end < 0) { end += list.Count; }
                 if(end > list.Count) end = list.Count;
                 global::Aspose.Diagram.Coordinate value = (global::Aspose.Diagram.Coordinate)Interop.GenericMarshaler.ToObjInstance(arg_0);
                 if(start == 0 && end == list.Count) return list.IndexOf(value);
