@@ -400,8 +400,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Negative bounds count from the end, and start is clamped at 0. The end bound adds Count
-        /// + 1, so with Count 5 an end of -1 becomes 5, not 4. When the range is the whole list,
+        /// Negative bounds count from the end, and start is clamped at 0. The end bound adds Count,
+        /// so with Count 5 an end of -1 becomes 4. When the range is the whole list,
         /// the list's own IndexOf is used. A return of -1 means either not found or an error.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
@@ -420,7 +420,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
