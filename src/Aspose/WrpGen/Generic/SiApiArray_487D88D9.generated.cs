@@ -305,8 +305,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length+1: end -1 on length 5 becomes 5.
-                    end += tp.Length + 1;
+                    // A negative end counts from the end: end -1 on length 5 becomes 4.
+                    end += tp.Length;
                 }
 
                 // Ends past the array are clamped so the searched range stays inside it.
