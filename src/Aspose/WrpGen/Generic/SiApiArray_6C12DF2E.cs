@@ -240,8 +240,8 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// Python-style index search. A negative start counts from the end and is clamped to 0;
-		/// without an end the whole array is searched. A negative end adds Length+1, e.g. Length 5
-		/// and end -1 give 5. Returns -1 when the range is empty or nothing is found.
+		/// without an end the whole array is searched. A negative end adds Length, e.g. Length 5
+		/// and end -1 give 4. Returns -1 when the range is empty or nothing is found.
 		/// </summary>
 		[UnmanagedCallersOnly]
 		public static int IndexBy(System.IntPtr listPtr, int hasStart, int start, int hasEnd, int end, System.IntPtr iarg_0)
@@ -259,7 +259,7 @@ namespace Aspose.WrpGen.Generic
 					end = arr.Length;
 				}
 				if (end < 0) {
-					end += arr.Length + 1;
+					end += arr.Length;
 				}
 				if (end > arr.Length) {
 					end = arr.Length;
