@@ -330,11 +330,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = t0.Length;
                 }
-                // Negative end adds length+1, so with length 5, end=-1 becomes 5. A start beyond
+                // Negative end adds length, so with length 5, end=-1 becomes 4. A start beyond
                 // the length gives an empty range, which returns -1.
                 if (end < 0)
                 {
-                    end += t0.Length + 1;
+                    end += t0.Length;
                 }
                 if (end > t0.Length)
                 {
