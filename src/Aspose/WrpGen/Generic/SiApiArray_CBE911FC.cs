@@ -280,7 +280,7 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) { start = 0; }
                 }
                 if (hasEnd == 0) { end = arr.Length; }
-                else if (end < 0) { end += arr.Length + 1; }
+                else if (end < 0) { end += arr.Length; }
                 if (end > arr.Length) { end = arr.Length; }
                 // An empty or inverted range skips the search, because Array.IndexOf would reject
                 // a negative count.
