@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					end += arr.Length + 1;
+					end += arr.Length;
 				}
 
 				// An end past the array is clamped to its length.
