@@ -319,10 +319,10 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = obj.Count;
 				}
-				// With 5 items, an end of -2 becomes 4.
+				// With 5 items, an end of -2 becomes 3.
 				if ( end < 0)
 				{
-					end += obj.Count + 1;
+					end += obj.Count;
 				}
 				if (end > obj.Count) end = obj.Count;
 
@@ -720,10 +720,10 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = obj.Count;
 				}
-				// A negative end has Count+1 added. With 5 items, an end of -1 becomes 5.
+				// A negative end has Count added. With 5 items, an end of -1 becomes 4.
 				if ( end < 0)
 				{
-					end += obj.Count + 1;
+					end += obj.Count;
 				}
 				if (end > obj.Count) end = obj.Count;
 
