@@ -538,7 +538,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // The end is capped at Count, so the loop never reads past the list.
                 if (end > list.Count)
@@ -1088,7 +1088,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // The end is capped at Count. A full range uses IList.IndexOf, and a sub-range
                 // uses the default comparer.
