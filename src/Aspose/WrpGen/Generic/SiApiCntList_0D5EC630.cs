@@ -305,9 +305,9 @@ namespace Aspose.WrpGen.Generic {
                 }
                 if (hasEnd == 0) end = refList.Count;
                 if (end < 0) {
-                    // A negative end is shifted by Count+1 rather than Count, so on 5 items an end
-                    // of -1 becomes 5.
-                    end += refList.Count + 1;
+                    // A negative end is shifted by Count, so on 5 items an end
+                    // of -1 becomes 4.
+                    end += refList.Count;
                 }
                 if (end > refList.Count) end = refList.Count;
                 GradientStop exptVal = (GradientStop)GenericMarshaler.ToObjInstance(arg_0);
