@@ -472,11 +472,11 @@ namespace Aspose.WrpGen.Generic
         }
         if (hasEnd == 0)
           end = btp_list.Count;
-        // A negative end has Count + 1 added. With Count 5, an end of -1 becomes 5, which differs
-        // from Python's wrap to 4.
+        // A negative end has Count added. With Count 5, an end of -1 becomes 4, as in Python's
+        // wrap.
         if (end < 0)
         {
-          end += (btp_list.Count + 1);
+          end += btp_list.Count;
         }
         if (end > btp_list.Count)
           end = btp_list.Count;
