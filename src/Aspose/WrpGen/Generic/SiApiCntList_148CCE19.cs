@@ -440,10 +440,10 @@ namespace Aspose.WrpGen.Generic
         }
         if (hasEnd == 0)
           end = btp_list.Count;
-        // Adds Count + 1. With Count 4, an end of -2 becomes 3.
+        // Adds Count. With Count 4, an end of -2 becomes 2.
         if (end < 0)
         {
-          end += (btp_list.Count + 1);
+          end += btp_list.Count;
         }
         if (end > btp_list.Count)
           end = btp_list.Count;
