@@ -446,9 +446,9 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				if (end < 0)
 				{
-					// A negative end is offset by Count plus one, so -1 maps to Count. With Count
-					// 5, end -2 becomes 4.
-					end += list.Count + 1;
+					// A negative end counts from the end, so -1 maps to Count minus one. With Count
+					// 5, end -2 becomes 3.
+					end += list.Count;
 
 				}
 
