@@ -402,8 +402,8 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// hasStart is never read. A negative end has Count + 1 added, so with Count 4 an end of -2
-		/// becomes 3. Returns -1 both when the item is not found and on error.
+		/// hasStart is never read. A negative end has Count added, so with Count 4 an end of -2
+		/// becomes 2. Returns -1 both when the item is not found and on error.
 		/// </summary>
 		public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
 		{
@@ -425,7 +425,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 
 				if (end > list.Count)
