@@ -522,11 +522,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = instance.Count;
                 }
-                // A negative end has Count + 1 added, not Count. With Count 5, end -1 becomes 5
-                // and end -2 becomes 4.
+                // A negative end has Count added. With Count 5, end -1 becomes 4
+                // and end -2 becomes 3.
                 if(end < 0) 
                 {
-                    end += instance.Count + 1;
+                    end += instance.Count;
                 }
                 if(end > instance.Count) 
                 {
