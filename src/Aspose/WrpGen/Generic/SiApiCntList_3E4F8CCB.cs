@@ -489,10 +489,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = instance.Count;
                 }
-                // A negative end is offset by Count + 1. With Count 4, end -1 becomes 4.
+                // A negative end is offset by Count. With Count 4, end -1 becomes 3.
                 if(end < 0) 
                 {
-                    end += instance.Count + 1;
+                    end += instance.Count;
                 }
                 if(end > instance.Count) 
                 {
