@@ -484,7 +484,7 @@ public static class SiApiCntList_407031AB
 	/// <summary>
 	/// Python index(value, start, end). hasStart is not read, and a negative start wraps once and
 	/// clamps at 0. An end with hasEnd 0 means the whole list. A negative end is mapped to Count +
-	/// 1 + end, so with Count 5, -1 gives 5. Returns -1 when the value is not found.
+	/// end, so with Count 5, -1 gives 4. Returns -1 when the value is not found.
 	/// </summary>
 	public unsafe static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
 	{
@@ -506,7 +506,7 @@ public static class SiApiCntList_407031AB
 			}
 			if (end < 0)
 			{
-				end = list.Count + 1 + end;
+				end = list.Count + end;
 			}
 			if (end > list.Count)
 			{
