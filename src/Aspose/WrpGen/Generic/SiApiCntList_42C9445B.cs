@@ -479,8 +479,8 @@ public static class SiApiCntList_42C9445B
 
 	/// <summary>
 	/// Python index(value, start, end). hasStart is not read, and a negative start wraps and clamps
-	/// to 0. An end with hasEnd 0 covers the whole list. A negative end becomes Count + 1 + end, so
-	/// with Count 4, -2 gives 3. Returns -1 when the value is not found.
+	/// to 0. An end with hasEnd 0 covers the whole list. A negative end becomes Count + end, so
+	/// with Count 4, -2 gives 2. Returns -1 when the value is not found.
 	/// </summary>
 	public unsafe static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
 	{
@@ -502,7 +502,7 @@ public static class SiApiCntList_42C9445B
 			}
 			if (end < 0)
 			{
-				end = list.Count + 1 + end;
+				end = list.Count + end;
 			}
 			if (end > list.Count)
 			{
