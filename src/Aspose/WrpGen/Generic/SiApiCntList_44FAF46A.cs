@@ -339,8 +339,8 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
 		}
 		if(hasEnd == 0) end = self.Count;
 		if(end < 0) {
-			// A negative end has Count+1 added, so with Count 5 an end of -1 becomes 5, not 4.
-			end += self.Count + 1;
+			// A negative end has Count added, so with Count 5 an end of -1 becomes 4.
+			end += self.Count;
 		}
 		if(end > self.Count) end = self.Count;
 		
