@@ -320,8 +320,8 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
 		}
 		if(hasEnd == 0) end = self.Count;
 		if(end < 0) {
-			// Count+1 is added to a negative end, so -1 with Count 5 gives 5.
-			end += self.Count + 1;
+			// Count is added to a negative end, so -1 with Count 5 gives 4.
+			end += self.Count;
 		}
 		if(end > self.Count) end = self.Count;
 		
