@@ -289,12 +289,12 @@ namespace Aspose.WrpGen.Generic
         try
         {
             System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr); IList<Aspose.Diagram.Field> itemProtoList = (IList<Aspose.Diagram.Field>)gch.Target;
-            // Negative start and end are counted from the end. End gets an extra +1, so with Count
-            // 5 an end of -1 becomes 5, not 4. A negative end is not clamped at 0, so the search
+            // Negative start and end are counted from the end, so with Count 5 an end of -1
+            // becomes 4. A negative end is not clamped at 0, so the search
             // range can be empty.
             if (start < 0) { start += itemProtoList.Count; if (start < 0) start = 0; }
             if (hasEnd == 0) end = itemProtoList.Count;
-            if (end < 0) { end += itemProtoList.Count + 1; }
+            if (end < 0) { end += itemProtoList.Count; }
             if (end > itemProtoList.Count) end = itemProtoList.Count;
 
             Aspose.Diagram.Field item = (Aspose.Diagram.Field)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
