@@ -452,11 +452,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is wrapped with Count+1, so with Count 5, end -1 becomes 5 and
-                // includes the last item.
+                // A negative end counts from the end, so with Count 5, end -1 becomes 4 and
+                // excludes the last item.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) 
                     end = list.Count;
