@@ -407,10 +407,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is offset by Count+1; with Count 4, -1 becomes 4.
+                // A negative end is offset by Count; with Count 4, -1 becomes 3.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) 
                     end = list.Count;
