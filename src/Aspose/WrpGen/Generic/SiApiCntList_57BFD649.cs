@@ -518,10 +518,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = __m_list.Count;
                 }
-                // A negative end is shifted by Count+1: with Count 5, -1 becomes 5.
+                // A negative end counts from the end: with Count 5, -1 becomes 4.
                 if (end < 0)
                 {
-                    end += __m_list.Count + 1;
+                    end += __m_list.Count;
                 }
                 if (end > __m_list.Count)
                 {
