@@ -321,8 +321,8 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				if (end < 0)
 				{
-					// A negative end is offset by Count+1. With Count 4, an end of -2 becomes 3.
-					end += list.Count + 1;
+					// A negative end counts from the end. With Count 4, an end of -2 becomes 2.
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;
