@@ -500,11 +500,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count plus one. With 5 items, an end of -2 becomes
-                // 4.
+                // A negative end is shifted by Count. With 5 items, an end of -2 becomes
+                // 3.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
