@@ -497,10 +497,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end gains Count plus one. With 6 items, an end of -3 becomes 4.
+                // A negative end counts from the end. With 6 items, an end of -3 becomes 3.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
