@@ -431,7 +431,7 @@ namespace Aspose.WrpGen.Generic
         // gives 0.
         if (start < 0) { start += list.Count; if (start < 0) start = 0; }
         if (hasEnd == 0) end = list.Count;
-        if (end < 0) { end += list.Count + 1; }
+        if (end < 0) { end += list.Count; }
         if (end > list.Count) end = list.Count;
 
         Aspose.Diagram.RelationShape value = (Aspose.Diagram.RelationShape)GenericMarshaler.ToObjInstance(arg_0);
