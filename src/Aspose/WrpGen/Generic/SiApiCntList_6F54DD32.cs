@@ -418,7 +418,7 @@ namespace Aspose.WrpGen.Generic
         // A negative start wraps once and is then clamped to 0, so with Count 5, -2 gives 3.
         if (start < 0) { start += list.Count; if (start < 0) start = 0; }
         if (hasEnd == 0) end = list.Count;
-        if (end < 0) { end += list.Count + 1; }
+        if (end < 0) { end += list.Count; }
         if (end > list.Count) end = list.Count;
 
         Aspose.Diagram.Master value = (Aspose.Diagram.Master)GenericMarshaler.ToObjInstance(arg_0);
