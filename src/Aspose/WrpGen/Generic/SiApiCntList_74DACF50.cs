@@ -443,8 +443,8 @@ namespace Aspose.WrpGen.Generic
 
 				if(end < 0)
 				{
-					// A negative end adds Count+1, so with Count 5, -1 becomes 5 and -3 becomes 3.
-					end += list.Count + 1;
+					// A negative end adds Count, so with Count 5, -1 becomes 4 and -3 becomes 2.
+					end += list.Count;
 				}
 
 				if(end > list.Count)
