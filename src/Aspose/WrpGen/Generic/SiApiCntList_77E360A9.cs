@@ -360,9 +360,9 @@ namespace Aspose.WrpGen.Generic {
                 }
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0) {
-                    // A negative end gets Count + 1 added, not Count. With Count 5, -1 becomes 5,
-                    // the same as no end.
-                    end += list.Count + 1;
+                    // A negative end gets Count added. With Count 5, -1 becomes 4, so the last
+                    // element is excluded.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 var item = (SiApiNS.RelQuadBezTo)GenericMarshaler.ToObjInstance(arg_0);
