@@ -717,10 +717,10 @@ namespace Aspose.WrpGen.Generic
                 // hasStart is not read. Start is always taken from its value.
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end is shifted by Count+1. For Count 5, end -1 becomes 5 and end -6
-                // becomes 0.
+                // A negative end counts from the end. For Count 5, end -1 becomes 4 and end -6
+                // becomes -1, which searches nothing.
                 if (end< 0)
-                    end = end + list.Count + 1;
+                    end = end + list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 value = (Aspose.Diagram.SplineStart)GenericMarshaler.ToObjInstance(arg_0);
