@@ -482,8 +482,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is shifted by Count + 1; with 5 items, end -1 becomes 5.
-					end += list.Count + 1;
+					// A negative end is shifted by Count; with 5 items, end -1 becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
