@@ -421,8 +421,8 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		 /// <summary>
-		 /// start is normalized even when hasStart is 0. A negative end gets Count+1 added, so -1
-		 /// with 5 items becomes 5, and end is capped at Count. Returns -1 when the key is not
+		 /// start is normalized even when hasStart is 0. A negative end gets Count added, so -1
+		 /// with 5 items becomes 4, and end is capped at Count. Returns -1 when the key is not
 		 /// found or on failure.
 		 /// </summary>
 		 public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
@@ -440,7 +440,7 @@ namespace Aspose.WrpGen.Generic
 					end = seq.Count;
 				if (end < 0)
 				{
-					end += seq.Count + 1;
+					end += seq.Count;
 				}
 				if (end > seq.Count)
 					end = seq.Count;
