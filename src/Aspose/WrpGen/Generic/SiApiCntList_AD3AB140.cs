@@ -502,9 +502,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is offset by Count + 1. With Count 5, end -1 becomes 5, which
-                    // is the whole list.
-                    end += list.Count + 1;
+                    // A negative end is offset by Count. With Count 5, end -1 becomes 4, which
+                    // leaves out the last element.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
