@@ -645,8 +645,8 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					// A negative end is wrapped with Count+1, so with Count 5, end -1 becomes 5.
-					end += wId.Count + 1;
+					// A negative end is wrapped with Count, so with Count 5, end -1 becomes 4.
+					end += wId.Count;
 				}
 
 				if (end > wId.Count)
