@@ -607,7 +607,7 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// Bounds follow Python's list.index. A negative start is wrapped and clamped to 0, and a
-		/// negative end is wrapped by Count+1, so with Count 5, end -1 becomes 5. Returns -1 when
+		/// negative end is wrapped by Count, so with Count 5, end -1 becomes 4. Returns -1 when
 		/// there is no match or an exception occurs. hasStart is unused.
 		/// </summary>
 		[SuppressMessage("Microsoft.Maintainability", "CA1505:AvoidUnmaintainableCode", Justification = "Generated Code")]
@@ -634,7 +634,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					end += wId.Count + 1;
+					end += wId.Count;
 				}
 
 				if (end > wId.Count)
