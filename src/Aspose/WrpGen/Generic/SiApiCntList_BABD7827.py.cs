@@ -331,11 +331,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // A negative end adds Count+1, so -1 on 5 items gives 5 and covers the last
-                    // item. This differs from the usual rule, where -1 would give 4.
+                    // A negative end counts from the end, so -1 on 5 items gives 4 and leaves out
+                    // the last item.
                     if (end < 0)
                     {
-                        end += list.Count + 1;
+                        end += list.Count;
                     }
                     if (end > list.Count)
                     {
