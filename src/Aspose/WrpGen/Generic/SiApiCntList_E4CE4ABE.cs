@@ -457,11 +457,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count+1, not Count, so with Count 5 an end of -1
-                // becomes 5 and the search still covers the last element.
+                // A negative end is shifted by Count, so with Count 5 an end of -1
+                // becomes 4 and the search excludes the last element.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
