@@ -530,11 +530,11 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = m.Count;
 				}
-				// Adds Count+1, so with Count 5, -2 becomes 4. The result is then clamped to
+				// Adds Count, so with Count 5, -2 becomes 3. The result is then clamped to
 				// Count.
 				if (end < 0)
 				{
-					end +=  m.Count + 1;
+					end +=  m.Count;
 				}
 				if (end > m.Count) 
 				{
