@@ -520,8 +520,8 @@ namespace Aspose.WrpGen.Generic
         handle = GCHandle.FromIntPtr(listPtr);
         castTargetValue = (IList<Aspose.Diagram.ConnectionABCD>)handle.Target;
         // Python index(x, start, end) semantics apply, and hasStart is not read. A negative start
-        // counts from the end and is floored at 0. An end of -1 becomes Count, because Count+1 is
-        // added rather than Count.
+        // counts from the end and is floored at 0. A negative end also counts from the end, so an
+        // end of -1 excludes the last element.
         if (start < 0)
         {
           start += castTargetValue.Count;
@@ -536,7 +536,7 @@ namespace Aspose.WrpGen.Generic
         }
         if (end < 0)
         {
-          end += (castTargetValue.Count + 1);
+          end += castTargetValue.Count;
         }
         if (end > castTargetValue.Count)
         {
