@@ -504,7 +504,7 @@ namespace Aspose.WrpGen.Generic
         handle = GCHandle.FromIntPtr(listPtr);
         castTargetValue = (IList<Aspose.Diagram.RelCubBezTo>)handle.Target;
         // A negative start counts from the end and is floored at 0, and hasStart is not read. A
-        // negative end has Count+1 added, so -1 becomes Count.
+        // negative end has Count added, so -1 becomes Count-1.
         if (start < 0)
         {
           start += castTargetValue.Count;
@@ -519,7 +519,7 @@ namespace Aspose.WrpGen.Generic
         }
         if (end < 0)
         {
-          end += (castTargetValue.Count + 1);
+          end += castTargetValue.Count;
         }
         if (end > castTargetValue.Count)
         {
