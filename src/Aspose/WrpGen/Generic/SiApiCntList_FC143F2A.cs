@@ -540,9 +540,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds Count+1, not Count. For example, with Count 5, an end of
-                    // -1 becomes 5 and -2 becomes 4.
-                    end += input.Count + 1;
+                    // A negative end counts from the end. For example, with Count 5, an end of
+                    // -1 becomes 4 and -2 becomes 3.
+                    end += input.Count;
                 }
                 if (end > input.Count)
                 {
