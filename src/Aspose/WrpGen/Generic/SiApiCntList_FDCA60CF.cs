@@ -445,8 +445,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is offset by Count+1, not Count: with Count 5, -1 becomes 5.
-                    end += (list.Count + 1);
+                    // A negative end is offset by Count: with Count 5, -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
