@@ -434,8 +434,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is offset by Count+1: with Count 5, -1 becomes 5.
-                    end += (list.Count + 1);
+                    // A negative end counts from the end: with Count 5, -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
