@@ -362,10 +362,10 @@ try {
         if (start < 0) start = 0;
     }
     if (hasEnd == 0) end = target.Count;
-    // A negative end has Count + 1 added, so end -1 on 5 items gives 5 and the search runs to the
-    // end of the list.
+    // A negative end has Count added, so end -1 on 5 items gives 4 and the last item is not
+    // searched.
     if (end < 0) {
-        end += target.Count + 1;
+        end += target.Count;
     }
     if (end > target.Count) end = target.Count;
 
@@ -731,9 +731,9 @@ try {
         if (start < 0) start = 0;
     }
     if (hasEnd == 0) end = target.Count;
-    // A negative end has Count + 1 added, so end -1 includes the last item.
+    // A negative end has Count added, so end -1 excludes the last item.
     if (end < 0) {
-        end += target.Count + 1;
+        end += target.Count;
     }
     if (end > target.Count) end = target.Count;
 
