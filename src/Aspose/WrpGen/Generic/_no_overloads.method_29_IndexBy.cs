@@ -11,7 +11,7 @@ namespace Aspose.WrpGen.Generic
     {
         /// <summary>
         /// Python list.index with optional bounds. hasStart is ignored, and a negative start wraps.
-        /// A negative end wraps with one extra, so with Count 5, -1 gives 5. Returns -1 both when
+        /// A negative end wraps, so with Count 5, -1 gives 4. Returns -1 both when
         /// the value is not found and on failure.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, double arg_0)
@@ -36,7 +36,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        end += list.Count + 1;
+                        end += list.Count;
                     }
                     if (end > list.Count)
                     {
