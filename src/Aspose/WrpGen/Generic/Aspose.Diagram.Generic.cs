@@ -660,8 +660,8 @@ namespace Aspose.WrpGen.Generic
                 var target = (IList<Aspose.Diagram.CustomProp>)handle.Target;
                 if (start < 0) { start += target.Count; if (start < 0) start = 0; }
                 if (hasEnd == 0) end = target.Count;
-                // A negative end gets Count+1 added. With Count 4, an end of -1 becomes 4.
-                if (end < 0) end += target.Count + 1;
+                // A negative end gets Count added. With Count 4, an end of -1 becomes 3.
+                if (end < 0) end += target.Count;
                 if (end > target.Count) end = target.Count;
                 var value = (Aspose.Diagram.CustomProp)GenericMarshaler.ToObjInstance(iarg_0);;
                 if (start == 0 && end == target.Count) return target.IndexOf(value);

@@ -422,8 +422,8 @@ namespace Aspose.WrpGen.Generic
       {
         var li = GCHandle.FromIntPtr(listPtr);        
         var l = (IList<FormatTxt>)li.Target;
-        // Negative start and end count from the end and are clamped to the list. A negative end
-        // also gets 1 added, so with 5 items end -1 becomes 5 rather than 4.
+        // Negative start and end count from the end and are clamped to the list. With 5 items
+        // end -1 becomes 4.
         if (start < 0)
         {
           start += l.Count;
@@ -433,7 +433,7 @@ namespace Aspose.WrpGen.Generic
         if (hasEnd == 0)
           end = l.Count;
         if (end < 0)
-          end += l.Count + 1;
+          end += l.Count;
         if (end > l.Count)
           end = l.Count;
         var item = (FormatTxt)GenericMarshaler.ToObjInstance(arg_0);

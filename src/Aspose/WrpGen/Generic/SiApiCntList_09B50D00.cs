@@ -300,9 +300,9 @@ namespace Aspose.WrpGen.Generic {
                 }
                 if (hasEnd == 0) end = refList.Count;
                 if (end < 0) {
-                    // A negative end is offset by Count+1, so -1 maps to Count and the last item
-                    // is still searched.
-                    end += refList.Count + 1;
+                    // A negative end is offset by Count, so -1 maps to Count - 1 and the last item
+                    // is not searched.
+                    end += refList.Count;
                 }
                 if (end > refList.Count) end = refList.Count;
                 MoveTo exptVal = (MoveTo)GenericMarshaler.ToObjInstance(arg_0);

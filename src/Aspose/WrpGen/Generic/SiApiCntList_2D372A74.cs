@@ -429,8 +429,8 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				if (end < 0)
 				{
-					// A negative end is offset by Count plus one. With Count 4, end -1 becomes 4.
-					end += list.Count + 1;
+					// A negative end is offset by Count. With Count 4, end -1 becomes 3.
+					end += list.Count;
 
 				}
 

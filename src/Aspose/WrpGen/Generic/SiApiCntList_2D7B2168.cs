@@ -452,7 +452,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 
 				if (end > list.Count)

@@ -279,11 +279,11 @@ namespace Aspose.WrpGen.Generic
         try
         {
             System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr); IList<Aspose.Diagram.Geom> itemProtoList = (IList<Aspose.Diagram.Geom>)gch.Target;
-            // A negative end gets Count+1 added, so with Count 5 an end of -1 becomes 5. A
+            // A negative end gets Count added, so with Count 5 an end of -1 becomes 4. A
             // negative end is not clamped at 0.
             if (start < 0) { start += itemProtoList.Count; if (start < 0) start = 0; }
             if (hasEnd == 0) end = itemProtoList.Count;
-            if (end < 0) { end += itemProtoList.Count + 1; }
+            if (end < 0) { end += itemProtoList.Count; }
             if (end > itemProtoList.Count) end = itemProtoList.Count;
 
             Aspose.Diagram.Geom item = (Aspose.Diagram.Geom)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);

@@ -460,9 +460,9 @@ namespace Aspose.WrpGen.Generic
 
 				if(end < 0)
 				{
-					// A negative end adds Count+1, not Count, so with Count 5, -1 gives 5 (the
-					// whole tail) and -2 gives 4.
-					end += list.Count + 1;
+					// A negative end adds Count, so with Count 5, -1 gives 4 (all but the last
+					// item) and -2 gives 3.
+					end += list.Count;
 				}
 
 				if(end > list.Count)

@@ -347,9 +347,9 @@ namespace Aspose.WrpGen.Generic {
                 }
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0) {
-                    // For a negative end, Count + 1 is added. With Count 4, -1 becomes 4, which
-                    // means the range runs to the end.
-                    end += list.Count + 1;
+                    // For a negative end, Count is added. With Count 4, -1 becomes 3, which
+                    // leaves out the last item.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 var item = (SiApiNS.SolutionXML)GenericMarshaler.ToObjInstance(arg_0);

@@ -699,10 +699,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end is shifted by Count+1. For Count 3, -1 becomes 3 and -4 becomes
-                // 0.
+                // A negative end is shifted by Count. For Count 3, -1 becomes 2 and -4 becomes
+                // -1.
                 if (end< 0)
-                    end = end + list.Count + 1;
+                    end = end + list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 value = (Aspose.Diagram.Text)GenericMarshaler.ToObjInstance(arg_0);

@@ -418,8 +418,8 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		 /// <summary>
-		 /// hasStart is not consulted. A negative end gets Count+1 added, e.g. -1 with 3 items
-		 /// gives 3, and end is capped at Count. -1 means not found or failure.
+		 /// hasStart is not consulted. A negative end gets Count added, e.g. -1 with 3 items
+		 /// gives 2, and end is capped at Count. -1 means not found or failure.
 		 /// </summary>
 		 public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
 		{
@@ -436,7 +436,7 @@ namespace Aspose.WrpGen.Generic
 					end = seq.Count;
 				if (end < 0)
 				{
-					end += seq.Count + 1;
+					end += seq.Count;
 				}
 				if (end > seq.Count)
 					end = seq.Count;

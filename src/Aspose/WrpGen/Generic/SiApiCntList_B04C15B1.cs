@@ -454,8 +454,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// hasStart is not read. A negative end is offset by Count + 1, so with Count 4, end -1
-        /// becomes 4. Returns -1 both when nothing is found and on an exception.
+        /// hasStart is not read. A negative end is offset by Count, so with Count 4, end -1
+        /// becomes 3. Returns -1 both when nothing is found and on an exception.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
         {
@@ -477,7 +477,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -582,7 +582,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += thisObj.Count + 1;
+                    end += thisObj.Count;
                 }
                 if (end > thisObj.Count)
                 {

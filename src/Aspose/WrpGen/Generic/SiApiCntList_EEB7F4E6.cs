@@ -408,7 +408,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// hasStart is ignored. A negative end is shifted by Count+1, so -1 means the full length.
+        /// hasStart is ignored. A negative end is shifted by Count, so -1 leaves out the last item.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
         {
@@ -429,7 +429,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

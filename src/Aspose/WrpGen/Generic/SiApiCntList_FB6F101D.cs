@@ -439,7 +439,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if(end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if(end > list.Count)
                     end = list.Count;

@@ -11,7 +11,7 @@ namespace Aspose.WrpGen.Generic
     {
         /// <summary>
         /// Shape index lookup. The bounds work as in the number version, ignoring hasStart and
-        /// wrapping a negative end with one extra. Matches use the default equality comparer for
+        /// wrapping a negative end as Python does. Matches use the default equality comparer for
         /// Shape, and -1 means either not found or failure.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
@@ -36,7 +36,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        end += list.Count + 1;
+                        end += list.Count;
                     }
                     if (end > list.Count)
                     {
