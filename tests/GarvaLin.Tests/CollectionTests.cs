@@ -36,6 +36,8 @@ namespace GarvaLin.Tests
             Assert.Equal(2, SiApiCntList_242040B0.CountOf(shapes, s[2]));
             Assert.Equal(0, SiApiCntList_242040B0.IndexBy(shapes, 0, 0, 0, 0, s[2]));
             Assert.Equal(2, SiApiCntList_242040B0.IndexBy(shapes, 1, 1, 0, 0, s[2]));
+            // index(x, 1, -1): a negative end counts from the end, so the last item is left out.
+            Assert.Equal(-1, SiApiCntList_242040B0.IndexBy(shapes, 1, 1, 1, -1, s[2]));
             Assert.Equal(-1, SiApiCntList_242040B0.IndexBy(shapes, 0, 0, 0, 0, s[0]));
 
             // A handle that is no shape list: 3 and one pending error.
