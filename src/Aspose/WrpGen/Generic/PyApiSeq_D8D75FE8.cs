@@ -1,0 +1,58 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    
+    
+    /// <summary>
+    /// Sequence item accessor for <see cref="T:Aspose.Diagram.Layer" />.
+    /// </summary>
+    internal static class PyApiSeq_D8D75FE8
+    {
+        
+        /// <summary>
+        /// Passed with GetItemOffset to GetPyGenericCallback to select the Layer callback.
+        /// </summary>
+        private const int mTypePyApiOffset = 87;
+        
+        private const int GetItemOffset = 0;
+        
+        /// <summary>
+        /// Returns the native code; value is null on any nonzero code.
+        /// </summary>
+        internal static unsafe int GetItem(nint listId, int index, out global::Aspose.Diagram.Layer value)
+        {
+            void* py_item_1 = null;
+            try
+            {
+                void* argOut_0 = default;
+                int r_0_1 = GetItemField.Value(listId, index, &py_item_1, &argOut_0);
+                if (r_0_1 == 0)
+                {
+                    // Cast fails with InvalidCastException if the handle is not a Layer.
+                    value = ((global::Aspose.Diagram.Layer)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(argOut_0)));
+                }
+                else
+                {
+                    value = null;
+                }
+                return r_0_1;
+            }
+            finally
+            {
+                // The finally block keeps the reference release independent of success or failure.
+                if (((nint)(py_item_1) != 0))
+                {
+                    global::Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef((new IntPtr(py_item_1)));
+                }
+            }
+        }
+        
+        private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() =>
+        {
+            return global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        }, true);
+        
+        [System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(System.Runtime.InteropServices.CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] void** argOut_0);
+    }
+}
