@@ -20,8 +20,7 @@ namespace Aspose.WrpGen.Interop
 				var type = obj != null ? obj.GetType() : throw new System.ArgumentNullException("obj_ptr");
 				// FullName can be null, for example for generic parameters, so Name is used as the
 				// fallback.
-				nint str =  GenericMarshaler.FromString(type.FullName ??  type.Name,PyExceptionOrigin.PyInterrupt);
-				* strPtr = str.ToPointer();
+				* strPtr = GenericMarshaler.FromString(type.FullName ??  type.Name,PyExceptionOrigin.PyInterrupt).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException)
@@ -40,8 +39,7 @@ namespace Aspose.WrpGen.Interop
 			try
 			{
 				var instance=GenericMarshaler.ToNotNullInstance(arg);
-				var type=instance.GetType();
-				* value=GenericMarshaler.FromNotNullInstance(type).ToPointer();
+				* value=GenericMarshaler.FromNotNullInstance(instance.GetType()).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException)
@@ -60,8 +58,7 @@ namespace Aspose.WrpGen.Interop
 			try
 			{
 				var instance=GenericMarshaler.ToStcInstance(arg);
-				var type=instance.GetType();
-				* value=GenericMarshaler.FromNotNullInstance(type).ToPointer();
+				* value=GenericMarshaler.FromNotNullInstance(instance.GetType()).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException)
@@ -112,8 +109,7 @@ namespace Aspose.WrpGen.Interop
 				object obj = GenericMarshaler.ToNotNullInstance(id);
 				string val = obj.ToString();
 				if(val==obj.GetType().ToString()) return 0;
-				nint retVal =  GenericMarshaler.FromString(val,PyExceptionOrigin.PyInterrupt);
-				* strPtr = retVal.ToPointer();
+				* strPtr = GenericMarshaler.FromString(val,PyExceptionOrigin.PyInterrupt).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException)
@@ -137,8 +133,7 @@ namespace Aspose.WrpGen.Interop
 				var obj = (Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(id);
 				string val = obj.ToStringOf();
 				if(val==obj.GetTypeOf().ToString()) return 0;
-				nint retVal =  GenericMarshaler.FromString(val,PyExceptionOrigin.PyInterrupt);
-				* strPtr = retVal.ToPointer();
+				* strPtr = GenericMarshaler.FromString(val,PyExceptionOrigin.PyInterrupt).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException)
@@ -161,8 +156,7 @@ namespace Aspose.WrpGen.Interop
 			try
 			{
 				object obj = GenericMarshaler.ToNotNullInstance(id);
-				int val = obj.GetHashCode();
-				return val;
+				return obj.GetHashCode();
 			}
 			catch(PyInterruptContextException)
 			{
@@ -180,8 +174,7 @@ namespace Aspose.WrpGen.Interop
 			try
 			{
 				var obj = (Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(id);
-				int val = obj.GetHashCodeOf();
-				return val;
+				return obj.GetHashCodeOf();
 			}
 			catch(PyInterruptContextException)
 			{
@@ -204,8 +197,7 @@ namespace Aspose.WrpGen.Interop
 			{
 				object objA = GenericMarshaler.ToNotNullInstance(a);
 				object objB = GenericMarshaler.ToVarInstance(b);
-				bool val = objA.Equals(objB);
-				return val;
+				return objA.Equals(objB);
 			}
 			catch(PyInterruptContextException)
 			{
@@ -225,8 +217,7 @@ namespace Aspose.WrpGen.Interop
 			{
 				var objA = (Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(a);
 				object objB = GenericMarshaler.ToVarInstance(b);
-				bool val = objA.EqualsOf(objB);
-				return val;
+				return objA.EqualsOf(objB);
 			}
 			catch(PyInterruptContextException)
 			{
