@@ -114,7 +114,7 @@ namespace Aspose.Diagram
             {
                 if (r.ReadLine() != Header) return null;
                 var f = (r.ReadLine() ?? "").Split('\t');
-                return f.Length == 2 && f[0] == "format" && System.Enum.TryParse(f[1], out SaveFileFormat format) ? format : (SaveFileFormat?)null;
+                return f.Length == 2 && f[0] == "format" && System.Enum.TryParse(f[1], out SaveFileFormat format) ? format : null;
             }
         }
 
@@ -130,7 +130,7 @@ namespace Aspose.Diagram
         {
             bool known = diagram != null && s.Master != null && diagram.Masters.Contains(s.Master);
             var x = s.XForm;
-            w.WriteLine(Line("shape", depth, s.ID, known ? (object)s.Master.ID : "", s.Name, s.GetPureText(),
+            w.WriteLine(Line("shape", depth, s.ID, known ? s.Master.ID : "", s.Name, s.GetPureText(),
                 Number(x.PinX.Value), Number(x.PinY.Value), Number(x.Width.Value), Number(x.Height.Value)));
             foreach (var child in s.Shapes) WriteShape(w, child, depth + 1, diagram);
         }

@@ -18,8 +18,8 @@ namespace Aspose.Diagram
             ActivePage = Pages[0];
         }
         // The constructors read a description written by Save; the given load format is not needed for that.
-        public Diagram(string fileName) : this(fileName, (LoadOptions)null) { }
-        public Diagram(Stream stream) : this(stream, (LoadOptions)null) { }
+        public Diagram(string fileName) : this(fileName, null) { }
+        public Diagram(Stream stream) : this(stream, null) { }
         public Diagram(string fileName, LoadFileFormat loadFormat) : this(fileName, new LoadOptions(loadFormat)) { }
         public Diagram(Stream stream, LoadFileFormat loadFormat) : this(stream, new LoadOptions(loadFormat)) { }
         public Diagram(string fileName, LoadOptions options)

@@ -249,8 +249,8 @@ namespace Aspose.Diagram
         // The page size from the page sheet, when it is set.
         internal (double width, double height)? PageSize()
         {
-            var w = PageSheet.PageProps.PageWidth as DoubleValue;
-            var h = PageSheet.PageProps.PageHeight as DoubleValue;
+            var w = PageSheet.PageProps.PageWidth;
+            var h = PageSheet.PageProps.PageHeight;
             if (w == null || h == null || w.Value <= 0 || h.Value <= 0) return null;
             return (w.Value, h.Value);
         }
