@@ -9,7 +9,7 @@ using Xunit;
 
 namespace GarvaLin.Tests
 {
-    /// <summary>A library collection used by the host as a list (job 8).</summary>
+    /// <summary>A library collection used by the host as a list.</summary>
     public unsafe class CollectionTests : HostTest
     {
         static Shape[] Items(nint list) => ((IEnumerable<Shape>)GenericMarshaler.ToObjInstance(list)).ToArray();

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace GarvaLin.Tests
 {
-    /// <summary>A host list or sequence handed where the library takes an array (job 9).</summary>
+    /// <summary>A host list or sequence handed where the library takes an array.</summary>
     public unsafe class HostListTests : HostTest
     {
         static ShapeCollection Shapes(nint handle) => (ShapeCollection)GenericMarshaler.ToObjInstance(handle);
