@@ -120,15 +120,15 @@ namespace GarvaLin.Host
         }
 
         /// <summary>A managed object's handle as a variant (kind 0).</summary>
-        public static VariantArg Obj(nint handle) => new VariantArg { Kind = 0, Value = handle };
+        public static VariantArg Obj(nint handle) => new VariantArg { Kind = VariantArgKind.Host, Value = handle };
 
         /// <summary>A host list (kind 2) or sequence (kind 3) kept in the table.</summary>
-        public static VariantArg ListOf(params object[] items) => new VariantArg { Kind = 2, Value = Add(new ArrayList(items)) };
+        public static VariantArg ListOf(params object[] items) => new VariantArg { Kind = VariantArgKind.List, Value = Add(new ArrayList(items)) };
 
-        public static VariantArg SequenceOf(params object[] items) => new VariantArg { Kind = 3, Value = Add(new ArrayList(items)) };
+        public static VariantArg SequenceOf(params object[] items) => new VariantArg { Kind = VariantArgKind.Sequence, Value = Add(new ArrayList(items)) };
 
         /// <summary>A host stream (kind 4): the stream, a MemoryStream say, kept in the table as the host's file-like object.</summary>
-        public static VariantArg StreamOf(Stream stream) => new VariantArg { Kind = 4, Value = Add(stream) };
+        public static VariantArg StreamOf(Stream stream) => new VariantArg { Kind = VariantArgKind.Stream, Value = Add(stream) };
 
         /// <summary>The managed object behind a handle, and the handle released.</summary>
         public static object Free(nint handle)
