@@ -159,7 +159,7 @@ namespace GarvaLin.Tests
             nint shapes = PageShapes(2, out nint[] s);
             PyObjectOutArg enumerator;
             Assert.Equal(0, SiApiEnumerable_242040B0.GetEnumerator(shapes, &enumerator));
-            Assert.Equal(0, enumerator.Kind);
+            Assert.Equal(VariantArgKind.Host, enumerator.Kind);
             var seen = new List<Shape>();
             void* item;
             int code;

@@ -68,7 +68,7 @@ namespace GarvaLin.Tests
             WrpCs_LowCodeS_C40B7616.set_OutputStream(pdfSave, &pdfArg);
             PyCollectionArg back;
             WrpCs_LowCodeS_C40B7616.get_OutputStream(pdfSave, &back);
-            Assert.Equal(4, back.Kind);
+            Assert.Equal(VariantArgKind.Stream, back.Kind);
             Assert.Same(pdf, HostTable.Take(back.Value));
             input.Position = 0;
             WrpCs_PdfConve_4EA17BEA.call_001_Process(load, pdfSave);

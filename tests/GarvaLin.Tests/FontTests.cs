@@ -62,7 +62,7 @@ namespace GarvaLin.Tests
 
             // A value that is not a host list fails in the host, whose error is the only one pending.
             int errors = HostTable.ErrorCount;
-            VariantArg notAList = new VariantArg { Kind = 2, Value = HostTable.Add("not a list") };
+            VariantArg notAList = new VariantArg { Kind = VariantArgKind.List, Value = HostTable.Add("not a list") };
             WrpCs_FontConf_7169B890.call_000_SetFontFolders(&notAList, false);
             Assert.Equal((errors + 1, "TypeError: object has no len()"), (HostTable.ErrorCount, HostTable.TakeError()));
             Assert.Equal("Folder:/fonts/one File Memory", Sources(WrpCs_FontConf_7169B890.call_000_GetFontSources()));

@@ -30,7 +30,7 @@ namespace GarvaLin.Tests
             // The host's item accessor fails: its error is the only one, and nothing is grouped.
             nint shapes = PageShapes(3, out nint[] s);
             int errors = HostTable.ErrorCount, count = Shapes(shapes).Count;
-            VariantArg broken = new VariantArg { Kind = 2, Value = HostTable.Add(new Queue(new object[] { s[1] })) };
+            VariantArg broken = new VariantArg { Kind = VariantArgKind.List, Value = HostTable.Add(new Queue(new object[] { s[1] })) };
             Assert.Equal(0, WrpCs_ShapeCol_AA2CEC7C.call_000_Group(shapes, &broken));
             Assert.Equal(errors + 1, HostTable.ErrorCount);
             Assert.Equal("IndexError: list index out of range", HostTable.TakeError());
@@ -84,7 +84,7 @@ namespace GarvaLin.Tests
 
             // The host cannot take the length: its error is the only one.
             int errors = HostTable.ErrorCount;
-            VariantArg text = new VariantArg { Kind = 3, Value = HostTable.Add("0 1 2 3") };
+            VariantArg text = new VariantArg { Kind = VariantArgKind.Sequence, Value = HostTable.Add("0 1 2 3") };
             Assert.Equal(0, WrpCs_Page_D86D7C46.call_000_DrawPolyline(WrpCs_Page_D86D7C46.ctor_000_Page(), &text));
             Assert.Equal(errors + 1, HostTable.ErrorCount);
             Assert.Equal("TypeError: object has no len()", HostTable.TakeError());

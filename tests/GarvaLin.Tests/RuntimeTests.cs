@@ -55,7 +55,7 @@ namespace GarvaLin.Tests
             Assert.Equal("Aspose.Diagram.DiagramException: No master named 'NoSuchMaster' in the document.", HostTable.TakeError());
 
             // A host "list" that is no list: the host's length call fails and leaves its own error.
-            VariantArg notAList = new VariantArg { Kind = 2, Value = HostTable.Add(42) };
+            VariantArg notAList = new VariantArg { Kind = VariantArgKind.List, Value = HostTable.Add(42) };
             Assert.Equal(0, WrpCs_Page_D86D7C46.call_000_DrawPolyline(page, &notAList));
             Assert.Equal(errors + 2, HostTable.ErrorCount);
             Assert.Equal("TypeError: object has no len()", HostTable.TakeError());

@@ -46,7 +46,7 @@ namespace GarvaLin.Tests
                 // this load's own host table has started it.
                 Type table = context.LoadFromAssemblyName(new AssemblyName("Host")).GetType("GarvaLin.Host.HostTable", true);
                 Type page = metered.Assembly.GetType("GarvaLin.WrpNs_Diagram.WrpCs_Page_D86D7C46", true);
-                var xy = new VariantArg { Kind = 2, Value = (nint)table.GetMethod("Add").Invoke(null, new object[] { new[] { 0.0, 1.0, 4.0, 3.0 } }) };
+                var xy = new VariantArg { Kind = VariantArgKind.List, Value = (nint)table.GetMethod("Add").Invoke(null, new object[] { new[] { 0.0, 1.0, 4.0, 3.0 } }) };
                 object[] args = { page.GetMethod("ctor_000_Page").Invoke(null, null), Pointer.Box(&xy, metered.Assembly.GetType("Aspose.WrpGen.Interop.VariantArg", true).MakePointerType()) };
                 MethodInfo draw = page.GetMethod("call_000_DrawPolyline");
                 Assert.IsType<InvalidOperationException>(Assert.Throws<TargetInvocationException>(() => draw.Invoke(null, args)).InnerException);
