@@ -85,7 +85,7 @@ namespace GarvaLin.Tests
             Assert.Equal("new text", Text(shape));
             WrpCs_Page_D86D7C46.call_000_AddComment(page, rectangle, &text);
             var comment = ((Page)GenericMarshaler.ToObjInstance(page)).PageSheet.Annotations.Single();
-            Assert.Equal((rectangle, "old text"), ((long)comment.ShapeID, comment.Comment.Value));
+            Assert.Equal((rectangle, "old text"), (comment.ShapeID, comment.Comment.Value));
 
             nint xform = WrpCs_Shape_242040B0.get_XForm(shape);
             WrpCs_DoubleVa_ADAC8F44.set_Value(WrpCs_XForm_4D66DE85.get_PinX(xform), 5);
