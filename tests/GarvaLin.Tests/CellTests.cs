@@ -29,8 +29,7 @@ namespace GarvaLin.Tests
             WrpCs_ShapeFix_FF05DD86.set_Value(fixedCode, (int)ShapeFixedCodeValue.NoMove);
             nint pinX = WrpCs_XForm_4D66DE85.get_PinX(WrpCs_Shape_242040B0.get_XForm(shape));
             WrpCs_DoubleVa_ADAC8F44.set_Value(pinX, 7.5);
-            nint sameCode = WrpCs_Layout_816DAB9F.get_ShapeFixedCode(WrpCs_Shape_242040B0.get_Layout(shape));
-            Assert.Equal((int)ShapeFixedCodeValue.NoMove, WrpCs_ShapeFix_FF05DD86.get_Value(sameCode));
+            Assert.Equal((int)ShapeFixedCodeValue.NoMove, WrpCs_ShapeFix_FF05DD86.get_Value(WrpCs_Layout_816DAB9F.get_ShapeFixedCode(WrpCs_Shape_242040B0.get_Layout(shape))));
             Assert.Equal(7.5, WrpCs_DoubleVa_ADAC8F44.get_Value(WrpCs_XForm_4D66DE85.get_PinX(WrpCs_Shape_242040B0.get_XForm(shape))));
             Assert.Equal(7.5, S(shape).XForm.PinX.Value);
 

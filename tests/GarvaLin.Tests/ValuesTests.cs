@@ -25,8 +25,7 @@ namespace GarvaLin.Tests
             foreach (byte[] data in new[] { new byte[] { 0, 1, 255 }, new byte[0], null })
             {
                 PyBytesArg bytes = HostTable.Bytes(data);
-                nint source = WrpCs_MemoryFo_B42859D1.ctor_000_MemoryFontSource(&bytes);
-                nint result = WrpCs_MemoryFo_B42859D1.get_FontData(source);
+                nint result = WrpCs_MemoryFo_B42859D1.get_FontData(WrpCs_MemoryFo_B42859D1.ctor_000_MemoryFontSource(&bytes));
                 Assert.Equal(data, HostTable.Take(result));
                 Assert.Equal(data == null, result == 0);
             }
