@@ -9,7 +9,7 @@ using Xunit;
 
 namespace GarvaLin.Tests
 {
-    /// <summary>A library collection used by the host as a list (job 8).</summary>
+    /// <summary>A library collection used by the host as a list.</summary>
     public unsafe class CollectionTests : HostTest
     {
         static Shape[] Items(nint list) => ((IEnumerable<Shape>)GenericMarshaler.ToObjInstance(list)).ToArray();
@@ -159,7 +159,7 @@ namespace GarvaLin.Tests
             nint shapes = PageShapes(2, out nint[] s);
             PyObjectOutArg enumerator;
             Assert.Equal(0, SiApiEnumerable_242040B0.GetEnumerator(shapes, &enumerator));
-            Assert.Equal(0, enumerator.Kind);
+            Assert.Equal(VariantArgKind.Host, enumerator.Kind);
             var seen = new List<Shape>();
             void* item;
             int code;
